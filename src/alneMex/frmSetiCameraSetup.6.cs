@@ -4,7 +4,7 @@ using System.Drawing;
 
 namespace alneMex
 {
-    public class frmSetiCameraSetup : Form
+    public partial class frmSetiCameraSetup : Form
     {
         /// <summary>
         /// Callback signatures that pair a target control with the text, number or flag to apply,

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using hgBase;
-using hgControl;
 using System.Globalization;
 
 namespace welmeTix {
@@ -14,11 +12,11 @@ namespace welmeTix {
         /// BitConverter bytes in machine byte order.
         /// </summary>
         private void btnRMb_Click(object sender, EventArgs e) {
-            alneMex.ForeColor = Color.Blue;
+            txtRMb.ForeColor = Color.Blue;
             // NumberStyles.Number follows the current culture, so the decimal separator must match
             // the system settings. Text that cannot be parsed throws here, before anything is
             // sent.
-            mRMX2 = float.Parse(alneMex.Text, NumberStyles.Number);
+            mRMX2 = float.Parse(txtRMb.Text, NumberStyles.Number);
             // Each right-side coefficient has its own mode code, 196 to 200. Keep these codes
             // paired with the matching fields.
             SendDataSingle(196, BitConverter.GetBytes(mRMX2));
@@ -347,14 +345,14 @@ namespace welmeTix {
                 txtRPa.ForeColor = Color.Red;
                 txtRMa.ForeColor = Color.Red;
                 txtRPb.ForeColor = Color.Red;
-                alneMex.ForeColor = Color.Red;
+                txtRMb.ForeColor = Color.Red;
                 txtRPc.ForeColor = Color.Red;
                 txtRMc.ForeColor = Color.Red;
 
                 txtRPa.Text = help.RPa.ToString();
                 txtRMa.Text = help.RMa.ToString();
                 txtRPb.Text = help.RPb.ToString();
-                alneMex.Text = help.RMb.ToString();
+                txtRMb.Text = help.RMb.ToString();
                 txtRPc.Text = help.RPc.ToString();
                 txtRMc.Text = help.RMc.ToString();
 
@@ -398,7 +396,7 @@ namespace welmeTix {
                 txtRPa.Text = "ERROR";
                 txtRMa.Text = "ERROR";
                 txtRPb.Text = "ERROR";
-                alneMex.Text = "ERROR";
+                txtRMb.Text = "ERROR";
                 txtRPc.Text = "ERROR";
                 txtRMc.Text = "ERROR";
             }

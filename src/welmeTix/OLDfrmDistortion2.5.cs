@@ -262,7 +262,7 @@ namespace welmeTix
             try
             {
                 double R_a = double.Parse(txtRMa.Text, System.Globalization.NumberStyles.Number);
-                double R_b = double.Parse(alneMex.Text, System.Globalization.NumberStyles.Number);
+                double R_b = double.Parse(txtRMb.Text, System.Globalization.NumberStyles.Number);
                 double R_c = double.Parse(txtRMc.Text, System.Globalization.NumberStyles.Number);
 
                 double R_d = double.Parse(txtRPa.Text, System.Globalization.NumberStyles.Number);

@@ -5,57 +5,6 @@ namespace welmeTix
 {
 	public partial class OLDfrmEtcConfig : System.Windows.Forms.Form
 	{
-		/// <summary>
-		/// The text boxes hold what the technician types. Each one is paired with the m-field of
-		/// the same name, which keeps the last value that was parsed and sent.
-		/// </summary>
-		private System.Windows.Forms.TextBox txtLEDFocusEnable;
-		private System.Windows.Forms.TextBox txtLEDFocusDistance;
-		private System.Windows.Forms.TextBox txt2TouchMode;
-		private System.Windows.Forms.TextBox txtLLensPixel;
-		private System.Windows.Forms.TextBox txtRLensPixel;
-		private System.Windows.Forms.TextBox txtForcedDelay;
-		private System.Windows.Forms.TextBox txtLLensPixelBasis;
-		private System.Windows.Forms.TextBox txtRLensPixelBasis;
-		private System.Windows.Forms.TextBox txtDeviceMode;
-		private System.Windows.Forms.TextBox txtAxis_K3;
-		private System.Windows.Forms.TextBox txtAxis_K2;
-		private System.Windows.Forms.TextBox txtAxis_K1;
-		private System.Windows.Forms.TextBox txtAxis_K0;
-		private System.Windows.Forms.TextBox txtDavg;
-		private System.Windows.Forms.TextBox txtAxis_P3;
-		private System.Windows.Forms.TextBox txtAxis_P2;
-		private System.Windows.Forms.TextBox txtAxis_P1;
-		private System.Windows.Forms.TextBox txtAxis_P0;
-		private System.Windows.Forms.TextBox txtCalMode;
-		
-		/// <summary>
-		/// These fields hold the last value that parsed successfully for each setting. A failed
-		/// parse leaves the old value unchanged, so they can lag behind what the text box shows.
-		/// </summary>
-		public ushort mDeviceMode;
-		public float mDavg;
-		public float mAxis_K0;
-		public float mAxis_K1;
-		public float mAxis_K2;
-		public float mAxis_K3;
-		public float mAxis_P0;
-		public float mAxis_P1;
-		public float mAxis_P2;
-		public float mAxis_P3;
-		public ushort mCalMode;		
-		/// <summary>
-		/// This is the only setting sent as UInt32. It uses the UInt32 send path with four bytes,
-		/// while the other integer settings use two bytes.
-		/// </summary>
-		public uint mForcedDelay;
-		public float mLLensPixelBasis;
-		public float mRLensPixelBasis;
-		public float mLLensPixel;
-		public float mRLensPixel;
-		public ushort m2TouchMode;
-		public ushort mFocusEnable;
-		public ushort mFocusDistance;
 		
 		#region btnLEDFocusEnable_Click
 		//---------------------------------------------------------------

@@ -8,7 +8,6 @@ using System.IO;
 
 using System.Runtime.InteropServices;
 
-using HIDClass;
 using System.Text;
 
 using UsbLibrary;

@@ -1,0 +1,5 @@
+// PLACEHOLDER: empty until its issue fills it.
+namespace alneMex
+{
+    public class WinApi { public static int ScreenX, ScreenY; }
+}

@@ -1,0 +1,5 @@
+// PLACEHOLDER: empty until its issue fills it.
+namespace alneMex
+{
+    public class frmDebug : System.Windows.Forms.Form { public frmDebug(frmMain m){} }
+}

@@ -1,0 +1,5 @@
+// PLACEHOLDER: empty until its issue fills it.
+namespace alneMex
+{
+    public class frmViewCoordinate : System.Windows.Forms.Form { public frmViewCoordinate(frmMain m){} }
+}
