@@ -1075,7 +1075,7 @@ namespace alneMex
 			data.SetDataUser(0);
 		}
 
-		private void btnClose_Click(object sender, System.EventArgs e)
+		protected virtual void btnClose_Click(object sender, System.EventArgs e)
 		{			
 			try
 			{
@@ -1584,7 +1584,7 @@ namespace alneMex
 		/// Reached from KeyUp. KeyPreview is true, so these keys work even while a text box has
 		/// focus. The empty catch means a failed send does nothing visible.
 		/// </summary>
-		private void KeyProcess(System.Windows.Forms.KeyEventArgs e)
+		protected void KeyProcess(System.Windows.Forms.KeyEventArgs e)
 		{
 			try
 			{
@@ -1695,7 +1695,7 @@ namespace alneMex
 		/// 0xF5 and 0xF6, while 85 to 87 are cleared on all four. Nothing here writes flash or
 		/// resets.
 		/// </summary>
-		private void btnFactoryInit_Click(object sender, System.EventArgs e)
+		public void btnFactoryInit_Click(object sender, System.EventArgs e)
 		{
 			elnoNo data;
 
@@ -1837,7 +1837,8 @@ namespace alneMex
 
 		private void frmInstallerConfigBasic_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
-		
+			hgUSB.OnDataReceived -= new DataReceivedEventHandler (IncommingDataHandler);
+			hgUSB.OnDataStartStop -= new DataStartStopEventHandler (IncommingStartStopHandler);
 		}
 
 		/// <summary>
