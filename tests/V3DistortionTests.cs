@@ -1,0 +1,78 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TouchTool.Tests
+{
+    public class V3DistortionTests
+    {
+        static string Hex(params double[] values)
+        {
+            return string.Concat(values.Select(v => BitConverter.ToString(BitConverter.GetBytes(v)).Replace("-", "")));
+        }
+
+        // Camera 0's pixel stream started (E5/30 read carrying 1.0) answers two pixel candidates.
+        static string PixelRule(double pixel)
+        {
+            return "00E53000080000" + Hex(1) + " => 00E53000100000" + Hex(pixel, 0);
+        }
+
+        [Fact]
+        public void PixelRowsFromTheControllerGiveCoefficientsGraphsAndWrites()
+        {
+            double[] pixels = { 300, 380, 455, 525, 590, 655, 720 }; // at 0, 15, ... 90 degrees
+            using (var rig = new Rig(Rig.V3))
+            {
+                var main = rig.OpenV3();
+                Rig.Call(main, "btnDistortion_Click");
+                var d = main.hgFrmDistortion2;
+                Assert.True(d.Visible);
+                Func<string, TextBox> txt = n => Rig.Get<TextBox>(d, n);
+                Action<string> click = n => Rig.Get<Button>(d, n).PerformClick();
+                var grid = Rig.Get<DataGridView>(d, "dataGridView1");
+                txt("txtAngleInc").Text = "15";
+                foreach (double p in pixels)
+                {
+                    rig.Rules(PixelRule(p));
+                    click("btnPixelStart");
+                    Assert.True(Rig.Pump(() => txt("txtLTP1").Text == p.ToString()));
+                    click("btnSelectVPixel");
+                    click("btnSelectVPixel"); // the same pixel again adds no row
+                }
+                click("btnPixelStop");
+                Assert.True(rig.WasSent("00E53000080000" + Hex(0)));
+                Assert.Equal(pixels.Length + 1, grid.RowCount); // and the new-row line
+                Assert.Equal("90", grid[1, 6].Value);
+                Assert.Equal("720", grid[2, 6].Value);
+
+                click("btnCalc");
+                Assert.Equal(new[] { "300", "525", "720" }, new[] { txt("txtMk").Text, txt("txtCnPixel").Text, txt("txtPk").Text });
+                Assert.True(d.pFrmLeftGraph.Visible && d.pFrmLeftGraph6.Visible);
+
+                rig.ClearLog();
+                string ma = Hex(double.Parse(txt("txtMa").Text));
+                click("btnSendABC");
+                Assert.True(rig.WasSent("00F55D01080000" + Hex(525)) && rig.WasSent("00F55F01080000" + ma));
+                Assert.True(rig.WasSent("00E01201080000"));
+
+                // A graph closed by the user is made anew by the next Calc, which hides the cubic one.
+                d.pFrmLeftGraph6.Close();
+                Assert.Null(d.pFrmLeftGraph6);
+                click("btnCalc");
+                Assert.True(d.pFrmLeftGraph6.Visible);
+                Assert.Null(d.pFrmLeftGraph);
+
+                click("btnClearGrid");
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal("0", txt("txtAngle").Text);
+                click("btnCalc");
+                Assert.Equal("ERROR", txt("txtMa").Text);
+
+                d.Close();
+                Assert.Null(main.hgFrmDistortion2);
+                Assert.Empty(Rig.Open<alneMex.frmDistortionGraph>());
+            }
+        }
+    }
+}
