@@ -74,5 +74,27 @@ namespace TouchTool.Tests
                 Assert.Empty(Rig.Open<alneMex.frmDistortionGraph>());
             }
         }
+
+        [Fact]
+        public void StreamedPixelTableFillsTheRowsWhenTheCountMatches()
+        {
+            // F7 / Data Start streams camera 0's pixels (E5/40); mode 30 brings 7 of them, unsorted.
+            string rule = "00E54000080000" + Hex(1) + " => 00E53000380000" + Hex(720, 300, 455, 380, 525, 655, 590);
+            using (var rig = new Rig(Rig.V3, rule))
+            {
+                var main = rig.OpenV3();
+                Rig.Call(main, "btnDistortion_Click");
+                var d = main.hgFrmDistortion2;
+                Rig.Get<TextBox>(d, "txtAngleInc").Text = "15"; // 90 / 15 + 1 = 7 expected
+                Rig.Get<Button>(d, "btnStart_dataGridView2").PerformClick();
+                var total = Rig.Get<Button>(d, "btnTotalData");
+                Assert.True(Rig.Pump(() => total.BackColor == System.Drawing.Color.Pink));
+                total.PerformClick();
+                var grid = Rig.Get<DataGridView>(d, "dataGridView1");
+                Assert.Equal(8, grid.RowCount);
+                Assert.Equal(new object[] { "Left Top", "0", "300" }, new[] { grid[0, 0].Value, grid[1, 0].Value, grid[2, 0].Value });
+                Assert.Equal(new object[] { "90", "720" }, new[] { grid[1, 6].Value, grid[2, 6].Value });
+            }
+        }
     }
 }
