@@ -85,7 +85,7 @@ namespace welmeTix {
 
         private void btnReset_Click(object sender, EventArgs e) {
             if (mLAutoData_flag) Enable_LAutoData(0);
-            if (mLAutoData_flag) Enable_RAutoData(0);
+            if (mRAutoData_flag) Enable_RAutoData(0);
             Check_AutobtnColor();
             // The main form's reset handler is called directly, with null arguments.
             pFrmMain.btnMainReset_Click(null, null);
