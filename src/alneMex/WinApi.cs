@@ -1,5 +1,12 @@
-// PLACEHOLDER: empty until its issue fills it.
 namespace alneMex
 {
-    public class WinApi { public static int ScreenX, ScreenY; }
+    /// <summary>
+    /// Screen size for frmViewSimulation: the same user32 GetSystemMetrics values that
+    /// frmViewAngleMultiTest reads.
+    /// </summary>
+    public class WinApi
+    {
+        public static int ScreenX { get { return frmViewAngleMultiTest.ScreenX; } }
+        public static int ScreenY { get { return frmViewAngleMultiTest.ScreenY; } }
+    }
 }
