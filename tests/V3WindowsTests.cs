@@ -119,8 +119,6 @@ namespace TouchTool.Tests
                     Assert.True(rig.WasSent("00F0" + mode + "00"), mode);
 
                 // Display size from user32 GetSystemMetrics, pointer to its centre by SetCursorPos.
-                // (Under Mono a box the rig answers closes only when closed.)
-                rig.Tick = () => Rig.Open<Form>().Where(f => "answered".Equals(f.Tag)).ToList().ForEach(f => f.Close());
                 Rig.Call(test, "btnMouseInformationOutput_Click");
                 int x = frmViewAngleMultiTest.ScreenX, y = frmViewAngleMultiTest.ScreenY;
                 Assert.Equal("X = " + x + ", Y = " + y, rig.Messages.Single());
