@@ -367,7 +367,7 @@ namespace alneMex {
                 SendBuffer[13] = Data[6];
                 SendBuffer[14] = Data[7];
 
-                if (DataTotalSize > 14) {
+                if (DataTotalSize > 8) {
                     // Bytes past the first 8 go from offset 15 onward. A 65-byte report fits at
                     // most 50 of them, which caps DataTotalSize at 58.
                     System.Buffer.BlockCopy( Data, 8, SendBuffer, 15, DataTotalSize-8);

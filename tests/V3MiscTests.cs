@@ -1,0 +1,278 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TouchTool.Tests
+{
+    public class V3MiscTests
+    {
+        /// <summary>A double as the 8 payload bytes of a report, in hex.</summary>
+        static string D(double v)
+        {
+            return BitConverter.ToString(BitConverter.GetBytes(v)).Replace("-", "");
+        }
+
+        /// <summary>A reply rule: the read request (4 bytes hex) answered with one double.</summary>
+        static string R(string request, double v)
+        {
+            return request + " => " + request + "080000" + D(v);
+        }
+
+        /// <summary>Mono's message boxes give their buttons no DialogResult, so the rig's answer
+        /// leaves them open: this clicks the button named like rig.MessageAnswer (else the first).</summary>
+        static void ClickBoxes(Rig rig)
+        {
+            rig.Tick = () =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => (f.Tag as string) == "answered").ToList())
+                {
+                    f.Tag = "clicked";
+                    var buttons = Rig.Get<Button[]>(f, "buttons").Where(b => b != null);
+                    (buttons.FirstOrDefault(b => b.Text.Replace("&", "") == rig.MessageAnswer.ToString()) ?? buttons.First()).PerformClick();
+                }
+            };
+        }
+
+        /// <summary>Mono's file dialogs end with Cancel when the rig answers them: this types the
+        /// path and clicks Open the next time the dialog shows (and keeps the rig off it).</summary>
+        static void AnswerFileDialog(FileDialog dialog, string path)
+        {
+            Form form = Rig.Get<Form>(dialog, "form");
+            EventHandler shown = null;
+            shown = (s, e) =>
+            {
+                if (!form.Visible) return;
+                form.VisibleChanged -= shown;
+                form.Tag = "answered";
+                form.BeginInvoke((Action)(() =>
+                {
+                    Rig.Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                    Rig.Get<Button>(dialog, "openSaveButton").PerformClick();
+                }));
+            };
+            form.VisibleChanged += shown;
+        }
+
+        const int Version = 0x01000020;
+
+        /// <summary>Main board and four cameras of the given model, every camera parameter
+        /// answered, and the upgrade channel of camera 0 acknowledging each step.</summary>
+        static string[] CamRules(double model)
+        {
+            var r = new List<string> { R("00F04200", model), R("00F04000", Version) };
+            for (int cam = 0xF5; cam <= 0xF8; cam++)
+                for (int mode = 0x40; mode <= 0x9C; mode++)
+                    r.Add(R("00" + cam.ToString("X2") + mode.ToString("X2") + "00", mode == 0x42 ? model : mode == 0x40 ? Version : mode));
+            // ready, start (its ACK byte sits at report byte 17), data, frame, end
+            foreach (string m in new[] { "70", "71", "72", "73", "74" })
+                r.Add("00E5" + m + "00 => 00E5" + m + "00" + (m == "71" ? "0B" : "08") + "00");
+            return r.ToArray();
+        }
+
+        /// <summary>CAM FW Upgrade from the V3 tool with only camera 0 ticked, the given firmware
+        /// file chosen and Upgrade clicked.</summary>
+        static alneMex.frmCamFwUpgrade StartUpgrade(Rig rig, string file, byte[] firmware)
+        {
+            alneMex.frmMain tool = rig.OpenV3();
+            Assert.True(Rig.Pump(() => Rig.Get<Button>(tool, "btnCamFwUpgrade").Visible));
+            Rig.Call(tool, "btnCamFwUpgrade_Click");
+            var up = tool.hgCamFwUpgrade;
+            // every board's model enables its box and its version ticks it
+            var boxes = new[] { "checkBox1", "checkBox2", "checkBox3", "checkBox4" }.Select(c => Rig.Get<CheckBox>(up, c)).ToList();
+            Assert.True(Rig.Pump(() => Rig.Get<Button>(up, "btnUpgrade").Enabled && boxes.All(b => b.Checked), 15000));
+            foreach (CheckBox b in boxes.Skip(1))
+                b.Checked = false;
+            File.WriteAllBytes(rig.PathOf(file), firmware);
+            AnswerFileDialog(Rig.Get<OpenFileDialog>(up, "openFileDialog1"), rig.PathOf(file));
+            Rig.Call(up, "btnUpgrade_Click");
+            return up;
+        }
+
+        [Fact]
+        public void CamFwUpgradeBacksUpWritesTheFirmwareWithItsCrcAndRestores()
+        {
+            using (var rig = new Rig(Rig.V3, CamRules(4410)))
+            {
+                var up = StartUpgrade(rig, "CAM_4410_0x01000020.MCU", Encoding.ASCII.GetBytes("123456789"));
+                var history = Rig.Get<TextBox>(up, "txtHistory");
+                bool done = Rig.Pump(() => history.Text.StartsWith("Upgrade All Finished"), 60000);
+                if (up.BackupDataFileName != null) File.Delete(up.BackupDataFileName);
+
+                Assert.True(done, history.Text);
+                Assert.Contains("Calculated CRC16 = 0xBB3D", history.Text);
+                Assert.Contains("Saving current device configuration data", history.Text);
+                Assert.Contains("CAM0 [LT] : Download End", history.Text);
+                // the one frame: counter 0 and all nine firmware bytes; the end: 1 frame, CRC
+                Assert.True(rig.WasSent("00E573000B00000000313233343536373839"));
+                Assert.True(rig.WasSent("00E5740004000001003DBB"));
+                // restore: the backed-up parameter 0x50 (read as 80) written back, then reset
+                Assert.True(rig.WasSent("00F55001080000" + D(0x50)));
+                Assert.True(rig.WasSent("00E01001"));
+            }
+        }
+
+        [Fact]
+        public void CamFwUpgradeRefusesAFileForAnotherModel()
+        {
+            using (var rig = new Rig(Rig.V3, CamRules(4410)))
+            {
+                var up = StartUpgrade(rig, "CAM_4000_0x01000020.MCU", new byte[100]);
+                var label = Rig.Get<Label>(up, "lblInstruction");
+                Assert.True(Rig.Pump(() => label.Text.StartsWith("ERROR - Incompatible")), label.Text + "|" + Rig.Get<TextBox>(up, "txtHistory").Text);
+                Assert.Contains("CAM0 [LT] Model = 4410, CAM FW Model = 4000", Rig.Get<TextBox>(up, "txtHistory").Text);
+                Assert.False(rig.WasSent("00E570"));
+                Assert.False(Rig.Get<Button>(up, "btnUpgrade").Enabled);
+            }
+        }
+
+        [Fact]
+        public void SensorConfigOpensFor770iShowsTheZoneMaskAndSendsItBack()
+        {
+            using (var rig = new Rig(Rig.V3, R("00F54200", 2410), R("00F57600", 5), R("00F57700", 1), R("00F09100", 1)))
+            {
+                var tool = rig.OpenV3();
+                Assert.True(Rig.Pump(() => Rig.Get<Button>(tool, "btn770i").Visible));
+                Rig.Call(tool, "btn770i_Click");
+                var f = tool.hgFrm770i;
+                Assert.True(Rig.Pump(() => Rig.Get<CheckBox>(f, "cbP3").Checked && Rig.Get<TextBox>(f, "txtUSB").Text == "ON"));
+                Assert.True(Rig.Get<CheckBox>(f, "cbP1").Checked && Rig.Get<CheckBox>(f, "cbAutoSetup").Checked);
+                Assert.False(Rig.Get<CheckBox>(f, "cbP2").Checked);
+
+                Rig.Get<CheckBox>(f, "cbP2").Checked = true;
+                Rig.Call(f, "btnUpdateSetup_Click");
+                Assert.True(rig.WasSent("00F57601080000" + D(7)));
+                f.Close();
+                Assert.Null(tool.hgFrm770i);
+            }
+        }
+
+        [Fact]
+        public void EasyConfigShowsTheSettingsWritesAChangeAndOffersTheFlashWriteOnClose()
+        {
+            using (var rig = new Rig(Rig.V3, R("00F08500", 1), R("00F08800", 0.01), R("00F09100", 1)))
+            {
+                ClickBoxes(rig);
+                var tool = rig.OpenV3();
+                Rig.Call(tool, "btnEasyConfig_Click");
+                var f = tool.hgEasyConfig;
+                Assert.True(Rig.Pump(() => Rig.Get<RadioButton>(f, "radioButtonWheel").Checked
+                    && Rig.Get<TrackBar>(f, "trackBarRightClickArea").Value == 10 && Rig.Get<CheckBox>(f, "checkBoxUSB").Checked));
+
+                Rig.Call(f, "radioButtonRightClick_Click");
+                Assert.True(rig.WasSent("00F08501080000" + D(2)));
+                rig.MessageAnswer = DialogResult.Yes;
+                Rig.Call(f, "btnClose_Click");
+                Assert.Contains(rig.Messages, m => m.StartsWith("You did not save data into the FLASH."));
+                Assert.True(rig.WasSent("00E01201"));
+                Assert.Null(tool.hgEasyConfig);
+            }
+        }
+
+        [Fact]
+        public void KeyboardConfigReadsKeysAndCountsAndAppliesOnlyDistinctKeys()
+        {
+            using (var rig = new Rig(Rig.V3, R("00F08600", 4), R("00F08700", 5), R("00F08100", 2),
+                R("00F08200", 6), R("00F08300", 1), R("00F08400", 7)))
+            {
+                ClickBoxes(rig);
+                var tool = rig.OpenV3();
+                Rig.Call(tool, "btnKeyboardConfig_Click");
+                var f = tool.hgKeyboardConfig;
+                var buzzer = Rig.Get<ComboBox>(f, "cboxBuzzer");
+                Assert.True(Rig.Pump(() => Rig.Get<ComboBox>(f, "cboxTwoTouchMode").SelectedIndex == 2
+                    && Rig.Get<NumericUpDown>(f, "numTwoTouchMode").Value == 7));
+                Assert.Equal(new[] { 0, 1 }, new[] { Rig.Get<ComboBox>(f, "cboxCalibration").SelectedIndex, buzzer.SelectedIndex });
+
+                // Buzzer on Scroll Lock like Calibration: the counts go out, the keys and the
+                // flash write do not.
+                buzzer.SelectedIndex = 0;
+                Rig.Call(f, "btnApply_Click");
+                Assert.Contains("Wrong Input key", rig.Messages);
+                Assert.True(rig.WasSent("00F08701080000" + D(5)));
+                Assert.False(rig.WasSent("00F08601") || rig.WasSent("00E01201"));
+
+                buzzer.SelectedIndex = 1;
+                Rig.Call(f, "btnApply_Click");
+                Assert.True(rig.WasSent("00F08601080000" + D(4)) && rig.WasSent("00F08101080000" + D(2)));
+                Assert.True(rig.WasSent("00E01201"));
+                f.Close();
+                Assert.Null(tool.hgKeyboardConfig);
+            }
+        }
+
+        [Fact]
+        public void V3CalibrationResetAndWindowsHelpers()
+        {
+            using (var rig = new Rig(Rig.V3))
+            using (var programs = new Programs(rig))
+            {
+                var tool = rig.OpenV3();
+                Rig.Call(tool, "btnCalibration_Click");
+                Rig.Call(tool, "btnReset_Click");
+                Assert.True(rig.WasSent("00E01101080000" + D(1)) && rig.WasSent("00E01001080000" + D(1)));
+
+                foreach (string h in new[] { "btnImgKeyboard_Click", "btnPaint_Click", "btnRegiInfo_Click", "btnExplorer_Click" })
+                    Rig.Call(tool, h);
+                programs.AssertStarted("osk.exe", "mspaint.exe", "main.cpl", "explorer.exe");
+            }
+        }
+
+        [Fact]
+        public void V2CalibrationResetAndWindowsHelpers()
+        {
+            using (var rig = new Rig(Rig.V2))
+            using (var programs = new Programs(rig))
+            {
+                var tool = rig.OpenV2();
+                Rig.Call(tool, "btnMainCalibration_Click");
+                Rig.Call(tool, "btnMainReset_Click");
+                Assert.True(rig.WasSent("00AA0101") && rig.WasSent("009000"));
+
+                Rig.Call(tool, "btnMainVirtualKeyboard_Click");
+                // Paint, Mouse, Explorer and DOS Command share one process field: each starts
+                // only once the one before has exited.
+                foreach (string h in new[] { "btnMainPaint_Click", "btnMainPannel_Click", "btnMainExplorer_Click", "btnCmd_Click" })
+                {
+                    Rig.Call(tool, h);
+                    Rig.Get<Process>(tool, "prPaint").WaitForExit();
+                }
+                programs.AssertStarted("osk.exe", "mspaint.exe", "main.cpl", "explorer.exe", "cmd");
+            }
+        }
+
+        /// <summary>The helper-program stand-ins (stubs/programs) first on PATH, logging to the rig's
+        /// folder; PATH is put back on Dispose.</summary>
+        sealed class Programs : IDisposable
+        {
+            readonly string path = Environment.GetEnvironmentVariable("PATH");
+            readonly string log;
+
+            public Programs(Rig rig)
+            {
+                string dir = AppDomain.CurrentDomain.BaseDirectory;
+                while (!Directory.Exists(Path.Combine(dir, "stubs", "programs"))) dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+                log = rig.PathOf("programs.log");
+                Environment.SetEnvironmentVariable("PATH", Path.Combine(dir, "stubs", "programs") + ":" + path);
+                Environment.SetEnvironmentVariable("PROGRAMS_LOG", log);
+            }
+
+            public void AssertStarted(params string[] names)
+            {
+                Func<string[]> lines = () => File.Exists(log) ? File.ReadAllLines(log).Select(l => l.Trim()).ToArray() : new string[0];
+                Rig.Pump(() => names.All(lines().Contains));
+                Assert.Equal(names.OrderBy(n => n), lines().OrderBy(n => n));
+            }
+
+            public void Dispose()
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                Environment.SetEnvironmentVariable("PROGRAMS_LOG", null);
+            }
+        }
+    }
+}
