@@ -23,41 +23,6 @@ namespace TouchTool.Tests
             return request + " => " + request + "080000" + D(v);
         }
 
-        /// <summary>Mono's message boxes give their buttons no DialogResult, so the rig's answer
-        /// leaves them open: this clicks the button named like rig.MessageAnswer (else the first).</summary>
-        static void ClickBoxes(Rig rig)
-        {
-            rig.Tick = () =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => (f.Tag as string) == "answered").ToList())
-                {
-                    f.Tag = "clicked";
-                    var buttons = Rig.Get<Button[]>(f, "buttons").Where(b => b != null);
-                    (buttons.FirstOrDefault(b => b.Text.Replace("&", "") == rig.MessageAnswer.ToString()) ?? buttons.First()).PerformClick();
-                }
-            };
-        }
-
-        /// <summary>Mono's file dialogs end with Cancel when the rig answers them: this types the
-        /// path and clicks Open the next time the dialog shows (and keeps the rig off it).</summary>
-        static void AnswerFileDialog(FileDialog dialog, string path)
-        {
-            Form form = Rig.Get<Form>(dialog, "form");
-            EventHandler shown = null;
-            shown = (s, e) =>
-            {
-                if (!form.Visible) return;
-                form.VisibleChanged -= shown;
-                form.Tag = "answered";
-                form.BeginInvoke((Action)(() =>
-                {
-                    Rig.Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
-                    Rig.Get<Button>(dialog, "openSaveButton").PerformClick();
-                }));
-            };
-            form.VisibleChanged += shown;
-        }
-
         const int Version = 0x01000020;
 
         /// <summary>Main board and four cameras of the given model, every camera parameter
@@ -88,7 +53,7 @@ namespace TouchTool.Tests
             foreach (CheckBox b in boxes.Skip(1))
                 b.Checked = false;
             File.WriteAllBytes(rig.PathOf(file), firmware);
-            AnswerFileDialog(Rig.Get<OpenFileDialog>(up, "openFileDialog1"), rig.PathOf(file));
+            rig.Files.Enqueue(rig.PathOf(file));
             Rig.Call(up, "btnUpgrade_Click");
             return up;
         }
@@ -139,8 +104,9 @@ namespace TouchTool.Tests
                 Assert.True(Rig.Pump(() => Rig.Get<Button>(tool, "btn770i").Visible));
                 Rig.Call(tool, "btn770i_Click");
                 var f = tool.hgFrm770i;
-                Assert.True(Rig.Pump(() => Rig.Get<CheckBox>(f, "cbP3").Checked && Rig.Get<TextBox>(f, "txtUSB").Text == "ON"));
-                Assert.True(Rig.Get<CheckBox>(f, "cbP1").Checked && Rig.Get<CheckBox>(f, "cbAutoSetup").Checked);
+                Assert.True(Rig.Pump(() => Rig.Get<CheckBox>(f, "cbP3").Checked && Rig.Get<CheckBox>(f, "cbAutoSetup").Checked
+                    && Rig.Get<TextBox>(f, "txtUSB").Text == "ON"));
+                Assert.True(Rig.Get<CheckBox>(f, "cbP1").Checked);
                 Assert.False(Rig.Get<CheckBox>(f, "cbP2").Checked);
 
                 Rig.Get<CheckBox>(f, "cbP2").Checked = true;
@@ -156,7 +122,6 @@ namespace TouchTool.Tests
         {
             using (var rig = new Rig(Rig.V3, R("00F08500", 1), R("00F08800", 0.01), R("00F09100", 1)))
             {
-                ClickBoxes(rig);
                 var tool = rig.OpenV3();
                 Rig.Call(tool, "btnEasyConfig_Click");
                 var f = tool.hgEasyConfig;
@@ -179,7 +144,6 @@ namespace TouchTool.Tests
             using (var rig = new Rig(Rig.V3, R("00F08600", 4), R("00F08700", 5), R("00F08100", 2),
                 R("00F08200", 6), R("00F08300", 1), R("00F08400", 7)))
             {
-                ClickBoxes(rig);
                 var tool = rig.OpenV3();
                 Rig.Call(tool, "btnKeyboardConfig_Click");
                 var f = tool.hgKeyboardConfig;
