@@ -106,7 +106,6 @@ namespace alneMex
             this.Index2,
             this.Index3,
             this.Index4});
-            // Set once the columns are in: Mono's grid fails sizing columns while they are added.
             this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dataGridView1.Location = new System.Drawing.Point(12, 47);
             this.dataGridView1.Name = "dataGridView1";
