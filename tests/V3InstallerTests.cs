@@ -37,12 +37,6 @@ namespace TouchTool.Tests
             return d.GetInvocationList().Length;
         }
 
-        /// <summary>Lets the rig answer a window's file dialog once more (the dialog keeps its form).</summary>
-        static void Again(object window, string dialog)
-        {
-            Rig.Get<Form>(Rig.Get<CommonDialog>(window, dialog), "form").Tag = null;
-        }
-
         [Fact]
         public void InstallerConfigForOtherModelsReadsSendsAndClosesWithoutReset()
         {
@@ -91,14 +85,12 @@ namespace TouchTool.Tests
                 Assert.Equal("12.5", left.Text);
 
                 File.WriteAllLines(ini, File.ReadAllLines(ini).Where(l => !l.StartsWith("txtLSpace")));
-                Again(cfg, "openFileDialog1");
                 rig.Files.Enqueue(ini);
                 Rig.Call(cfg, "btnOpen_Click");
                 Assert.Equal("1445", width.Text);
                 Assert.Equal("ERROR", left.Text);
 
                 File.WriteAllText(ini, "");
-                Again(cfg, "openFileDialog1");
                 rig.Files.Enqueue(ini);
                 Rig.Call(cfg, "btnOpen_Click");
                 Assert.Equal("ERROR", width.Text);
@@ -314,14 +306,12 @@ namespace TouchTool.Tests
                 Assert.Equal("3.5", margin.Text);
 
                 File.WriteAllLines(ini, File.ReadAllLines(ini).Where(l => !l.StartsWith("G2_MarginY")));
-                Again(hot, "openFileDialog1");
                 rig.Files.Enqueue(ini);
                 Rig.Call(hot, "btnFileRead_Click");
                 Assert.Equal("1", use.Text);
                 Assert.Equal("ERROR", margin.Text);
 
                 File.WriteAllText(ini, "");
-                Again(hot, "openFileDialog1");
                 rig.Files.Enqueue(ini);
                 Rig.Call(hot, "btnFileRead_Click");
                 Assert.Equal("ERROR", use.Text);
