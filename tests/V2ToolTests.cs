@@ -15,43 +15,6 @@ namespace TouchTool.Tests
             return string.Concat(Enumerable.Repeat(hexByte, n));
         }
 
-        /// <summary>
-        /// Under Mono a file dialog or message box closed by setting its DialogResult (as Rig does)
-        /// returns Cancel or stays open, and a file dialog shown again reuses its marked window. This
-        /// rig answers them first, through their own buttons, from rig.Files and rig.MessageAnswer.
-        /// </summary>
-        static Rig MonoRig(params string[] rules)
-        {
-            var rig = new Rig(Rig.V2, rules);
-            var timer = Rig.Get<Timer>(rig, "timer");
-            var rigTick = (System.EventHandler)System.Delegate.CreateDelegate(typeof(System.EventHandler), rig, "OnTick");
-            timer.Tick -= rigTick;
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.Tag == null).ToList())
-                {
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        f.Tag = "answered";
-                        rig.Messages.Add(Rig.Get<string>(f, "msgbox_text"));
-                        var buttons = Rig.Get<Button[]>(f, "buttons").Where(b => b != null);
-                        (buttons.FirstOrDefault(b => b.Text.Replace("&", "") == rig.MessageAnswer.ToString()) ?? buttons.First()).PerformClick();
-                    }
-                    else if (f.GetType().Name == "DialogForm" && rig.Files.Count > 0)
-                    {
-                        f.Tag = "answered";
-                        f.VisibleChanged += (o, a) => f.Tag = null;
-                        var d = (FileDialog)Rig.Get<CommonDialog>(f, "owner");
-                        if (d is SaveFileDialog) ((SaveFileDialog)d).OverwritePrompt = false;
-                        Rig.Get<ComboBox>(d, "fileNameComboBox").Text = rig.Files.Dequeue();
-                        Rig.Call(d, "OnClickOpenSaveButton", null, e);
-                    }
-                }
-                rigTick(s, e);
-            };
-            return rig;
-        }
-
         static IEnumerable<TextBox> Boxes(Control c)
         {
             return c.Controls.Cast<Control>().SelectMany(x => Boxes(x).Concat(x is TextBox ? new[] { (TextBox)x } : new TextBox[0]));
@@ -75,7 +38,7 @@ namespace TouchTool.Tests
         public void CameraViewStreamsLeftWaveformAndSavesAndReadsIt()
         {
             // Chunk k of a stream fills pixels k*62..; chunk 16 keeps only pixels 992..1023.
-            using (var rig = MonoRig("00100101 => 001000" + Repeat("07", 62), "00100101 => 001010" + Repeat("05", 62)))
+            using (var rig = new Rig(Rig.V2, "00100101 => 001000" + Repeat("07", 62), "00100101 => 001010" + Repeat("05", 62)))
             {
                 var main = rig.OpenV2();
                 Rig.Call(main, "btnMainGraph_Click");
@@ -136,7 +99,7 @@ namespace TouchTool.Tests
         [Fact]
         public void InstallerConfigShowsSettingsAndSavesAndOpensThemAsIni()
         {
-            using (var rig = MonoRig("00A100 => 00A100E803", "00A200 => 00A2005802"))
+            using (var rig = new Rig(Rig.V2, "00A100 => 00A100E803", "00A200 => 00A2005802"))
             {
                 var main = rig.OpenV2();
                 Rig.Call(main, "btnMainInstallerConfig_Click");
@@ -168,7 +131,7 @@ namespace TouchTool.Tests
             // Either way the settings are sent after the check.
             foreach (string size in new[] { "2A", "2E" })
             {
-                using (var rig = MonoRig("00A100 => 00A100E803", "00A200 => 00A2005802", "007A00 => 007A00" + size))
+                using (var rig = new Rig(Rig.V2, "00A100 => 00A100E803", "00A200 => 00A2005802", "007A00 => 007A00" + size))
                 {
                     var main = rig.OpenV2();
                     Rig.Call(main, "btnMainInstallerConfig_Click");
@@ -214,7 +177,7 @@ namespace TouchTool.Tests
         [Fact]
         public void EtcConfigReadsDeviceAndSavesIntoExistingIniAndOpensIt()
         {
-            using (var rig = MonoRig("00A000 => 00A0000004", "006000 => 0060000000803F"))
+            using (var rig = new Rig(Rig.V2, "00A000 => 00A0000004", "006000 => 0060000000803F"))
             {
                 var main = rig.OpenV2();
                 Rig.Call(main, "btnMainEtcConfig_Click");
@@ -245,7 +208,7 @@ namespace TouchTool.Tests
         [Fact]
         public void EtcConfigShippedDefaultIniHoldsEveryKeyTheDefaultButtonReads()
         {
-            using (var rig = MonoRig())
+            using (var rig = new Rig(Rig.V2))
             {
                 var main = rig.OpenV2();
                 Rig.Call(main, "btnMainEtcConfig_Click");
