@@ -641,7 +641,7 @@ namespace alneMex
 				// flash prompt. No incoming data reaches this form while the dialog is open.
 				hgUSB.OnDataReceived -= new DataReceivedEventHandler(IncommingDataHandler);
 				hgUSB.OnDataStartStop -= new DataStartStopEventHandler(IncommingStartStopHandler);
-				hgFrmMain.hgFrmSetiCameraSetup = null;
+				hgFrmOpen = null;
 			
 				if (hgUSB.NeedToWriteFlash == true)
 				{

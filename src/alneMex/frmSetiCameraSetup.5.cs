@@ -490,7 +490,7 @@ namespace alneMex
                 }
                 timer1.Enabled = false;
                 // The null check makes this shutdown run at most once.
-                if (hgFrmMain.hgFrmSetiCameraSetup != null)
+                if (hgFrmOpen != null)
                 {
                     // All corner flags are cleared first, so RequestCameraImage below sends stop
                     // for every corner.
@@ -507,7 +507,7 @@ namespace alneMex
                     hgUSB.OnDataReceived -= IncommingDataHandler;
                     hgUSB.OnDataStartStop -= IncommingStartStopHandler;
 
-                    hgFrmMain.hgFrmSetiCameraSetup = null;
+                    hgFrmOpen = null;
                 }
             }
             catch { }
@@ -700,9 +700,9 @@ namespace alneMex
         /// </summary>
         private void rbWaveModeCross_CheckedChanged(object sender, EventArgs e)
         {
-            // Values per corner are LT 1, RT 1, RB 3, LB 4. When Cross_data is non-zero, a 0 is
-            // sent first, so the test is reset before the new value. If several flags are set,
-            // each sends in turn, in the order LT, RT, RB, LB.
+            // Values per corner are LT 1, RT 2, RB 3, LB 4, as the corner buttons write them.
+            // When Cross_data is non-zero, a 0 is sent first, so the test is reset before the new
+            // value. If several flags are set, each sends in turn, in the order LT, RT, RB, LB.
             if (bLT == true && rbWaveModeCross.Checked == true)
             {
                 if (Cross_data != 0)
@@ -725,12 +725,12 @@ namespace alneMex
                     elnoNo hd = hgUSB.FindData(240, 120);
                     hd.SetDataUser(0);
                     hd = hgUSB.FindData(240, 120);
-                    hd.SetDataUser(1);
+                    hd.SetDataUser(2);
                 }
                 else
                 {
                     elnoNo hd = hgUSB.FindData(240, 120);
-                    hd.SetDataUser(1);
+                    hd.SetDataUser(2);
                 }
             }
             if (bRB == true && rbWaveModeCross.Checked == true)

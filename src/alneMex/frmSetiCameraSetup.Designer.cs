@@ -1388,6 +1388,7 @@ namespace alneMex
             0});
              this.numAGC.Visible = false;
              this.numAGC.ValueChanged += new System.EventHandler(this.numAGC_ValueChanged);
+             this.numAGC.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.numAGC_KeyPress);
              // 
              // btnAutoWave
              // 
@@ -1572,6 +1573,7 @@ namespace alneMex
              this.numLT_SHIFT_ANGLE.TabIndex = 440;
              this.numLT_SHIFT_ANGLE.Visible = false;
              this.numLT_SHIFT_ANGLE.ValueChanged += new System.EventHandler(this.numLT_SHIFT_ANGLE_ValueChanged);
+             this.numLT_SHIFT_ANGLE.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.numLT_SHIFT_ANGLE_KeyPress);
              // 
              // numRT_SHIFT_ANGLE
              // 
@@ -1592,6 +1594,7 @@ namespace alneMex
              this.numRT_SHIFT_ANGLE.TabIndex = 441;
              this.numRT_SHIFT_ANGLE.Visible = false;
              this.numRT_SHIFT_ANGLE.ValueChanged += new System.EventHandler(this.numRT_SHIFT_ANGLE_ValueChanged);
+             this.numRT_SHIFT_ANGLE.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.numRT_SHIFT_ANGLE_KeyPress);
              // 
              // numLB_SHIFT_ANGLE
              // 
@@ -1612,6 +1615,7 @@ namespace alneMex
              this.numLB_SHIFT_ANGLE.TabIndex = 442;
              this.numLB_SHIFT_ANGLE.Visible = false;
              this.numLB_SHIFT_ANGLE.ValueChanged += new System.EventHandler(this.numLB_SHIFT_ANGLE_ValueChanged);
+             this.numLB_SHIFT_ANGLE.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.numLB_SHIFT_ANGLE_KeyPress);
              // 
              // numRB_SHIFT_ANGLE
              // 
@@ -1632,6 +1636,7 @@ namespace alneMex
              this.numRB_SHIFT_ANGLE.TabIndex = 443;
              this.numRB_SHIFT_ANGLE.Visible = false;
              this.numRB_SHIFT_ANGLE.ValueChanged += new System.EventHandler(this.numRB_SHIFT_ANGLE_ValueChanged);
+             this.numRB_SHIFT_ANGLE.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.numRB_SHIFT_ANGLE_KeyPress);
              // 
              // btnCam_backup
              // 

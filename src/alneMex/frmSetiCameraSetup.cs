@@ -16,8 +16,18 @@ namespace alneMex
         public const byte ModeCamImageSmall = 97;
         public const byte ModeCamImageSmallMask = 98;
 
-        alneMex.frmMain    hgFrmMain;
+        protected alneMex.frmMain    hgFrmMain;
         hgComm              hgUSB;
+
+        /// <summary>
+        /// The field of frmMain that holds this window while it is open; the close paths clear
+        /// it. frmCameraGraphMinMax, the same window for other models, has its own field.
+        /// </summary>
+        protected virtual frmSetiCameraSetup hgFrmOpen
+        {
+            get { return hgFrmMain.hgFrmSetiCameraSetup; }
+            set { hgFrmMain.hgFrmSetiCameraSetup = value; }
+        }
 
         private Bitmap      GridMap;                                       //Grid
         private Bitmap      GraphMap;                                       //Graph
