@@ -88,6 +88,7 @@ namespace alneMex
             {
                 g.DrawString(x.ToString(), font, Brushes.Black, (float)(x - 10), 240);
             }
+            font.Dispose();
             for (int x = 49; x <= 1429; x = x + 50)
             {
                 g.DrawLine(GridPen, x, 0, x, 255);
