@@ -7,15 +7,10 @@ namespace TouchTool.Tests
 {
     public class V3DistortionTests
     {
-        static string Hex(params double[] values)
-        {
-            return string.Concat(values.Select(v => BitConverter.ToString(BitConverter.GetBytes(v)).Replace("-", "")));
-        }
-
         // Camera 0's pixel stream started (E5/30 read carrying 1.0) answers two pixel candidates.
         static string PixelRule(double pixel)
         {
-            return "00E53000080000" + Hex(1) + " => 00E53000100000" + Hex(pixel, 0);
+            return "00E53000080000" + Rig.Hex(1) + " => 00E53000100000" + Rig.Hex(pixel, 0);
         }
 
         [Fact]
@@ -41,7 +36,7 @@ namespace TouchTool.Tests
                     click("btnSelectVPixel"); // the same pixel again adds no row
                 }
                 click("btnPixelStop");
-                Assert.True(rig.WasSent("00E53000080000" + Hex(0)));
+                Assert.True(rig.WasSent("00E53000080000" + Rig.Hex(0)));
                 Assert.Equal(pixels.Length + 1, grid.RowCount); // and the new-row line
                 Assert.Equal("90", grid[1, 6].Value);
                 Assert.Equal("720", grid[2, 6].Value);
@@ -51,9 +46,9 @@ namespace TouchTool.Tests
                 Assert.True(d.pFrmLeftGraph.Visible && d.pFrmLeftGraph6.Visible);
 
                 rig.ClearLog();
-                string ma = Hex(double.Parse(txt("txtMa").Text));
+                string ma = Rig.Hex(double.Parse(txt("txtMa").Text));
                 click("btnSendABC");
-                Assert.True(rig.WasSent("00F55D01080000" + Hex(525)) && rig.WasSent("00F55F01080000" + ma));
+                Assert.True(rig.WasSent("00F55D01080000" + Rig.Hex(525)) && rig.WasSent("00F55F01080000" + ma));
                 Assert.True(rig.WasSent("00E01201080000"));
 
                 // A graph closed by the user is made anew by the next Calc, which hides the cubic one.
@@ -79,7 +74,7 @@ namespace TouchTool.Tests
         public void StreamedPixelTableFillsTheRowsWhenTheCountMatches()
         {
             // F7 / Data Start streams camera 0's pixels (E5/40); mode 30 brings 7 of them, unsorted.
-            string rule = "00E54000080000" + Hex(1) + " => 00E53000380000" + Hex(720, 300, 455, 380, 525, 655, 590);
+            string rule = "00E54000080000" + Rig.Hex(1) + " => 00E53000380000" + Rig.Hex(720, 300, 455, 380, 525, 655, 590);
             using (var rig = new Rig(Rig.V3, rule))
             {
                 var main = rig.OpenV3();

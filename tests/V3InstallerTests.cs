@@ -14,21 +14,10 @@ namespace TouchTool.Tests
         // A 4-camera model (4410) for module F0 mode 0x42.
         const string Model4Cams = "00F042 => 00F0420008000000000000003AB140";
 
-        static string Hex(double v)
-        {
-            return BitConverter.ToString(BitConverter.GetBytes(v)).Replace("-", "");
-        }
-
-        /// <summary>The controller answers a read of module/mode with the value.</summary>
-        static string Reply(int module, int mode, double v)
-        {
-            return string.Format("00{0:X2}{1:X2}00 => 00{0:X2}{1:X2}00080000{2}", module, mode, Hex(v));
-        }
-
         /// <summary>A write of the value to module/mode, as hex from report byte 0.</summary>
         static string Write(int module, int mode, double v)
         {
-            return string.Format("00{0:X2}{1:X2}01080000{2}", module, mode, Hex(v));
+            return string.Format("00{0:X2}{1:X2}01080000{2}", module, mode, Rig.Hex(v));
         }
 
         static int Handlers(frmMain main)
@@ -40,7 +29,7 @@ namespace TouchTool.Tests
         [Fact]
         public void InstallerConfigForOtherModelsReadsSendsAndClosesWithoutReset()
         {
-            using (var rig = new Rig(Rig.V3, Reply(0xF0, 148, 1445)))
+            using (var rig = new Rig(Rig.V3, Rig.Value("F094", 1445)))
             {
                 var main = rig.OpenV3();
                 int before = Handlers(main);
@@ -171,7 +160,7 @@ namespace TouchTool.Tests
         [Fact]
         public void DataBankShowsRepliesSavesItsFileAndReadsItBack()
         {
-            using (var rig = new Rig(Rig.V3, Reply(0xF0, 0x41, 1234)))
+            using (var rig = new Rig(Rig.V3, Rig.Value("F041", 1234)))
             {
                 var main = rig.OpenV3();
                 Rig.Call(main, "btnMainModeData_Click");
@@ -197,7 +186,7 @@ namespace TouchTool.Tests
         [Fact]
         public void MiniDataBankShowsSerialsWritesThemAndInitialisesData()
         {
-            using (var rig = new Rig(Rig.V3, Reply(0xF5, 0x41, 77)))
+            using (var rig = new Rig(Rig.V3, Rig.Value("F541", 77)))
             {
                 var main = rig.OpenV3();
                 Rig.Call(main, "btnMainModeData_Click");
@@ -246,7 +235,7 @@ namespace TouchTool.Tests
         [Fact]
         public void InstallerPairShowsSelectionAndShiftsTheSelectedPair()
         {
-            using (var rig = new Rig(Rig.V3, Reply(0xE0, 0x18, 1), Reply(0xF0, 0xBA, 0.0012)))
+            using (var rig = new Rig(Rig.V3, Rig.Value("E018", 1), Rig.Value("F0BA", 0.0012)))
             {
                 var main = rig.OpenV3();
                 Rig.Call(main, "btnInstallerPair_Click");
@@ -266,8 +255,8 @@ namespace TouchTool.Tests
         [Fact]
         public void InstallerHelperShowsClearAndBlockedCamerasAndStopsThemOnClose()
         {
-            string start = "080000" + Hex(1), stop = "080000" + Hex(0);
-            using (var rig = new Rig(Rig.V3, Reply(0xF5, 0x51, 10), Reply(0xF6, 0x51, 10),
+            string start = "080000" + Rig.Hex(1), stop = "080000" + Rig.Hex(0);
+            using (var rig = new Rig(Rig.V3, Rig.Value("F551", 10), Rig.Value("F651", 10),
                 "00E52000" + start + " => 00E52000100000" + string.Concat(Enumerable.Repeat("FF", 16)),
                 "00E62000" + start + " => 00E62000100000" + string.Concat(Enumerable.Repeat("00", 16))))
             {
@@ -287,7 +276,7 @@ namespace TouchTool.Tests
         [Fact]
         public void InstallerHotkeyShowsRepliesAndIniSaveThenOpenRestoresBoxes()
         {
-            using (var rig = new Rig(Rig.V3, Reply(0xF0, 0x10, 1)))
+            using (var rig = new Rig(Rig.V3, Rig.Value("F010", 1)))
             {
                 var main = rig.OpenV3();
                 Rig.Call(main, "btnInstallerHotkey_Click");

@@ -11,28 +11,16 @@ namespace TouchTool.Tests
 {
     public class V3MiscTests
     {
-        /// <summary>A double as the 8 payload bytes of a report, in hex.</summary>
-        static string D(double v)
-        {
-            return BitConverter.ToString(BitConverter.GetBytes(v)).Replace("-", "");
-        }
-
-        /// <summary>A reply rule: the read request (4 bytes hex) answered with one double.</summary>
-        static string R(string request, double v)
-        {
-            return request + " => " + request + "080000" + D(v);
-        }
-
         const int Version = 0x01000020;
 
         /// <summary>Main board and four cameras of the given model, every camera parameter
         /// answered, and the upgrade channel of camera 0 acknowledging each step.</summary>
         static string[] CamRules(double model)
         {
-            var r = new List<string> { R("00F04200", model), R("00F04000", Version) };
+            var r = new List<string> { Rig.Value("F042", model), Rig.Value("F040", Version) };
             for (int cam = 0xF5; cam <= 0xF8; cam++)
                 for (int mode = 0x40; mode <= 0x9C; mode++)
-                    r.Add(R("00" + cam.ToString("X2") + mode.ToString("X2") + "00", mode == 0x42 ? model : mode == 0x40 ? Version : mode));
+                    r.Add(Rig.Value(cam.ToString("X2") + mode.ToString("X2"), mode == 0x42 ? model : mode == 0x40 ? Version : mode));
             // ready, start (its ACK byte sits at report byte 17), data, frame, end
             foreach (string m in new[] { "70", "71", "72", "73", "74" })
                 r.Add("00E5" + m + "00 => 00E5" + m + "00" + (m == "71" ? "0B" : "08") + "00");
@@ -76,7 +64,7 @@ namespace TouchTool.Tests
                 Assert.True(rig.WasSent("00E573000B00000000313233343536373839"));
                 Assert.True(rig.WasSent("00E5740004000001003DBB"));
                 // restore: the backed-up parameter 0x50 (read as 80) written back, then reset
-                Assert.True(rig.WasSent("00F55001080000" + D(0x50)));
+                Assert.True(rig.WasSent("00F55001080000" + Rig.Hex(0x50)));
                 Assert.True(rig.WasSent("00E01001"));
             }
         }
@@ -98,7 +86,7 @@ namespace TouchTool.Tests
         [Fact]
         public void SensorConfigOpensFor770iShowsTheZoneMaskAndSendsItBack()
         {
-            using (var rig = new Rig(Rig.V3, R("00F54200", 2410), R("00F57600", 5), R("00F57700", 1), R("00F09100", 1)))
+            using (var rig = new Rig(Rig.V3, Rig.Value("F542", 2410), Rig.Value("F576", 5), Rig.Value("F577", 1), Rig.Value("F091", 1)))
             {
                 var tool = rig.OpenV3();
                 Assert.True(Rig.Pump(() => Rig.Get<Button>(tool, "btn770i").Visible));
@@ -111,7 +99,7 @@ namespace TouchTool.Tests
 
                 Rig.Get<CheckBox>(f, "cbP2").Checked = true;
                 Rig.Call(f, "btnUpdateSetup_Click");
-                Assert.True(rig.WasSent("00F57601080000" + D(7)));
+                Assert.True(rig.WasSent("00F57601080000" + Rig.Hex(7)));
                 f.Close();
                 Assert.Null(tool.hgFrm770i);
             }
@@ -120,7 +108,7 @@ namespace TouchTool.Tests
         [Fact]
         public void EasyConfigShowsTheSettingsWritesAChangeAndOffersTheFlashWriteOnClose()
         {
-            using (var rig = new Rig(Rig.V3, R("00F08500", 1), R("00F08800", 0.01), R("00F09100", 1)))
+            using (var rig = new Rig(Rig.V3, Rig.Value("F085", 1), Rig.Value("F088", 0.01), Rig.Value("F091", 1)))
             {
                 var tool = rig.OpenV3();
                 Rig.Call(tool, "btnEasyConfig_Click");
@@ -129,7 +117,7 @@ namespace TouchTool.Tests
                     && Rig.Get<TrackBar>(f, "trackBarRightClickArea").Value == 10 && Rig.Get<CheckBox>(f, "checkBoxUSB").Checked));
 
                 Rig.Call(f, "radioButtonRightClick_Click");
-                Assert.True(rig.WasSent("00F08501080000" + D(2)));
+                Assert.True(rig.WasSent("00F08501080000" + Rig.Hex(2)));
                 rig.MessageAnswer = DialogResult.Yes;
                 Rig.Call(f, "btnClose_Click");
                 Assert.Contains(rig.Messages, m => m.StartsWith("You did not save data into the FLASH."));
@@ -141,8 +129,8 @@ namespace TouchTool.Tests
         [Fact]
         public void KeyboardConfigReadsKeysAndCountsAndAppliesOnlyDistinctKeys()
         {
-            using (var rig = new Rig(Rig.V3, R("00F08600", 4), R("00F08700", 5), R("00F08100", 2),
-                R("00F08200", 6), R("00F08300", 1), R("00F08400", 7)))
+            using (var rig = new Rig(Rig.V3, Rig.Value("F086", 4), Rig.Value("F087", 5), Rig.Value("F081", 2),
+                Rig.Value("F082", 6), Rig.Value("F083", 1), Rig.Value("F084", 7)))
             {
                 var tool = rig.OpenV3();
                 Rig.Call(tool, "btnKeyboardConfig_Click");
@@ -157,12 +145,12 @@ namespace TouchTool.Tests
                 buzzer.SelectedIndex = 0;
                 Rig.Call(f, "btnApply_Click");
                 Assert.Contains("Wrong Input key", rig.Messages);
-                Assert.True(rig.WasSent("00F08701080000" + D(5)));
+                Assert.True(rig.WasSent("00F08701080000" + Rig.Hex(5)));
                 Assert.False(rig.WasSent("00F08601") || rig.WasSent("00E01201"));
 
                 buzzer.SelectedIndex = 1;
                 Rig.Call(f, "btnApply_Click");
-                Assert.True(rig.WasSent("00F08601080000" + D(4)) && rig.WasSent("00F08101080000" + D(2)));
+                Assert.True(rig.WasSent("00F08601080000" + Rig.Hex(4)) && rig.WasSent("00F08101080000" + Rig.Hex(2)));
                 Assert.True(rig.WasSent("00E01201"));
                 f.Close();
                 Assert.Null(tool.hgKeyboardConfig);
@@ -178,7 +166,7 @@ namespace TouchTool.Tests
                 var tool = rig.OpenV3();
                 Rig.Call(tool, "btnCalibration_Click");
                 Rig.Call(tool, "btnReset_Click");
-                Assert.True(rig.WasSent("00E01101080000" + D(1)) && rig.WasSent("00E01001080000" + D(1)));
+                Assert.True(rig.WasSent("00E01101080000" + Rig.Hex(1)) && rig.WasSent("00E01001080000" + Rig.Hex(1)));
 
                 foreach (string h in new[] { "btnImgKeyboard_Click", "btnPaint_Click", "btnRegiInfo_Click", "btnExplorer_Click" })
                     Rig.Call(tool, h);

@@ -11,22 +11,10 @@ namespace TouchTool.Tests
 {
     public class V3WaveformTests
     {
-        /// <summary>A double as the report carries it (8 bytes, hex).</summary>
-        static string D(double v)
-        {
-            return BitConverter.ToString(BitConverter.GetBytes(v)).Replace("-", "");
-        }
-
-        /// <summary>Reply rule: a read of module/mode (hex "F550") answers the double v.</summary>
-        static string Value(string moduleMode, double v)
-        {
-            return "00" + moduleMode + "00 => 00" + moduleMode + "00 0800 00 " + D(v);
-        }
-
         /// <summary>Reply rules for a model: 1410 is a 4-camera model, 4410 a Seti one.</summary>
         static string[] Model(double model)
         {
-            return new[] { Value("F042", model), Value("F542", model) };
+            return new[] { Rig.Value("F042", model), Rig.Value("F542", model) };
         }
 
         /// <summary>
@@ -39,7 +27,7 @@ namespace TouchTool.Tests
             {
                 var hex = new StringBuilder();
                 for (int i = p * 58; i < Math.Min(1430, p * 58 + 58); i++) hex.Append(sample(i).ToString("X2"));
-                return "00" + moduleMode + "00 0800 00 " + D(1) + " => 00" + moduleMode + "00 9605 " + p.ToString("X2") + hex;
+                return "00" + moduleMode + "00 0800 00 " + Rig.Hex(1) + " => 00" + moduleMode + "00 9605 " + p.ToString("X2") + hex;
             }).ToArray();
         }
 
@@ -54,7 +42,7 @@ namespace TouchTool.Tests
         [Fact]
         public void NonSetiCameraWaveformShowsTheCameraCurve()
         {
-            var rules = Model(1410).Concat(new[] { Value("F550", 100), Value("F551", 1300) })
+            var rules = Model(1410).Concat(new[] { Rig.Value("F550", 100), Rig.Value("F551", 1300) })
                 .Concat(Wave("E520", i => i == 700 ? 200 : 50)).ToArray();
             using (var rig = new Rig(Rig.V3, rules))
             {
@@ -65,7 +53,7 @@ namespace TouchTool.Tests
                 Rig.Call(w, "btnLeftTop_Click");
                 Rig.Call(w, "btnDf_Click");
 
-                Assert.True(rig.WasSent("00E520000800 00" + D(1)));
+                Assert.True(rig.WasSent("00E520000800 00" + Rig.Hex(1)));
                 // Highest Df sample between camera 0's min (100) and max (1300).
                 Assert.True(Rig.Pump(() => Rig.Get<Label>(w, "lblWaveMaxLT").Text == "200"));
             }
@@ -98,7 +86,7 @@ namespace TouchTool.Tests
         [Fact]
         public void WaveformSaveWritesTheFileThatOpenShowsAsAGraph()
         {
-            var rules = Model(1410).Concat(new[] { Value("F5A0", 40) })
+            var rules = Model(1410).Concat(new[] { Rig.Value("F5A0", 40) })
                 .Concat(Wave("E520", i => i == 700 ? 200 : 50)).ToArray();
             using (var rig = new Rig(Rig.V3, rules))
             {
@@ -136,9 +124,9 @@ namespace TouchTool.Tests
         public void DistortionAutoDataCutsTheMaximumAndRestoresIt()
         {
             // Df lies below Ct from 800 to 900 only, so the cut from max 900 stops at 799.
-            var rules = Model(1410).Concat(new[] { Value("F550", 100), Value("F551", 900) })
+            var rules = Model(1410).Concat(new[] { Rig.Value("F550", 100), Rig.Value("F551", 900) })
                 .Concat(Wave("E520", i => 50)).Concat(Wave("E521", i => i >= 800 && i <= 900 ? 100 : 0))
-                .Concat(new[] { "00E530000800 00" + D(1) + " => 00E530001000 00" + D(300) + D(0) }).ToArray();
+                .Concat(new[] { "00E530000800 00" + Rig.Hex(1) + " => 00E530001000 00" + Rig.Hex(300) + Rig.Hex(0) }).ToArray();
             using (var rig = new Rig(Rig.V3, rules))
             {
                 frmMain main = rig.OpenV3();
@@ -149,12 +137,12 @@ namespace TouchTool.Tests
                 Rig.Call(main, "btnDistortion_Click");
                 var autoData = Rig.Get<Button>(main.hgFrmDistortion2, "btnLAutoData");
                 autoData.PerformClick();
-                Assert.True(Rig.Pump(() => rig.WasSent("00F551010800 00" + D(797))));
+                Assert.True(Rig.Pump(() => rig.WasSent("00F551010800 00" + Rig.Hex(797))));
 
                 rig.ClearLog();
                 autoData.PerformClick();
-                Assert.True(rig.WasSent("00F551010800 00" + D(900)));
-                Assert.True(rig.WasSent("00F550010800 00" + D(100)));
+                Assert.True(rig.WasSent("00F551010800 00" + Rig.Hex(900)));
+                Assert.True(rig.WasSent("00F550010800 00" + Rig.Hex(100)));
             }
         }
 
@@ -226,7 +214,7 @@ namespace TouchTool.Tests
                 Rig.Call(s, "btnRightTop_Click");
                 rig.ClearLog();
                 Rig.Get<RadioButton>(s, "rbWaveModeCross").Checked = true;
-                Assert.Equal(new[] { "00F078010800" + "00" + D(2) }, rig.Sent().Select(x => x.Substring(0, 30)));
+                Assert.Equal(new[] { "00F078010800" + "00" + Rig.Hex(2) }, rig.Sent().Select(x => x.Substring(0, 30)));
             }
         }
     }

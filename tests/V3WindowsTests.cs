@@ -9,18 +9,6 @@ namespace TouchTool.Tests
 {
     public class V3WindowsTests
     {
-        /// <summary>A double as the 8 payload bytes of a report, in hex.</summary>
-        static string D(double v)
-        {
-            return BitConverter.ToString(BitConverter.GetBytes(v)).Replace("-", "");
-        }
-
-        /// <summary>The rule answering a read of module/mode (hex, e.g. "F094") with one double.</summary>
-        static string Value(string moduleMode, double v)
-        {
-            return "00" + moduleMode + "00 => 00" + moduleMode + "00 0800 00 " + D(v);
-        }
-
         static string Text(Control form, string field)
         {
             return Rig.Get<Control>(form, field).Text;
@@ -35,7 +23,7 @@ namespace TouchTool.Tests
                 main.button2_Click(null, null);
 
                 var debug = Rig.Open<frmDebug>().Single();
-                Assert.True(rig.WasSent("00EF0001 0800 00 " + D(0)));
+                Assert.True(rig.WasSent("00EF0001 0800 00 " + Rig.Hex(0)));
                 // The own write's echo adds no line, only the controller's report does.
                 Assert.True(Rig.Pump(() => Text(debug, "textBox1") == "Hello\r\n"));
             }
@@ -65,7 +53,7 @@ namespace TouchTool.Tests
         [Fact]
         public void ViewPacketShowsEachReceivedReport()
         {
-            using (var rig = new Rig(Rig.V3, Value("F593", 1)))
+            using (var rig = new Rig(Rig.V3, Rig.Value("F593", 1)))
             {
                 var main = rig.OpenV3();
                 Rig.Call(main, "btnPacket_Click");
@@ -131,8 +119,8 @@ namespace TouchTool.Tests
         [Fact]
         public void DeviceTestCapturesEachCameraAndViewAngleShowsTheReportedAngles()
         {
-            using (var rig = new Rig(Rig.V3, Value("F094", 1600), Value("F095", 900),
-                "00E54101 0800 00 " + D(1) + " => 00E53200 1000 00 " + D(30) + D(40.5)))
+            using (var rig = new Rig(Rig.V3, Rig.Value("F094", 1600), Rig.Value("F095", 900),
+                "00E54101 0800 00 " + Rig.Hex(1) + " => 00E53200 1000 00 " + Rig.Hex(30) + Rig.Hex(40.5)))
             {
                 var main = rig.OpenV3();
                 Rig.Call(main, "btnViewAngle_Click");
@@ -147,7 +135,7 @@ namespace TouchTool.Tests
                 Assert.True(Rig.Pump(() => boxes[0].Text == "30.00, 40.50"));
                 // Capture on and off for the four sensor modules 229..232.
                 foreach (string module in new[] { "E5", "E6", "E7", "E8" })
-                    Assert.True(rig.WasSent("00" + module + "4101 0800 00 " + D(1)) && rig.WasSent("00" + module + "4101 0800 00 " + D(0)), module);
+                    Assert.True(rig.WasSent("00" + module + "4101 0800 00 " + Rig.Hex(1)) && rig.WasSent("00" + module + "4101 0800 00 " + Rig.Hex(0)), module);
                 Assert.Equal("", boxes[1].Text);
             }
         }
@@ -155,8 +143,8 @@ namespace TouchTool.Tests
         [Fact]
         public void ViewCoordinateShowsTheCentreForEqualDiagonalAngles()
         {
-            using (var rig = new Rig(Rig.V3, Value("F094", 1000), Value("F095", 1000),
-                Value("E532", 45), Value("E632", 45)))
+            using (var rig = new Rig(Rig.V3, Rig.Value("F094", 1000), Rig.Value("F095", 1000),
+                Rig.Value("E532", 45), Rig.Value("E632", 45)))
             {
                 var main = rig.OpenV3();
                 Rig.Call(main, "btnViewCoordinate_Click");
@@ -172,9 +160,9 @@ namespace TouchTool.Tests
         {
             // 1100 wide less 50 + 50 spaces: a 1000 x 1000 area. LT sees 40 plus a 5 degree shift
             // (45), RT sees 71.565: the point (0.25, 0.25) of the area.
-            using (var rig = new Rig(Rig.V3, Value("F094", 1100), Value("F095", 1000),
-                Value("F098", 50), Value("F099", 50), Value("F0F6", 5 * Math.PI / 180),
-                Value("E532", 40), Value("E632", 90 - Math.Atan(1.0 / 3) * 180 / Math.PI)))
+            using (var rig = new Rig(Rig.V3, Rig.Value("F094", 1100), Rig.Value("F095", 1000),
+                Rig.Value("F098", 50), Rig.Value("F099", 50), Rig.Value("F0F6", 5 * Math.PI / 180),
+                Rig.Value("E532", 40), Rig.Value("E632", 90 - Math.Atan(1.0 / 3) * 180 / Math.PI)))
             {
                 var main = rig.OpenV3();
                 Rig.Call(main, "btnViewCoordinate_Click");
@@ -189,7 +177,7 @@ namespace TouchTool.Tests
         [Fact]
         public void ForcedTuningReadsStepsAndSendsTheKValuesThenWritesFlash()
         {
-            using (var rig = new Rig(Rig.V3, Value("F555", 1.5), Value("F657", -0.5)))
+            using (var rig = new Rig(Rig.V3, Rig.Value("F555", 1.5), Rig.Value("F657", -0.5)))
             {
                 var main = rig.OpenV3();
                 Rig.Call(main, "btnForcedControl_Click");
@@ -206,7 +194,7 @@ namespace TouchTool.Tests
                 rig.ClearLog();
                 Rig.Call(forced, "btnSendUserk_Click");
                 // Only boxes holding a number are sent; the flash write comes last.
-                Assert.Equal(new[] { "00F555010800" + "00" + D(1.6), "00F657010800" + "00" + D(-0.5), "00E012010800" + "00" + D(0) },
+                Assert.Equal(new[] { "00F555010800" + "00" + Rig.Hex(1.6), "00F657010800" + "00" + Rig.Hex(-0.5), "00E012010800" + "00" + Rig.Hex(0) },
                     rig.Sent().Select(s => s.Substring(0, 30)).ToArray());
                 Assert.Equal(Color.Blue, mk[0].ForeColor);
                 Assert.False(main.hgUSB.NeedToWriteFlash);
@@ -216,17 +204,17 @@ namespace TouchTool.Tests
         [Fact]
         public void CameraImageSelectsItsCameraAndDrawsTheRowsItReceives()
         {
-            using (var rig = new Rig(Rig.V3, Value("F690", 3), Value("F691", 2),
-                "00E66000 0800 00 " + D(1) + " => 00E66000 0500 00 0000 102030",
-                "00E66000 0800 00 " + D(1) + " => 00E66000 0500 00 0100 405060",
-                "00E66000 0800 00 " + D(1) + " => 00E66000 0500 00 0500 FFFFFF"))
+            using (var rig = new Rig(Rig.V3, Rig.Value("F690", 3), Rig.Value("F691", 2),
+                "00E66000 0800 00 " + Rig.Hex(1) + " => 00E66000 0500 00 0000 102030",
+                "00E66000 0800 00 " + Rig.Hex(1) + " => 00E66000 0500 00 0100 405060",
+                "00E66000 0800 00 " + Rig.Hex(1) + " => 00E66000 0500 00 0500 FFFFFF"))
             {
                 var main = rig.OpenV3();
                 Rig.Call(main, "btnCameraImageLT_Click");
                 Rig.Call(main, "btnCameraImageRT_Click");
                 var lt = Rig.Open<frmCameraImage>().Single(f => f.Text.EndsWith("Left Top"));
                 var rt = Rig.Open<frmCameraImage>().Single(f => f.Text.EndsWith("Right Top"));
-                Assert.True(rig.WasSent("00E56000 0800 00 " + D(1)));
+                Assert.True(rig.WasSent("00E56000 0800 00 " + Rig.Hex(1)));
 
                 var picture = Rig.Get<PictureBox>(rt, "pictureBox1");
                 Assert.True(Rig.Pump(() => picture.Image != null && ((Bitmap)picture.Image).GetPixel(2, 1).R == 0x60));
@@ -236,7 +224,7 @@ namespace TouchTool.Tests
                 Assert.Null(Rig.Get<PictureBox>(lt, "pictureBox1").Image);
 
                 rt.Close();
-                Assert.True(rig.WasSent("00E66000 0800 00 " + D(0)));
+                Assert.True(rig.WasSent("00E66000 0800 00 " + Rig.Hex(0)));
             }
         }
     }
