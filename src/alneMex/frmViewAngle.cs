@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace alneMex
 {
     /// <summary>
-    /// Shows the shadow angles each camera reports (modules 229 to 232, mode 50: the assembled
-    /// LongData holds one double a shadow, in degrees) and opens the multi-touch test, one
+    /// Shows the shadow angles each camera reports (modules 229 to 232, mode 50, read every 200 ms:
+    /// the assembled LongData holds one double a shadow, in degrees) and opens the multi-touch test, one
     /// instance, which reads hgFrmMain and clears hgViewAngleMultiTest when it closes.
     /// </summary>
     public class frmViewAngle : Form
@@ -24,6 +24,7 @@ namespace alneMex
         private TextBox[] txtAngle = new TextBox[4];
         private Button btnMultiTest;
         private Button btnClose;
+        private Timer timer1;
 
         public frmViewAngle(frmMain pParent)
         {
@@ -46,6 +47,8 @@ namespace alneMex
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.timer1 = new Timer(this.components);
             this.SuspendLayout();
             for (int i = 0; i < 4; i++)
             {
@@ -76,20 +79,38 @@ namespace alneMex
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
             this.Controls.Add(this.btnClose);
 
+            this.timer1.Interval = 200;
+            this.timer1.Tick += new EventHandler(this.timer1_Tick);
+
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new Size(440, 172);
             this.Name = "frmViewAngle";
             this.Text = "View Angle";
+            this.Load += new EventHandler(this.frmViewAngle_Load);
             this.FormClosed += new FormClosedEventHandler(this.frmViewAngle_FormClosed);
             this.ResumeLayout(false);
         }
 
+        private void frmViewAngle_Load(object sender, EventArgs e)
+        {
+            timer1.Enabled = true;
+        }
+
         private void frmViewAngle_FormClosed(object sender, FormClosedEventArgs e)
         {
+            timer1.Enabled = false;
             hgUSB.OnDataReceived -= new DataReceivedEventHandler(IncommingDataHandler);
             // The test belongs to this window.
             if (hgViewAngleMultiTest != null) hgViewAngleMultiTest.Close();
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            for (int i = 0; i < 4; i++)
+            {
+                hgUSB.SendRequest(SensorModule[i], SENSOR_REAL_ANGLE);
+            }
         }
 
         private void IncommingDataHandler(object sender, elnoNo e)
