@@ -89,7 +89,9 @@ namespace TouchTool.Tests
             using (var rig = new Rig(Rig.V3, Rig.Value("F542", 2410), Rig.Value("F576", 5), Rig.Value("F577", 1), Rig.Value("F091", 1)))
             {
                 var tool = rig.OpenV3();
-                Assert.True(Rig.Pump(() => Rig.Get<Button>(tool, "btn770i").Visible));
+                var button = Rig.Get<Button>(tool, "btn770i");
+                Assert.True(Rig.Pump(() => button.Visible));
+                Assert.True(tool.ClientRectangle.Contains(tool.RectangleToClient(button.RectangleToScreen(button.ClientRectangle))));
                 Rig.Call(tool, "btn770i_Click");
                 var f = tool.hgFrm770i;
                 Assert.True(Rig.Pump(() => Rig.Get<CheckBox>(f, "cbP3").Checked && Rig.Get<CheckBox>(f, "cbAutoSetup").Checked

@@ -471,6 +471,7 @@ namespace alneMex
             this.groupBox3.Controls.Add(this.btnInstallerConfig);
             this.groupBox3.Controls.Add(this.btnInstallerHotkey);
             this.groupBox3.Controls.Add(this.btnCameraGraphMinMax);
+            this.groupBox3.Controls.Add(this.btn770i);
             this.groupBox3.Location = new System.Drawing.Point(262, 12);
             this.groupBox3.Name = "groupBox3";
             this.groupBox3.Size = new System.Drawing.Size(228, 107);
@@ -490,7 +491,7 @@ namespace alneMex
             // 
             // btn770i
             // 
-            this.btn770i.Location = new System.Drawing.Point(513, 101);
+            this.btn770i.Location = new System.Drawing.Point(16, 20);
             this.btn770i.Name = "btn770i";
             this.btn770i.Size = new System.Drawing.Size(94, 36);
             this.btn770i.TabIndex = 219;
@@ -752,7 +753,6 @@ namespace alneMex
             this.ClientSize = new System.Drawing.Size(619, 680);
             this.Controls.Add(this.btnCamFwUpgrade);
             this.Controls.Add(this.button4);
-            this.Controls.Add(this.btn770i);
             this.Controls.Add(this.button3);
             this.Controls.Add(this.btnSetiCameraSetup);
             this.Controls.Add(this.groupBox6);
