@@ -147,6 +147,24 @@ namespace TouchTool.Tests
         }
 
         [Fact]
+        public void LBMaxFindsARightEdgePastPixel1022()
+        {
+            // Df lies below Ct from 1100 to 1110 only, falling: the scan from 715 ends at 1110.
+            var rules = Model(1410).Concat(Wave("E820", i => i >= 1100 && i <= 1110 ? 1300 - i : 100))
+                .Concat(Wave("E821", i => i >= 1100 && i <= 1110 ? 255 : 0)).ToArray();
+            using (var rig = new Rig(Rig.V3, rules))
+            {
+                frmMain main = rig.OpenV3();
+                frmCameraGraphMinMax w = OpenWaveform(main);
+                Rig.Call(w, "btnLBMinMax_Click");
+                Assert.True(Rig.Pump(() => main.hgUSB.FindData(0xE8, 0x21).LongData?[1110] == 255));
+
+                Rig.Call(w, "btnLBMax_Click");
+                Assert.True(rig.WasSent("00F851010800 00" + Rig.Hex(1110)));
+            }
+        }
+
+        [Fact]
         public void BackupAllStep2SavesTheWaveformAndClosesItsWindow()
         {
             using (var rig = new Rig(Rig.V3))

@@ -527,9 +527,7 @@ namespace alneMex
 
         private void btnLBMax_Click(object sender, EventArgs e)
         {
-            // This is the only handler that uses 0x400 instead of 0x596. Its scan therefore starts
-            // at 512 and stops at 1022, not 1428.
-            ushort tmpTotalPixel = 0x400;
+            ushort tmpTotalPixel = 0x596;
             elnoNo data = this.hgUSB.FindData(0xe8, 0x20);
             elnoNo data2 = this.hgUSB.FindData(0xe8, 0x21);
             elnoNo tmpMax = this.hgUSB.FindData(0xf8, 0x51);
