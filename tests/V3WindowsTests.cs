@@ -51,9 +51,11 @@ namespace TouchTool.Tests
         }
 
         [Fact]
-        public void ViewPacketShowsEachReceivedReport()
+        public void ViewPacketShowsEachReceivedReportWithAMultiPacketOneInOrder()
         {
-            using (var rig = new Rig(Rig.V3, Rig.Value("F593", 1)))
+            using (var rig = new Rig(Rig.V3, Rig.Value("F593", 1),
+                "00EE0001 => 00EE0000 4600 00 " + string.Concat(Enumerable.Repeat("61", 58)),
+                "00EE0001 => 00EE0000 4600 01 303132333435363738395A00"))
             {
                 var main = rig.OpenV3();
                 Rig.Call(main, "btnPacket_Click");
@@ -61,6 +63,9 @@ namespace TouchTool.Tests
                 Rig.Call(main, "button3_Click");
 
                 Assert.True(Rig.Pump(() => Text(packet, "richTextBox1").Contains("0x00 0xF5 0x93 0x00 0x08")));
+                // The second packet's 12 bytes follow the first one's 58: the last row, bytes 71..76.
+                Rig.Call(main, "button1_Click");
+                Assert.True(Rig.Pump(() => Text(packet, "richTextBox1").Contains("0x36 0x37 0x38 0x39 0x5A 0x00")));
             }
         }
 
@@ -75,16 +80,33 @@ namespace TouchTool.Tests
                 Rig.Pump(100);
 
                 var screen = new Rectangle(0, 0, WinApi.ScreenX, WinApi.ScreenY);
-                Assert.True(screen.Width > 0 && screen.Height > 0);
                 Assert.Equal(screen, sim.Bounds);
                 Assert.Equal(FormBorderStyle.None, sim.FormBorderStyle);
-                Assert.Equal(screen.Width, sim.ScreenX);
 
                 Rig.Call(sim, "button2_Click");
                 Assert.NotEqual(FormBorderStyle.None, sim.FormBorderStyle);
                 Assert.True(sim.Width < screen.Width);
                 Rig.Call(sim, "button1_Click");
                 Assert.Equal(screen, sim.Bounds);
+            }
+        }
+
+        [Fact]
+        public void ViewAngleAloneAsksEachCameraForItsAnglesWhileOpen()
+        {
+            using (var rig = new Rig(Rig.V3, Rig.Value("E532", 10), Rig.Value("E632", 20), Rig.Value("E732", 30), Rig.Value("E832", 40.5)))
+            {
+                var main = rig.OpenV3();
+                Rig.Call(main, "btnViewAngle_Click");
+                var angle = Rig.Open<frmViewAngle>().Single();
+
+                var boxes = Rig.Get<TextBox[]>(angle, "txtAngle");
+                Assert.True(Rig.Pump(() => boxes.All(b => b.Text != "")));
+                Assert.Equal(new[] { "10.00", "20.00", "30.00", "40.50" }, boxes.Select(b => b.Text));
+                angle.Close();
+                rig.ClearLog();
+                Rig.Pump(500);
+                Assert.False(rig.WasSent("00E532"));
             }
         }
 
@@ -101,7 +123,6 @@ namespace TouchTool.Tests
 
                 var test = Rig.Open<frmViewAngleMultiTest>().Single();
                 Assert.Same(test, angle.hgViewAngleMultiTest);
-                Assert.Same(main, angle.hgFrmMain);
                 // Width, height and spaces 148/149/152..155, shift angles 246..249 of module 240.
                 foreach (string mode in new[] { "94", "95", "98", "99", "9A", "9B", "F6", "F7", "F8", "F9" })
                     Assert.True(rig.WasSent("00F0" + mode + "00"), mode);

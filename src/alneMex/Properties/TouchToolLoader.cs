@@ -562,7 +562,7 @@ namespace alneMex {
                         }
                     }
                     for (System.Int32 i = 0; i < bufferLength; i++) {
-                        this.Packet[bufferStartIndex + i + PacketIndex * 8] = buffer[i + bufferStartIndex];
+                        this.Packet[bufferStartIndex + i + PacketIndex * PackDataSize] = buffer[i + bufferStartIndex];
                     }
                 }
                 else {
