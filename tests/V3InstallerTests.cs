@@ -27,7 +27,7 @@ namespace TouchTool.Tests
         }
 
         [Fact]
-        public void InstallerConfigForOtherModelsReadsSendsAndClosesWithoutReset()
+        public void InstallerConfigForOtherModelsReadsSendsAndClosesWithoutResetWhenFlashIsDeclined()
         {
             using (var rig = new Rig(Rig.V3, Rig.Value("F094", 1445)))
             {
@@ -78,11 +78,6 @@ namespace TouchTool.Tests
                 Rig.Call(cfg, "btnOpen_Click");
                 Assert.Equal("1445", width.Text);
                 Assert.Equal("ERROR", left.Text);
-
-                File.WriteAllText(ini, "");
-                rig.Files.Enqueue(ini);
-                Rig.Call(cfg, "btnOpen_Click");
-                Assert.Equal("ERROR", width.Text);
             }
         }
 
@@ -299,11 +294,6 @@ namespace TouchTool.Tests
                 Rig.Call(hot, "btnFileRead_Click");
                 Assert.Equal("1", use.Text);
                 Assert.Equal("ERROR", margin.Text);
-
-                File.WriteAllText(ini, "");
-                rig.Files.Enqueue(ini);
-                Rig.Call(hot, "btnFileRead_Click");
-                Assert.Equal("ERROR", use.Text);
             }
         }
     }

@@ -51,9 +51,6 @@ namespace LinearAlgebra
         /// </summary>
         public static Matrix operator *(Matrix A, Matrix B)
         {
-            if (A.m_Cols != B.m_Rows)
-                throw new ArgumentException("Matrix dimensions do not match for multiplication.");
-
             Matrix C = new Matrix(A.m_Rows, B.m_Cols);
             for (int i = 0; i < A.m_Rows; i++)
                 for (int j = 0; j < B.m_Cols; j++)
@@ -72,9 +69,6 @@ namespace LinearAlgebra
         /// </summary>
         public Matrix Inverse()
         {
-            if (m_Rows != m_Cols)
-                throw new InvalidOperationException("Only a square matrix has an inverse.");
-
             int n = m_Rows;
             double[,] a = (double[,])in_Mat.Clone();
             Matrix inv = new Matrix(n);
@@ -116,9 +110,6 @@ namespace LinearAlgebra
         /// </summary>
         public double Det()
         {
-            if (m_Rows != m_Cols)
-                throw new InvalidOperationException("Only a square matrix has a determinant.");
-
             int n = m_Rows;
             double[,] a = (double[,])in_Mat.Clone();
             double det = 1;

@@ -22,7 +22,6 @@ namespace alneMex
         private System.ComponentModel.IContainer components = null;
         private TextBox[] txtUserMK = new TextBox[4];
         private TextBox[] txtUserPK = new TextBox[4];
-        private Button btnRead;
         private Button btnSendUserk;
         private Button btnClose;
 
@@ -86,13 +85,6 @@ namespace alneMex
                 AddStepButton("+", 400, y, i, new EventHandler(btnPkPlus_Click));
             }
 
-            this.btnRead = new Button();
-            this.btnRead.Location = new Point(110, 150);
-            this.btnRead.Size = new Size(80, 30);
-            this.btnRead.Text = "Read";
-            this.btnRead.Click += new EventHandler(this.btnRead_Click);
-            this.Controls.Add(this.btnRead);
-
             this.btnSendUserk = new Button();
             this.btnSendUserk.Location = new Point(200, 150);
             this.btnSendUserk.Size = new Size(80, 30);
@@ -130,7 +122,11 @@ namespace alneMex
 
         private void frmForcedControl_Load(object sender, EventArgs e)
         {
-            btnRead_Click(null, null);
+            for (int i = 0; i < 4; i++)
+            {
+                hgUSB.SendRequest(CamModule[i], MODE_USER_MK);
+                hgUSB.SendRequest(CamModule[i], MODE_USER_PK);
+            }
         }
 
         private void frmForcedControl_FormClosed(object sender, FormClosedEventArgs e)
@@ -161,15 +157,6 @@ namespace alneMex
             else if (e.Mode == MODE_USER_PK)
             {
                 SetTextInvoke(txtUserPK[i], e.Data.ToString(), c);
-            }
-        }
-
-        private void btnRead_Click(object sender, EventArgs e)
-        {
-            for (int i = 0; i < 4; i++)
-            {
-                hgUSB.SendRequest(CamModule[i], MODE_USER_MK);
-                hgUSB.SendRequest(CamModule[i], MODE_USER_PK);
             }
         }
 

@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 
 namespace alneMex
@@ -15,15 +14,6 @@ namespace alneMex
 		{
 			hgFrmMain = pParent;
 			this.FormClosed += new FormClosedEventHandler(this.frmInstallerConfig_FormClosed);
-		}
-
-		/// <summary>
-		/// No modal step follows this window, so Close ends it as Esc does: the flash write is
-		/// offered, and no reset is sent and no DialogResult set.
-		/// </summary>
-		protected override void btnClose_Click(object sender, EventArgs e)
-		{
-			KeyProcess(new KeyEventArgs(Keys.Escape));
 		}
 
 		private void frmInstallerConfig_FormClosed(object sender, FormClosedEventArgs e)

@@ -1075,7 +1075,7 @@ namespace alneMex
 			data.SetDataUser(0);
 		}
 
-		protected virtual void btnClose_Click(object sender, System.EventArgs e)
+		private void btnClose_Click(object sender, System.EventArgs e)
 		{			
 			try
 			{
@@ -1584,7 +1584,7 @@ namespace alneMex
 		/// Reached from KeyUp. KeyPreview is true, so these keys work even while a text box has
 		/// focus. The empty catch means a failed send does nothing visible.
 		/// </summary>
-		protected void KeyProcess(System.Windows.Forms.KeyEventArgs e)
+		private void KeyProcess(System.Windows.Forms.KeyEventArgs e)
 		{
 			try
 			{

@@ -183,27 +183,18 @@ namespace alneMex
         /// <summary>
         /// The frame is one unit wide and Screen_Height / Screen_Width high, with LT at the origin
         /// and y growing downward; LT measures from the top edge, RT from the right edge. Example:
-        /// on a square area LT 45 and RT 45 give the centre, 16383 and 16383. Without a known area,
-        /// or when the rays do not cross, the shown point stays as it was.
+        /// on a square area LT 45 and RT 45 give the centre, 16383 and 16383.
         /// </summary>
         private void ShowCoordinate()
         {
             double Screen_Width = Main_Width - Main_Space_Left - Main_Space_Right;
             double Screen_Height = Main_Height - Main_Space_Up - Main_Space_Down;
-            if (Screen_Width <= 0 || Screen_Height <= 0)
-            {
-                return;
-            }
             double v_height = Screen_Height / Screen_Width;
 
             double i = Math.Tan(ToRadian(Angle_LT + MidBasisShiftAngle_LT));
             double j = Math.Tan(ToRadian(90 - Angle_RT + MidBasisShiftAngle_RT));
             double touch_x = 1 / (i / j + 1);
             double touch_y = touch_x * i;
-            if (double.IsNaN(touch_x) || double.IsNaN(touch_y))
-            {
-                return;
-            }
 
             touch_x = touch_x * 32767;
             touch_y = touch_y * 32767 / v_height;
