@@ -10,6 +10,10 @@ namespace welmeTix
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>
+        /// These fields hold the last value that parsed successfully for each setting. A failed
+        /// parse leaves the old value unchanged, so they can lag behind what the text box shows.
+        /// </summary>
         public ushort mDeviceMode;
         public float mDavg;
         public float mAxis_K0;
@@ -21,6 +25,10 @@ namespace welmeTix
         public float mAxis_P2;
         public float mAxis_P3;
         public ushort mCalMode;
+        /// <summary>
+        /// This is the only setting sent as UInt32. It uses the UInt32 send path with four bytes,
+        /// while the other integer settings use two bytes.
+        /// </summary>
         public uint mForcedDelay;
         public float mLShift;
         public float mRShift;
@@ -389,6 +397,10 @@ namespace welmeTix
         private System.Windows.Forms.Button btnTouchSize;
         private System.Windows.Forms.TextBox txtTouchSizeOK;
         private System.Windows.Forms.Button btnTouchSizeOK;
+        /// <summary>
+        /// The text boxes hold what the technician types. Each one is paired with the m-field of
+        /// the same name, which keeps the last value that was parsed and sent.
+        /// </summary>
         private System.Windows.Forms.TextBox txtLEDFocusEnable;
         private System.Windows.Forms.Button btnLEDFocusEnable;
         private System.Windows.Forms.TextBox txtLEDFocusDistance;
