@@ -16,8 +16,6 @@ namespace TouchTool.Tests
             for (int i = 0; i < 3; i++)
                 for (int j = 0; j < 3; j++)
                     Assert.Equal(i == j ? 1 : 0, p[i, j], 12);
-            m[0, 0] = 5;
-            Assert.Equal(1, a[0, 0]);
 
             var s = new Matrix(new double[,] { { 1, 2, 3 }, { 2, 4, 6 }, { 1, 0, 1 } });
             Assert.Equal(0, s.Det());

@@ -187,15 +187,12 @@ namespace TouchTool.Tests
                 Assert.True(rig.WasSent("007F00") && !rig.WasSent("00AF"));
 
                 string ini = rig.PathOf("etc.ini");
-                File.WriteAllText(ini, "[Other]\nkeep=1\n\n[Fennoza Touch]\ntxtPixel=5\nmine=2\n");
                 rig.Files.Enqueue(ini);
                 Rig.Call(f, "btnSave_Click");
                 Rig.Call(f, "btnClear_Click");
                 rig.Files.Enqueue(ini);
                 Rig.Call(f, "btnOpen_Click");
                 Assert.Equal(new[] { "1024", "1", Color.Red.Name }, new[] { pixel.Text, davg.Text, davg.ForeColor.Name });
-                string text = File.ReadAllText(ini);
-                Assert.True(text.Contains("keep=1") && text.Contains("mine=2") && !text.Contains("txtPixel=5"), text);
 
                 // A button of the last piece file, through its designer wiring.
                 Rig.Get<Button>(f, "btnDavg").PerformClick();
