@@ -5,9 +5,10 @@ using System.Windows.Forms;
 namespace alneMex
 {
     /// <summary>
-    /// Shows the shadow angles each camera reports (modules 229 to 232, mode 50, read every 200 ms:
-    /// the assembled LongData holds one double a shadow, in degrees) and opens the multi-touch test, one
-    /// instance, which reads hgFrmMain and clears hgViewAngleMultiTest when it closes.
+    /// Shows the shadow angles each camera reports (modules 229 to 232, mode 50, read every
+    /// 200 ms: the assembled LongData holds one double a shadow, in degrees) and opens the
+    /// multi-touch test, one instance, which reads hgFrmMain and clears hgViewAngleMultiTest when
+    /// it closes.
     /// </summary>
     public class frmViewAngle : Form
     {
