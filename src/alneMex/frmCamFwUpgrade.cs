@@ -362,7 +362,7 @@ private void btnSaveFile_Click(object sender, EventArgs e)
             BackupDataFileName = strFileName;
         }
     }
-    catch { }
+    catch { BackupDataFileName = null; }
 
 }
 //---------------------------------------------------------------------------
@@ -1008,13 +1008,22 @@ private void timer1_Tick(object sender, EventArgs e)
                         // Saving sets BackupDataFileName, which state 5 reads back for the
                         // restore.
                         btnSaveFile_Click(null, null);
-                        SetTextInvoke(txtHistory, "Saved to " + BackupDataFileName + Environment.NewLine + txtHistory.Text, Color.Navy);
-                        // finish....
+                        if (BackupDataFileName == null)
+                        {
+                            bError = true;
+                            strError = "ERROR - Saving CAM Parameters failed, Aborted";
+                            SetTextInvoke(txtHistory, strError + Environment.NewLine + txtHistory.Text, Color.Navy);
+                        }
+                        else
+                        {
+                            SetTextInvoke(txtHistory, "Saved to " + BackupDataFileName + Environment.NewLine + txtHistory.Text, Color.Navy);
+                            // finish....
 
-                        timer1.Enabled = true;
-                        progressStep.Value = 100;
-                        progressTotal.Value = 32;
-                        ChangeMenuColor(3);
+                            timer1.Enabled = true;
+                            progressStep.Value = 100;
+                            progressTotal.Value = 32;
+                            ChangeMenuColor(3);
+                        }
                     }
                 }
             }
