@@ -69,9 +69,8 @@ namespace alneMex
             }
             catch
             {
-                // Any parse or send failure marks the current camera's 0x9d item as an error
-                // instead of the main module's.
-                data = this.hgUSB.FindData(this.CamDataModule, 0x9d);
+                // Any parse or send failure marks the main module's 0x9d item as an error.
+                data = this.hgUSB.FindData(this.MainDataModule, 0x9d);
                 data.Status = DataStatusType.Error;
             }
         }
@@ -485,8 +484,8 @@ namespace alneMex
             try
             {
                 // Ascending bubble sort in place, run only when direction is true and there are
-                // more than two values.
-                if (direction && (cnt > 2))
+                // at least two values.
+                if (direction && (cnt > 1))
                 {
                     int num3 = cnt;
                     while (num3 > 0)
