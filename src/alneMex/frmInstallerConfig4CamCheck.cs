@@ -221,6 +221,7 @@ namespace alneMex
 
                 timer1.Enabled = false;
                 Close();
+                return;
             }
 
             lblAuto.Enabled = true;
@@ -495,7 +496,7 @@ namespace alneMex
                 case 0:
                     {
                         i = Math.Tan(ToRadian(Angle_LT + MidBasisShiftAngle_LT));
-                        j = Math.Tan(ToRadian(90 - Angle_RT + MidBasisShiftAngle_RT));
+                        j = Math.Tan(ToRadian(90 - (Angle_RT + MidBasisShiftAngle_RT)));
 
                         // Example: when the two tangents are equal, touch_x = 1 / 2 = 0.5, which
                         // becomes 16383.5 after scaling. A zero j makes i / j infinite and touch_x
@@ -507,7 +508,7 @@ namespace alneMex
                 case 1:
                     {
                         i = Math.Tan(ToRadian(Angle_RB + MidBasisShiftAngle_RB));
-                        j = Math.Tan(ToRadian(90 - Angle_RT + MidBasisShiftAngle_RT));
+                        j = Math.Tan(ToRadian(90 - (Angle_RT + MidBasisShiftAngle_RT)));
 
                         touch_y = v_height / (i / j + 1);
                         touch_x = (-1) * ((v_height - touch_y) / i - v_width);
@@ -515,7 +516,7 @@ namespace alneMex
                     }
                 case 2:
                     {
-                        i = Math.Tan(ToRadian(90 - Angle_LB + MidBasisShiftAngle_LB));
+                        i = Math.Tan(ToRadian(90 - (Angle_LB + MidBasisShiftAngle_LB)));
                         j = Math.Tan(ToRadian(Angle_RB + MidBasisShiftAngle_RB));
 
                         touch_x = v_width / (i / j + 1);
@@ -525,7 +526,7 @@ namespace alneMex
                 case 3:
                     {
                         i = Math.Tan(ToRadian(Angle_LT + MidBasisShiftAngle_LT));
-                        j = Math.Tan(ToRadian(90 - Angle_LB + MidBasisShiftAngle_LB));
+                        j = Math.Tan(ToRadian(90 - (Angle_LB + MidBasisShiftAngle_LB)));
 
                         touch_y = v_height / (j / i + 1);
                         touch_x = touch_y / i;
@@ -1354,6 +1355,8 @@ namespace alneMex
 
             tempData = hgUSB.FindData(MOD_SENSORLB, SENSOR_MID_BASIS_MODE);
             tempData.SetDataUser(0);
+
+            hgUSB.OnDataReceived -= new DataReceivedEventHandler(this.IncommingDataHandler);
         }
 
         /// <summary>
