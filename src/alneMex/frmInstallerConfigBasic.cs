@@ -91,13 +91,13 @@ namespace alneMex
 		{
 			hgFrmMain = (frmMain)pParent;
 			hgUSB = hgFrmMain.hgUSB;
-			//생성된 event를 처리할 event handler 를 생성시켜줍시다.
-			hgUSB.OnDataReceived += new DataReceivedEventHandler (IncommingDataHandler);
-			// Subscribed before InitializeComponent, so a reply can arrive before the text boxes
-			// exist.
-			hgUSB.OnDataStartStop += new DataStartStopEventHandler (IncommingStartStopHandler);
 			//
 			InitializeComponent();
+			//생성된 event를 처리할 event handler 를 생성시켜줍시다.
+			hgUSB.OnDataReceived += new DataReceivedEventHandler (IncommingDataHandler);
+			// Subscribed after InitializeComponent, so the text boxes exist before a reply
+			// arrives.
+			hgUSB.OnDataStartStop += new DataStartStopEventHandler (IncommingStartStopHandler);
 		}
 
 		protected override void Dispose( bool disposing )
@@ -1003,8 +1003,6 @@ namespace alneMex
 		/// </summary>
 		private void SetTextInvoke(TextBox tb, string str, System.Drawing.Color c)
 		{
-			System.Drawing.Color textboxcolor = tb.BackColor;
-			tb.ForeColor = c;
 			try
 			{
 				if (tb.InvokeRequired)
@@ -1032,6 +1030,7 @@ namespace alneMex
 				}
 				else
 				{
+					tb.ForeColor = c;
 					tb.Text = str;
 				}
 			}
@@ -1103,8 +1102,9 @@ namespace alneMex
 					// Blocks the UI thread for three seconds after sending 0xE0/16, before the
 					// shifts are read.
 					System.Threading.Thread.Sleep(3000);
-					// Int32.Parse throws on text that is not an integer. The finally block still
-					// closes the form, but the exception propagates.
+					// Text that is not an integer is first reset to "0", as when focus leaves.
+					txtXShift_Leave(null, null);
+					txtYShift_Leave(null, null);
 					hgFrmMain.iShiftX = Int32.Parse(txtXShift.Text, System.Globalization.NumberStyles.Number);
 					hgFrmMain.iShiftY = Int32.Parse(txtYShift.Text, System.Globalization.NumberStyles.Number);
 					DialogResult = DialogResult.OK;
