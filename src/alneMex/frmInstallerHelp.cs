@@ -429,6 +429,11 @@ namespace alneMex
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (this.hgUSB != null))
+            {
+                this.hgUSB.OnDataReceived -= new DataReceivedEventHandler(this.IncommingDataHandler);
+                this.hgUSB.OnDataStartStop -= new DataStartStopEventHandler(this.IncommingStartStopHandler);
+            }
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
