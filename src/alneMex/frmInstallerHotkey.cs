@@ -103,6 +103,10 @@ namespace alneMex
             {
                 components.Dispose();
             }
+            if (disposing && (hgUSB != null))
+            {
+                hgUSB.OnDataReceived -= new DataReceivedEventHandler(IncommingDataHandler);
+            }
             base.Dispose(disposing);
         }
         private void InitializeComponent()
