@@ -175,6 +175,11 @@ namespace TouchTool.Tests
                 Rig.Call(bank, "btnReadFile_Click");
                 Assert.Equal("1234", grid[4, row].Value);
                 Assert.Equal(Color.Red, grid[4, row].Style.ForeColor);
+
+                // A value typed into the grid's new row, which has no module or mode, is not sent.
+                int added = grid.Rows.Add();
+                grid[4, added].Value = "5";
+                Rig.Call(bank, "dataGridView1_CellEndEdit", grid, new DataGridViewCellEventArgs(4, added));
             }
         }
 

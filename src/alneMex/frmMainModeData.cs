@@ -402,9 +402,14 @@ namespace alneMex
         private void IncommingDataHandler(object sender, elnoNo e)
         {
             // RowCount - 1 skips the grid's trailing new-row line. Its cells are null, and
-            // Value.ToString() would throw on them.
+            // Value.ToString() would throw on them, as on a row added there without a module or
+            // mode, which is skipped too.
             for (int i = 0; i < dataGridView1.RowCount - 1; i++)
             {
+                if (dataGridView1[1, i].Value == null || dataGridView1[3, i].Value == null)
+                {
+                    continue;
+                }
                 byte start = Hex2Byte(dataGridView1[1, i].Value.ToString());
                 byte end = Hex2Byte(dataGridView1[3, i].Value.ToString());
 
@@ -503,7 +508,7 @@ namespace alneMex
         private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             // Only the value column (4) is sent. Edits to other columns change the grid only.
-            if (e.ColumnIndex == 4)
+            if (e.ColumnIndex == 4 && dataGridView1[1, e.RowIndex].Value != null && dataGridView1[3, e.RowIndex].Value != null)
             {
                 byte start = Hex2Byte(dataGridView1[1, e.RowIndex].Value.ToString());
                 byte end = Hex2Byte(dataGridView1[3, e.RowIndex].Value.ToString());
