@@ -193,6 +193,10 @@ namespace alneMex
             int rows = this.dataGridView1.RowCount;
             for (int i = 0; i < rows - 1; i++)
             {
+                if (string.IsNullOrEmpty(Convert.ToString(dataGridView1[1, i].Value)) || string.IsNullOrEmpty(Convert.ToString(dataGridView1[3, i].Value)))
+                {
+                    continue;
+                }
                 byte Module = Hex2Byte(dataGridView1[1, i].Value.ToString());
                 byte Mode = Hex2Byte(dataGridView1[3, i].Value.ToString());
                 if(e.Mode == Mode && e.Module == Module)
@@ -344,7 +348,9 @@ namespace alneMex
         {
             // Only the data value column is sent to the device. Edits to the hex columns 1 and 3
             // change which module and mode the row targets.
-            if (e.ColumnIndex == 4)
+            if (e.ColumnIndex == 4 && !string.IsNullOrEmpty(Convert.ToString(dataGridView1[1, e.RowIndex].Value))
+                && !string.IsNullOrEmpty(Convert.ToString(dataGridView1[3, e.RowIndex].Value))
+                && dataGridView1[4, e.RowIndex].Value != null)
             {
                 byte Module = Hex2Byte(dataGridView1[1, e.RowIndex].Value.ToString());
                 byte Mode = Hex2Byte(dataGridView1[3, e.RowIndex].Value.ToString());
