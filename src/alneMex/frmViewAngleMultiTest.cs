@@ -508,7 +508,7 @@ namespace alneMex
                 MaxCamDetectNum = 10;
                 MaxFingerDetectNum = trackBarMaxFingerNum.Value;
                 label7.Text = MaxFingerDetectNum.ToString();
-                MaxFingerDetectNumWithGhost = 100;
+                MaxFingerDetectNumWithGhost = 6 * MaxCamDetectNum * MaxCamDetectNum;
                 FingerDetectNum = 0;
                 DetectedFingerNum = 0;
                 // Thickness is set in pixels on the trackbar and kept in normalised units: the
@@ -564,7 +564,7 @@ namespace alneMex
                 MaxCamDetectNum = 10;
                 MaxFingerDetectNum = trackBarMaxFingerNum.Value;
                 label7.Text = MaxFingerDetectNum.ToString();
-                MaxFingerDetectNumWithGhost = 100;
+                MaxFingerDetectNumWithGhost = 6 * MaxCamDetectNum * MaxCamDetectNum;
                 FingerDetectNum = 0;
                 DetectedFingerNum = 0;
                 FingerThickness = (double)trackBarFingerThickness.Value / v_ratio;
@@ -976,7 +976,7 @@ namespace alneMex
 
             count = 100;
 
-            // All 100 slots are reset, not only those used last frame, so c1_num to c4_num start
+            // All slots are reset, not only those used last frame, so c1_num to c4_num start
             // at 0 for the scoring below.
             for (int i = 0; i < MaxFingerDetectNumWithGhost; i++)
             {
@@ -1042,8 +1042,8 @@ namespace alneMex
                                     PossibleFingers[PossibleFingerDetectIndex].Checked = false;
                                 }
                                 // Every stored candidate from all six cases takes the next slot of
-                                // PossibleFingers, which has MaxFingerDetectNumWithGhost (100)
-                                // slots.
+                                // PossibleFingers, which has MaxFingerDetectNumWithGhost slots,
+                                // enough for six cases of MaxCamDetectNum squared pairs.
                                 PossibleFingerDetectIndex++;
                                 PossibleFingerDetectNum++;
                             }
