@@ -16,6 +16,7 @@ namespace alneMex
             // Packets may arrive on the connection's thread, so output goes through Add_MSG, which
             // marshals it to the UI thread.
             hgUSB.OnDataReceived += new DataReceivedEventHandler(IncommingDataHandler);
+            this.FormClosed += (s, ev) => hgUSB.OnDataReceived -= new DataReceivedEventHandler(IncommingDataHandler);
             InitializeComponent();
         }
         private void IncommingDataHandler(object sender, elnoNo e)
