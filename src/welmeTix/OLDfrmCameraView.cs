@@ -1805,12 +1805,14 @@ namespace welmeTix
                     #region "UI"
                     case 192:
                         mRMin = BitConverter.ToUInt16(args.data, 3);
-                        SetLabelInvoke(lblMin, mRMin.ToString());
+                        if (LeftRightAll == 1)
+                            SetLabelInvoke(lblMin, mRMin.ToString());
                         SetLabelInvoke(lblMinR, mRMin.ToString());
                         break;
                     case 193:
                         mRMax = BitConverter.ToUInt16(args.data, 3);
-                        SetLabelInvoke(lblMax, mRMax.ToString());
+                        if (LeftRightAll == 1)
+                            SetLabelInvoke(lblMax, mRMax.ToString());
                         SetLabelInvoke(lblMaxR, mRMax.ToString());
                         break;
                     #endregion
@@ -3046,7 +3048,7 @@ namespace welmeTix
                     }
                 }
             }
-            if (Step1)
+            if (Step1 && pv2 != 0)
             {
                 // The new min sits two pixels past the run end. A run on pixels 5 to 12 with pixel
                 // 13 above threshold gives a min of 15.
@@ -3068,7 +3070,7 @@ namespace welmeTix
             ushort pv2 = 0;
 
             Step1 = false;
-            for (ushort i = mRMin; i < mPixel; i++)
+            for (ushort i = mRMin; i < mRMax; i++)
             {
                 if (RightCamera[i] < RightCameraCt[i])
                 {
@@ -3083,7 +3085,7 @@ namespace welmeTix
                     }
                 }
             }
-            if (Step1)
+            if (Step1 && pv2 != 0)
             {
                 pv2 = (ushort)((int)pv2 + 2);
                 mRMin = pv2;
@@ -3141,7 +3143,7 @@ namespace welmeTix
                         // with pixel 1009 above threshold, the new max is 1007. The result is only
                         // kept if it stays above the min.
                         pv1 = (ushort)((int)pv1 - 2);
-                        if (pv1 > mLMin)
+                        if (pv1 > mLMin && pv1 < mLMax)
                         {
                             mLMax = pv1;
                             SendDataUInt16(177, BitConverter.GetBytes(mLMax));
@@ -3196,7 +3198,7 @@ namespace welmeTix
                     if (Step1)
                     {
                         pv1 = (ushort)((int)pv1 - 2);
-                        if (pv1 > mRMin)
+                        if (pv1 > mRMin && pv1 < mRMax)
                         {
                             mRMax = pv1;
                             SendDataUInt16(193, BitConverter.GetBytes(mRMax));
