@@ -769,19 +769,21 @@ namespace welmeTix
         /// </summary>
         private void SetTextInvoke(TextBox tb, string str, Color c)
         {
-            tb.ForeColor = c;
-            // The handler is removed before it is added, so ToRed stays attached only once no
-            // matter how many packets update the same box. Without the removal, every refresh
-            // would add another copy of the handler.
-            tb.KeyDown -= pFrmMain.ToRed;
-            tb.KeyDown += pFrmMain.ToRed;
             try
             {
                 // Device packets can arrive off the UI thread. In that case the same call is
                 // posted to the form's thread with BeginInvoke, which returns without waiting, so
                 // the text appears later rather than before this method returns.
                 if (!tb.InvokeRequired)
-                        tb.Text = str;
+                {
+                    tb.ForeColor = c;
+                    // The handler is removed before it is added, so ToRed stays attached only once
+                    // no matter how many packets update the same box. Without the removal, every
+                    // refresh would add another copy of the handler.
+                    tb.KeyDown -= pFrmMain.ToRed;
+                    tb.KeyDown += pFrmMain.ToRed;
+                    tb.Text = str;
+                }
                 else
                 {
                     SetTextBoxCallback d = new SetTextBoxCallback(SetTextInvoke);
@@ -969,13 +971,20 @@ namespace welmeTix
 
 
         /// <summary>
-        /// Unlike the Mk, Pk and centre pixel buttons, this send is not wrapped in a try block.
+        /// Like the Mk, Pk and centre pixel buttons, this send is wrapped in a try block.
         /// </summary>
         private void btnLMa_Click(object sender, EventArgs e)
         {
-            txtLMa.ForeColor = Color.Blue;
-            mLMX3 = float.Parse(txtLMa.Text, System.Globalization.NumberStyles.Number);
-            SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LMX3, BitConverter.GetBytes(mLMX3));
+            try
+            {
+                txtLMa.ForeColor = Color.Blue;
+                mLMX3 = float.Parse(txtLMa.Text, System.Globalization.NumberStyles.Number);
+                SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LMX3, BitConverter.GetBytes(mLMX3));
+            }
+            catch
+            {
+                txtLMa.Text = "ERROR - Invalid Data";
+            }
         }
 
         private void btnLMb_Click(object sender, EventArgs e)
