@@ -162,6 +162,12 @@ namespace welmeTix
         /// </summary>
         private void Enable_LAutoData(byte En)
         {
+            // The step size is read once at start, before anything else changes, so text that
+            // does not parse reaches the caller and leaves the sampling state as it was.
+            if (En > 0)
+            {
+                this.tmpMMInc = float.Parse(this.txtMMInc.Text, NumberStyles.Number);
+            }
             try
             {
                 if (En > 0)
@@ -189,10 +195,6 @@ namespace welmeTix
                     this.mCutEvent_flag = true;
                     this.tmpMM = 0f;
                     this.txtMM.Text = this.tmpMM.ToString();
-                    // The step size is read once at start. If the text does not parse, the catch
-                    // stops the rest of the setup, but the camera view and the flags set above
-                    // stay as they are.
-                    this.tmpMMInc = float.Parse(this.txtMMInc.Text, NumberStyles.Number);
                     // Keep the current range so it can be written back when sampling stops. A
                     // saved value of 0 is treated as "nothing saved" and is never written back.
                     this.mLMin_Save = this.mLMin;
@@ -395,6 +397,12 @@ namespace welmeTix
         /// </summary>
         private void Enable_RAutoData(byte En)
         {
+            // As on the left, the step size is read first, so text that does not parse leaves
+            // the sampling state as it was.
+            if (En > 0)
+            {
+                this.tmpMMInc = float.Parse(this.txtMMInc.Text, NumberStyles.Number);
+            }
             try
             {
                 if (En > 0)
@@ -420,7 +428,6 @@ namespace welmeTix
                     this.mCutEvent_flag = true;
                     this.tmpMM = 0f;
                     this.txtMM.Text = this.tmpMM.ToString();
-                    this.tmpMMInc = float.Parse(this.txtMMInc.Text, NumberStyles.Number);
                     // Save the right range for restoring when the sweep stops. A zero saved value
                     // is never written back.
                     this.mRMin_Save = this.mRMin;
