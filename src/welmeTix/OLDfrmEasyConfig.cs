@@ -737,9 +737,13 @@ namespace welmeTix
 				f = mFilterManualValue * 100000;
 				SetTrackBarInvoke(trackBarFilterManualValue, (int)Math.Round(f));
 			}
-			// The bar only accepts 0..20000. A larger value makes the setter throw, the throw is
+			// As for the filter, the bar is left alone until the device has reported a delay. The
+			// bar only accepts 0..20000. A larger value makes the setter throw, the throw is
 			// swallowed, and the bar keeps its old position.
-			SetTrackBarInvoke(trackBarForcedDelay, (int)mForcedDelay);
+			if (gbForcedDelay.Enabled)
+			{
+				SetTrackBarInvoke(trackBarForcedDelay, (int)mForcedDelay);
+			}
 			
 		}
 
@@ -768,7 +772,7 @@ namespace welmeTix
 			{				
 				// These values reach the device only through the sliders' ValueChanged handlers,
 				// which DisplayTrackBarsAgain triggers. A bar already at its target sends nothing.
-				// The filter value is skipped while the filter group is disabled.
+				// The filter and delay values are skipped while their groups are disabled.
 				mRightClickArea =  0.004f;
 				mRightClickTime =  100;
 				mDoubleClickArea = 0.004f;
