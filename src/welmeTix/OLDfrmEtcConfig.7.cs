@@ -12,12 +12,10 @@ namespace welmeTix
 		//---------------------------------------------------------------
 		private void btnLEDFocusEnable_Click(object sender, System.EventArgs e)
 		{
-			// Every setter follows the same order: turn the text blue, parse, then send. Because
-			// the colour changes before the parse, a value that fails to parse is still shown blue
-			// even though nothing was sent.
+			// Every setter follows the same order: parse, send, then turn the text blue. A value
+			// that fails to parse or send is dropped by the catch and is not shown blue.
 			try
 			{
-				txtLEDFocusEnable.ForeColor = System.Drawing.Color.Blue;
 				// NumberStyles.Number allows thousands separators and a sign under the current
 				// culture. Input that is negative, above 65535 or empty throws, and the catch then
 				// returns without sending anything.
@@ -27,6 +25,7 @@ namespace welmeTix
 				// setting code the device expects; each field has its own code, and they must not
 				// be swapped.
 				SendDataUInt16(124, BitConverter.GetBytes(mFocusEnable));
+				txtLEDFocusEnable.ForeColor = System.Drawing.Color.Blue;
 			}
 			catch { return; }
 		}
@@ -41,9 +40,9 @@ namespace welmeTix
 			// This follows the same pattern as the focus enable setter, but sends with code 125.
 			try
 			{
-				txtLEDFocusDistance.ForeColor = System.Drawing.Color.Blue;
 				mFocusDistance = System.UInt16.Parse(txtLEDFocusDistance.Text, System.Globalization.NumberStyles.Number);
 				SendDataUInt16(125, BitConverter.GetBytes(mFocusDistance));
+				txtLEDFocusDistance.ForeColor = System.Drawing.Color.Blue;
 			}
 			catch { return; }
 		}
@@ -57,11 +56,11 @@ namespace welmeTix
 		{
 			try
 			{
-				txt2TouchMode.ForeColor = System.Drawing.Color.Blue;
 				// A value outside the UInt16 range, such as 70000, throws OverflowException. The
 				// empty catch swallows it, so the user gets no message.
 				m2TouchMode = System.UInt16.Parse(txt2TouchMode.Text, System.Globalization.NumberStyles.Number);
 				SendDataUInt16(136, BitConverter.GetBytes(m2TouchMode));
+				txt2TouchMode.ForeColor = System.Drawing.Color.Blue;
 			}
 			catch { return; }
 		}
@@ -75,7 +74,6 @@ namespace welmeTix
 		{
 			try
 			{
-				txtLLensPixel.ForeColor = System.Drawing.Color.Blue;
 				// Single.Parse also accepts a decimal part and uses the current culture's decimal
 				// separator. On a culture that uses a comma, "1.5" may parse to a different value
 				// or fail.
@@ -83,6 +81,7 @@ namespace welmeTix
 				// GetBytes on a float gives four bytes in IEEE 754 single format. Codes 246 and
 				// 247 are used for the left and right lens pixel values.
 				SendDataSingle(246, BitConverter.GetBytes(mLLensPixel));
+				txtLLensPixel.ForeColor = System.Drawing.Color.Blue;
 			}
 			catch { return; }
 		}
@@ -96,9 +95,9 @@ namespace welmeTix
 		{
 			try
 			{
-				txtRLensPixel.ForeColor = System.Drawing.Color.Blue;
 				mRLensPixel = System.Single.Parse(txtRLensPixel.Text, System.Globalization.NumberStyles.Number);
 				SendDataSingle(247, BitConverter.GetBytes(mRLensPixel));
+				txtRLensPixel.ForeColor = System.Drawing.Color.Blue;
 			}
 			catch { return; }
 		}
@@ -112,11 +111,11 @@ namespace welmeTix
 		{
 			try
 			{
-				txtForcedDelay.ForeColor = System.Drawing.Color.Blue;
 				// UInt32 accepts values from 0 to 4294967295. Anything outside that range, or any
 				// non-number, is dropped by the catch without a message.
 				mForcedDelay = System.UInt32.Parse(txtForcedDelay.Text, System.Globalization.NumberStyles.Number);
 				SendDataUInt32(126, BitConverter.GetBytes(mForcedDelay));
+				txtForcedDelay.ForeColor = System.Drawing.Color.Blue;
 			}
 			catch { return; }	
 		}
@@ -131,11 +130,11 @@ namespace welmeTix
 		{
 			try
 			{
-				txtLLensPixelBasis.ForeColor = System.Drawing.Color.Blue;
 				mLLensPixelBasis = System.Single.Parse(txtLLensPixelBasis.Text, System.Globalization.NumberStyles.Number);
 				// The basis values use codes 250 and 251. The plain lens pixel values use 246 and
 				// 247, so the codes for the two kinds must not be mixed.
 				SendDataSingle(250, BitConverter.GetBytes(mLLensPixelBasis));
+				txtLLensPixelBasis.ForeColor = System.Drawing.Color.Blue;
 			}
 			catch { return; }
 		}
@@ -150,9 +149,9 @@ namespace welmeTix
 		{
 			try
 			{
-				txtRLensPixelBasis.ForeColor = System.Drawing.Color.Blue;
 				mRLensPixelBasis = System.Single.Parse(txtRLensPixelBasis.Text, System.Globalization.NumberStyles.Number);
 				SendDataSingle(251, BitConverter.GetBytes(mRLensPixelBasis));
+				txtRLensPixelBasis.ForeColor = System.Drawing.Color.Blue;
 			}
 			catch { return; }
 		}
@@ -224,11 +223,11 @@ namespace welmeTix
 		{
 			try
 			{
-				txtDeviceMode.ForeColor = System.Drawing.Color.Blue;
 				// This is sent as UInt16 with code 127. Input that is empty or out of range is
 				// dropped without sending.
 				mDeviceMode = System.UInt16.Parse(txtDeviceMode.Text, System.Globalization.NumberStyles.Number);
 				SendDataUInt16(127, BitConverter.GetBytes(mDeviceMode));
+				txtDeviceMode.ForeColor = System.Drawing.Color.Blue;
 			}
 			catch { return; }
 		}
@@ -241,12 +240,12 @@ namespace welmeTix
 		{
 			try
 			{
-				txtDavg.ForeColor = System.Drawing.Color.Blue;
 				mDavg = System.Single.Parse(txtDavg.Text, System.Globalization.NumberStyles.Number);
 				// Davg and the axis coefficients use consecutive codes. Davg is 96, K0 to K3 are
 				// 97 to 100, P0 to P3 are 101 to 104, and CalMode is 105. Keep this order if you
 				// add fields.
 				SendDataSingle(96, BitConverter.GetBytes(mDavg));
+				txtDavg.ForeColor = System.Drawing.Color.Blue;
 			}
 			catch { return; }
 		}
@@ -259,9 +258,9 @@ namespace welmeTix
 		{
 			try
 			{
-				txtAxis_K0.ForeColor = System.Drawing.Color.Blue;
 				mAxis_K0 = System.Single.Parse(txtAxis_K0.Text, System.Globalization.NumberStyles.Number);
 				SendDataSingle(97, BitConverter.GetBytes(mAxis_K0));
+				txtAxis_K0.ForeColor = System.Drawing.Color.Blue;
 			}
 			catch { return; }
 		}
@@ -274,9 +273,9 @@ namespace welmeTix
 		{
 			try
 			{
-				txtAxis_K1.ForeColor = System.Drawing.Color.Blue;
 				mAxis_K1 = System.Single.Parse(txtAxis_K1.Text, System.Globalization.NumberStyles.Number);
 				SendDataSingle(98, BitConverter.GetBytes(mAxis_K1));
+				txtAxis_K1.ForeColor = System.Drawing.Color.Blue;
 			}
 			catch { return; }
 		}
@@ -289,9 +288,9 @@ namespace welmeTix
 		{
 			try
 			{
-				txtAxis_K2.ForeColor = System.Drawing.Color.Blue;
 				mAxis_K2 = System.Single.Parse(txtAxis_K2.Text, System.Globalization.NumberStyles.Number);
 				SendDataSingle(99, BitConverter.GetBytes(mAxis_K2));
+				txtAxis_K2.ForeColor = System.Drawing.Color.Blue;
 			}
 			catch { return; }
 		}
@@ -304,9 +303,9 @@ namespace welmeTix
 		{
 			try
 			{
-				txtAxis_K3.ForeColor = System.Drawing.Color.Blue;
 				mAxis_K3 = System.Single.Parse(txtAxis_K3.Text, System.Globalization.NumberStyles.Number);
 				SendDataSingle(100, BitConverter.GetBytes(mAxis_K3));
+				txtAxis_K3.ForeColor = System.Drawing.Color.Blue;
 			}
 			catch { return; }
 		}
@@ -319,9 +318,9 @@ namespace welmeTix
 		{
 			try
 			{
-				txtAxis_P0.ForeColor = System.Drawing.Color.Blue;
 				mAxis_P0 = System.Single.Parse(txtAxis_P0.Text, System.Globalization.NumberStyles.Number);
 				SendDataSingle(101, BitConverter.GetBytes(mAxis_P0));
+				txtAxis_P0.ForeColor = System.Drawing.Color.Blue;
 			}
 			catch { return; }
 		}
@@ -334,9 +333,9 @@ namespace welmeTix
 		{
 			try
 			{
-				txtAxis_P1.ForeColor = System.Drawing.Color.Blue;
 				mAxis_P1 = System.Single.Parse(txtAxis_P1.Text, System.Globalization.NumberStyles.Number);
 				SendDataSingle(102, BitConverter.GetBytes(mAxis_P1));
+				txtAxis_P1.ForeColor = System.Drawing.Color.Blue;
 			}
 			catch { return; }
 		}
@@ -349,9 +348,9 @@ namespace welmeTix
 		{
 			try
 			{
-				txtAxis_P2.ForeColor = System.Drawing.Color.Blue;
 				mAxis_P2 = System.Single.Parse(txtAxis_P2.Text, System.Globalization.NumberStyles.Number);
 				SendDataSingle(103, BitConverter.GetBytes(mAxis_P2));
+				txtAxis_P2.ForeColor = System.Drawing.Color.Blue;
 			}
 			catch { return; }
 		}
@@ -364,9 +363,9 @@ namespace welmeTix
 		{
 			try
 			{
-				txtAxis_P3.ForeColor = System.Drawing.Color.Blue;
 				mAxis_P3 = System.Single.Parse(txtAxis_P3.Text, System.Globalization.NumberStyles.Number);
 				SendDataSingle(104, BitConverter.GetBytes(mAxis_P3));
+				txtAxis_P3.ForeColor = System.Drawing.Color.Blue;
 			}
 			catch { return; }
 		}
@@ -379,11 +378,11 @@ namespace welmeTix
 		{
 			try
 			{
-				txtCalMode.ForeColor = System.Drawing.Color.Blue;
 				mCalMode = System.UInt16.Parse(txtCalMode.Text, System.Globalization.NumberStyles.Number);
 				// CalMode is the only setting in the 96 to 105 block that is sent as UInt16 rather
 				// than float.
 				SendDataUInt16(105, BitConverter.GetBytes(mCalMode));
+				txtCalMode.ForeColor = System.Drawing.Color.Blue;
 			}
 			catch { return; }
 		}
