@@ -128,7 +128,7 @@ namespace TouchTool.Tests
         public void InstallerTransmitRefusesPanelLargerThanTouchSize()
         {
             // 1000 x 600 mm is a 45.9 inch diagonal: refused for a 42 inch touch size, passed for 46.
-            // Either way the settings are sent after the check.
+            // Only a passed size sends the settings and saves them.
             foreach (string size in new[] { "2A", "2E" })
             {
                 using (var rig = new Rig(Rig.V2, "00A100 => 00A100E803", "00A200 => 00A2005802", "007A00 => 007A00" + size))
@@ -140,7 +140,8 @@ namespace TouchTool.Tests
                     Rig.Call(f, "btnTransmit_Click");
                     bool refused = size == "2A";
                     Assert.True(rig.WasSent(refused ? "007B010000" : "007B010100"));
-                    Assert.True(rig.WasSent("00A101E803") && rig.WasSent("00AF00"));
+                    Assert.Equal(!refused, rig.WasSent("00A101E803"));
+                    Assert.Equal(!refused, rig.WasSent("00AF00"));
                     Assert.Equal(refused, rig.Messages.Any(m => m.Contains("less than an 42 inch")));
                     Assert.Equal(refused, main.pFrmInstallerConfig == null);
                 }

@@ -1573,7 +1573,16 @@ namespace welmeTix
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
-            BaseLineDrawGraph();
+            try
+            {
+                BaseLineDrawGraph();
+            }
+            catch (FormatException)
+            {
+            }
+            catch (OverflowException)
+            {
+            }
         }
 
         //
@@ -1589,6 +1598,7 @@ namespace welmeTix
             float fRCnPixel = float.Parse(this.txtBaseLineRCnPixel.Text, System.Globalization.NumberStyles.Number);
 
             //
+            System.Drawing.Bitmap oldMap = GraphMap;
             GraphMap = (System.Drawing.Bitmap)GridMap.Clone();
             Graphics g = Graphics.FromImage(GraphMap);
             
@@ -1611,6 +1621,10 @@ namespace welmeTix
 
             g.Dispose();
             this.picBoxBaselinePixel.Image = GraphMap;
+            if (oldMap != null)
+            {
+                oldMap.Dispose();
+            }
         }
 
         #region Control
@@ -1943,9 +1957,24 @@ namespace welmeTix
         //
         private void btnTransmit_Click(object sender, EventArgs e)
         {
-            // The size check runs first. If txtTouchSize is empty or not a number, its parse
-            // throws and none of the values below are sent.
-            LimitTouchSize(null, null);
+            // The size check runs first. If a size box is empty or not a number, or the check
+            // refuses the size (and so disables Transmit), none of the values below are sent.
+            try
+            {
+                LimitTouchSize(null, null);
+            }
+            catch (FormatException)
+            {
+                return;
+            }
+            catch (OverflowException)
+            {
+                return;
+            }
+            if (btnTransmit.Enabled == false)
+            {
+                return;
+            }
             btnDistortionState_Click(null, null);
             //
             btnHSize_Click(null, null);
@@ -2141,7 +2170,11 @@ namespace welmeTix
         }
         private void btnLkmMinus_Click(object sender, EventArgs e)
         {
-            float value = float.Parse(txtLUserMK.Text, System.Globalization.NumberStyles.Number);
+            float value;
+            if (!float.TryParse(txtLUserMK.Text, System.Globalization.NumberStyles.Number, System.Globalization.NumberFormatInfo.CurrentInfo, out value))
+            {
+                return;
+            }
             // A step changes only the text, shown in red; nothing is sent until Trans. 0.1f is not
             // exact in binary, so many steps can leave a small rounding residue.
             value -= 0.1f;
@@ -2150,21 +2183,33 @@ namespace welmeTix
 
         private void btnLkmPlus_Click(object sender, EventArgs e)
         {
-            float value = float.Parse(txtLUserMK.Text, System.Globalization.NumberStyles.Number);
+            float value;
+            if (!float.TryParse(txtLUserMK.Text, System.Globalization.NumberStyles.Number, System.Globalization.NumberFormatInfo.CurrentInfo, out value))
+            {
+                return;
+            }
             value += 0.1f;
             SetTextInvoke(txtLUserMK, value.ToString(), Color.Red);
         }
 
         private void btnRkpMinus_Click(object sender, EventArgs e)
         {
-            float value = float.Parse(txtRUserPK.Text, System.Globalization.NumberStyles.Number);
+            float value;
+            if (!float.TryParse(txtRUserPK.Text, System.Globalization.NumberStyles.Number, System.Globalization.NumberFormatInfo.CurrentInfo, out value))
+            {
+                return;
+            }
             value -= 0.1f;
             SetTextInvoke(txtRUserPK, value.ToString(), Color.Red);
         }
 
         private void btnRkpPlus_Click(object sender, EventArgs e)
         {
-            float value = float.Parse(txtRUserPK.Text, System.Globalization.NumberStyles.Number);
+            float value;
+            if (!float.TryParse(txtRUserPK.Text, System.Globalization.NumberStyles.Number, System.Globalization.NumberFormatInfo.CurrentInfo, out value))
+            {
+                return;
+            }
             value += 0.1f;
             SetTextInvoke(txtRUserPK, value.ToString(), Color.Red);
         }
