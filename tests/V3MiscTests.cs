@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -188,13 +187,9 @@ namespace TouchTool.Tests
                 Assert.True(rig.WasSent("00AA0101") && rig.WasSent("009000"));
 
                 Rig.Call(tool, "btnMainVirtualKeyboard_Click");
-                // Paint, Mouse, Explorer and DOS Command share one process field: each starts
-                // only once the one before has exited.
+                // Each program starts while the ones before it may still be running.
                 foreach (string h in new[] { "btnMainPaint_Click", "btnMainPannel_Click", "btnMainExplorer_Click", "btnCmd_Click" })
-                {
                     Rig.Call(tool, h);
-                    Rig.Get<Process>(tool, "prPaint").WaitForExit();
-                }
                 programs.AssertStarted("osk.exe", "mspaint.exe", "main.cpl", "explorer.exe", "cmd");
             }
         }

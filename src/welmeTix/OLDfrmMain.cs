@@ -194,6 +194,9 @@ namespace welmeTix
         
         System.Diagnostics.Process prKB;
         System.Diagnostics.Process prPaint;
+        System.Diagnostics.Process prPannel;
+        System.Diagnostics.Process prExplorer;
+        System.Diagnostics.Process prCmd;
 
         public OLDfrmMain()
         {
@@ -683,18 +686,18 @@ namespace welmeTix
         private void SetTextInvoke(TextBox tb, string str, Color c)
         {
             Color c2 = c;
-            tb.ForeColor = c2;
-            // Removing ToRed before adding it keeps exactly one subscription, however often a box
-            // is refreshed. Otherwise each keystroke would fire the handler once per earlier
-            // refresh.
-            tb.KeyDown -= this.ToRed;
-            tb.KeyDown += this.ToRed;
             try
             {
                 // Off the UI thread, the same call is posted to the form's thread with the same
                 // arguments. It then takes the direct branch there.
                 if (!tb.InvokeRequired) // 같은 Thread 에서 동작중이면 바로 처리 가능함.
                 {
+                    tb.ForeColor = c2;
+                    // Removing ToRed before adding it keeps exactly one subscription, however often
+                    // a box is refreshed. Otherwise each keystroke would fire the handler once per
+                    // earlier refresh.
+                    tb.KeyDown -= this.ToRed;
+                    tb.KeyDown += this.ToRed;
                     tb.Text = str;
                 }
                 else // 다른 Thread 에서 접근중
@@ -1264,9 +1267,9 @@ namespace welmeTix
 
             string strApp = @"main.cpl";
 
-            if (prPaint == null || prPaint.HasExited)
+            if (prPannel == null || prPannel.HasExited)
                 // Create process.
-                this.prPaint = System.Diagnostics.Process.Start(strApp);
+                this.prPannel = System.Diagnostics.Process.Start(strApp);
 
         }
 
@@ -1274,18 +1277,18 @@ namespace welmeTix
         {
             string strApp = @"explorer.exe";
 
-            if (prPaint == null || prPaint.HasExited)
+            if (prExplorer == null || prExplorer.HasExited)
                 // Create process.
-                this.prPaint = System.Diagnostics.Process.Start(strApp);
+                this.prExplorer = System.Diagnostics.Process.Start(strApp);
         }
 
         private void btnCmd_Click(object sender, EventArgs e)
         {
             string strApp = @"cmd";
 
-            if (prPaint == null || prPaint.HasExited)
+            if (prCmd == null || prCmd.HasExited)
                 // Create process.
-                this.prPaint = System.Diagnostics.Process.Start(strApp);
+                this.prCmd = System.Diagnostics.Process.Start(strApp);
 
         }
     }
