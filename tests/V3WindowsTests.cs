@@ -180,10 +180,12 @@ namespace TouchTool.Tests
         public void ViewCoordinateUsesTheActiveAreaAndTheShiftAngleInRadians()
         {
             // 1100 wide less 50 + 50 spaces: a 1000 x 1000 area. LT sees 40 plus a 5 degree shift
-            // (45), RT sees 71.565: the point (0.25, 0.25) of the area.
+            // (45), RT sees 68.565 plus a 3 degree shift (71.565): the point (0.25, 0.25) of the
+            // area.
             using (var rig = new Rig(Rig.V3, Rig.Value("F094", 1100), Rig.Value("F095", 1000),
                 Rig.Value("F098", 50), Rig.Value("F099", 50), Rig.Value("F0F6", 5 * Math.PI / 180),
-                Rig.Value("E532", 40), Rig.Value("E632", 90 - Math.Atan(1.0 / 3) * 180 / Math.PI)))
+                Rig.Value("F0F7", 3 * Math.PI / 180),
+                Rig.Value("E532", 40), Rig.Value("E632", 87 - Math.Atan(1.0 / 3) * 180 / Math.PI)))
             {
                 var main = rig.OpenV3();
                 Rig.Call(main, "btnViewCoordinate_Click");
@@ -191,7 +193,7 @@ namespace TouchTool.Tests
 
                 Assert.True(Rig.Pump(() => Text(coordinate, "lblX") == "X = 8191"));
                 Assert.Equal("Y = 8191", Text(coordinate, "lblY"));
-                Assert.Equal("LT = 40.00, RT = 71.57", Text(coordinate, "lblAngles"));
+                Assert.Equal("LT = 40.00, RT = 68.57", Text(coordinate, "lblAngles"));
             }
         }
 

@@ -192,7 +192,7 @@ namespace alneMex
             double v_height = Screen_Height / Screen_Width;
 
             double i = Math.Tan(ToRadian(Angle_LT + MidBasisShiftAngle_LT));
-            double j = Math.Tan(ToRadian(90 - Angle_RT + MidBasisShiftAngle_RT));
+            double j = Math.Tan(ToRadian(90 - (Angle_RT + MidBasisShiftAngle_RT)));
             double touch_x = 1 / (i / j + 1);
             double touch_y = touch_x * i;
 
