@@ -61,13 +61,14 @@ namespace alneMex
 
         /// <summary>
         /// pParent must be a frmMain, or the cast throws. The USB handler is attached before the
-        /// controls exist.
+        /// controls exist and removed when the window closes.
         /// </summary>
         public frmViewSimulation(Form pParent)
         {
             hgFrmMain = (frmMain)pParent;
             hgUSB = hgFrmMain.hgUSB;
             hgUSB.OnDataReceived += new DataReceivedEventHandler(IncommingDataHandler);
+            this.FormClosed += (s, ev) => hgUSB.OnDataReceived -= new DataReceivedEventHandler(IncommingDataHandler);
 
             InitializeComponent();
         }
