@@ -169,7 +169,8 @@ namespace TouchTool.Tests
                 Rig.Call(tool, "btnReset_Click");
                 Assert.True(rig.WasSent("00E01101080000" + Rig.Hex(1)) && rig.WasSent("00E01001080000" + Rig.Hex(1)));
 
-                foreach (string h in new[] { "btnImgKeyboard_Click", "btnPaint_Click", "btnRegiInfo_Click", "btnExplorer_Click" })
+                // Paint starts while Explorer may still be running.
+                foreach (string h in new[] { "btnImgKeyboard_Click", "btnExplorer_Click", "btnPaint_Click", "btnRegiInfo_Click" })
                     Rig.Call(tool, h);
                 programs.AssertStarted("osk.exe", "mspaint.exe", "main.cpl", "explorer.exe");
             }

@@ -1523,7 +1523,7 @@ namespace alneMex
             try
             {
                 string path = "explorer.exe";
-                prPaint = System.Diagnostics.Process.Start(path);
+                System.Diagnostics.Process.Start(path);
             }
             catch
             {
