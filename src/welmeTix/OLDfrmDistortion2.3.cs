@@ -970,9 +970,6 @@ namespace welmeTix
         }
 
 
-        /// <summary>
-        /// Like the Mk, Pk and centre pixel buttons, this send is wrapped in a try block.
-        /// </summary>
         private void btnLMa_Click(object sender, EventArgs e)
         {
             try
@@ -989,44 +986,86 @@ namespace welmeTix
 
         private void btnLMb_Click(object sender, EventArgs e)
         {
-            txtLMb.ForeColor = Color.Blue;
-            mLMX2 = float.Parse(txtLMb.Text, System.Globalization.NumberStyles.Number);
-            SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LMX2, BitConverter.GetBytes(mLMX2));
+            try
+            {
+                txtLMb.ForeColor = Color.Blue;
+                mLMX2 = float.Parse(txtLMb.Text, System.Globalization.NumberStyles.Number);
+                SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LMX2, BitConverter.GetBytes(mLMX2));
+            }
+            catch
+            {
+                txtLMb.Text = "ERROR - Invalid Data";
+            }
         }
 
         private void btnLMc_Click(object sender, EventArgs e)
         {
-            txtLMc.ForeColor = Color.Blue;
-            mLMX1 = float.Parse(txtLMc.Text, System.Globalization.NumberStyles.Number);
-            SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LMX1, BitConverter.GetBytes(mLMX1));
+            try
+            {
+                txtLMc.ForeColor = Color.Blue;
+                mLMX1 = float.Parse(txtLMc.Text, System.Globalization.NumberStyles.Number);
+                SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LMX1, BitConverter.GetBytes(mLMX1));
+            }
+            catch
+            {
+                txtLMc.Text = "ERROR - Invalid Data";
+            }
         }
 
         private void btnLPa_Click(object sender, EventArgs e)
         {
-            txtLPa.ForeColor = Color.Blue;
-            mLPX3 = float.Parse(txtLPa.Text, System.Globalization.NumberStyles.Number);
-            SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LPX3, BitConverter.GetBytes(mLPX3));
+            try
+            {
+                txtLPa.ForeColor = Color.Blue;
+                mLPX3 = float.Parse(txtLPa.Text, System.Globalization.NumberStyles.Number);
+                SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LPX3, BitConverter.GetBytes(mLPX3));
+            }
+            catch
+            {
+                txtLPa.Text = "ERROR - Invalid Data";
+            }
         }
 
         private void btnLPb_Click(object sender, EventArgs e)
         {
-            txtLPb.ForeColor = Color.Blue;
-            mLPX2 = float.Parse(txtLPb.Text, System.Globalization.NumberStyles.Number);
-            SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LPX2, BitConverter.GetBytes(mLPX2));
+            try
+            {
+                txtLPb.ForeColor = Color.Blue;
+                mLPX2 = float.Parse(txtLPb.Text, System.Globalization.NumberStyles.Number);
+                SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LPX2, BitConverter.GetBytes(mLPX2));
+            }
+            catch
+            {
+                txtLPb.Text = "ERROR - Invalid Data";
+            }
         }
 
         private void btnLPc_Click(object sender, EventArgs e)
         {
-            txtLPc.ForeColor = Color.Blue;
-            mLPX1 = float.Parse(txtLPc.Text, System.Globalization.NumberStyles.Number);
-            SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LPX1, BitConverter.GetBytes(mLPX1));
+            try
+            {
+                txtLPc.ForeColor = Color.Blue;
+                mLPX1 = float.Parse(txtLPc.Text, System.Globalization.NumberStyles.Number);
+                SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LPX1, BitConverter.GetBytes(mLPX1));
+            }
+            catch
+            {
+                txtLPc.Text = "ERROR - Invalid Data";
+            }
         }
 
         private void btnRMa_Click(object sender, EventArgs e)
         {
-            txtRMa.ForeColor = Color.Blue;
-            mRMX3 = float.Parse(txtRMa.Text, System.Globalization.NumberStyles.Number);
-            SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_RMX3, BitConverter.GetBytes(mRMX3));
+            try
+            {
+                txtRMa.ForeColor = Color.Blue;
+                mRMX3 = float.Parse(txtRMa.Text, System.Globalization.NumberStyles.Number);
+                SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_RMX3, BitConverter.GetBytes(mRMX3));
+            }
+            catch
+            {
+                txtRMa.Text = "ERROR - Invalid Data";
+            }
         }
     }
 }

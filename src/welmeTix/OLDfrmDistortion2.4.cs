@@ -12,38 +12,63 @@ namespace welmeTix {
         /// BitConverter bytes in machine byte order.
         /// </summary>
         private void btnRMb_Click(object sender, EventArgs e) {
-            txtRMb.ForeColor = Color.Blue;
-            // NumberStyles.Number follows the current culture, so the decimal separator must match
-            // the system settings. Text that cannot be parsed throws here, before anything is
-            // sent.
-            mRMX2 = float.Parse(txtRMb.Text, NumberStyles.Number);
-            // Each right-side coefficient has its own mode code, 196 to 200. Keep these codes
-            // paired with the matching fields.
-            SendDataSingle(196, BitConverter.GetBytes(mRMX2));
+            try {
+                txtRMb.ForeColor = Color.Blue;
+                // NumberStyles.Number follows the current culture, so the decimal separator must
+                // match the system settings. Text that cannot be parsed throws here, before
+                // anything is sent, and the box then shows the error.
+                mRMX2 = float.Parse(txtRMb.Text, NumberStyles.Number);
+                // Each right-side coefficient has its own mode code, 196 to 200. Keep these codes
+                // paired with the matching fields.
+                SendDataSingle(196, BitConverter.GetBytes(mRMX2));
+            }
+            catch {
+                txtRMb.Text = "ERROR - Invalid Data";
+            }
         }
 
         private void btnRMc_Click(object sender, EventArgs e) {
-            txtRMc.ForeColor = Color.Blue;
-            mRMX1 = float.Parse(txtRMc.Text, NumberStyles.Number);
-            SendDataSingle(197, BitConverter.GetBytes(mRMX1));
+            try {
+                txtRMc.ForeColor = Color.Blue;
+                mRMX1 = float.Parse(txtRMc.Text, NumberStyles.Number);
+                SendDataSingle(197, BitConverter.GetBytes(mRMX1));
+            }
+            catch {
+                txtRMc.Text = "ERROR - Invalid Data";
+            }
         }
 
         private void btnRPa_Click(object sender, EventArgs e) {
-            txtRPa.ForeColor = Color.Blue;
-            mRPX3 = float.Parse(txtRPa.Text, NumberStyles.Number);
-            SendDataSingle(198, BitConverter.GetBytes(mRPX3));
+            try {
+                txtRPa.ForeColor = Color.Blue;
+                mRPX3 = float.Parse(txtRPa.Text, NumberStyles.Number);
+                SendDataSingle(198, BitConverter.GetBytes(mRPX3));
+            }
+            catch {
+                txtRPa.Text = "ERROR - Invalid Data";
+            }
         }
 
         private void btnRPb_Click(object sender, EventArgs e) {
-            txtRPb.ForeColor = Color.Blue;
-            mRPX2 = float.Parse(txtRPb.Text, NumberStyles.Number);
-            SendDataSingle(199, BitConverter.GetBytes(mRPX2));
+            try {
+                txtRPb.ForeColor = Color.Blue;
+                mRPX2 = float.Parse(txtRPb.Text, NumberStyles.Number);
+                SendDataSingle(199, BitConverter.GetBytes(mRPX2));
+            }
+            catch {
+                txtRPb.Text = "ERROR - Invalid Data";
+            }
         }
 
         private void btnRPc_Click(object sender, EventArgs e) {
-            txtRPc.ForeColor = Color.Blue;
-            mRPX1 = float.Parse(txtRPc.Text, NumberStyles.Number);
-            SendDataSingle(200, BitConverter.GetBytes(mRPX1));
+            try {
+                txtRPc.ForeColor = Color.Blue;
+                mRPX1 = float.Parse(txtRPc.Text, NumberStyles.Number);
+                SendDataSingle(200, BitConverter.GetBytes(mRPX1));
+            }
+            catch {
+                txtRPc.Text = "ERROR - Invalid Data";
+            }
         }
 
 
