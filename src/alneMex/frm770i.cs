@@ -175,11 +175,11 @@ namespace alneMex
 		/// </summary>
 		private void SetTextInvoke( System.Windows.Forms.TextBox tb, string str, System.Drawing.Color c )
 		{
-			tb.ForeColor = c;
 			try
 			{
 				if ( tb.InvokeRequired == false )
 				{
+					tb.ForeColor = c;
 					tb.Text = str;
 				}
 				else

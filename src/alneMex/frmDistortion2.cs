@@ -292,10 +292,6 @@ namespace alneMex
         /// </summary>
         private void SetTextInvoke(TextBox tb, string str, Color c)
         {
-            // ForeColor is set before the thread check, so on the non-UI path it is assigned once
-            // here from the calling thread and again when the queued call runs. Moving the thread
-            // check above this line would keep every property change on the UI thread.
-            tb.ForeColor = c;
             // Every exception is swallowed, so a failed BeginInvoke, such as one made after the
             // form's handle is gone, leaves the text unchanged and gives the caller no sign of
             // failure.
@@ -303,6 +299,7 @@ namespace alneMex
             {
                 if (!tb.InvokeRequired)
                 {
+                    tb.ForeColor = c;
                     tb.Text = str;
                 }
                 else

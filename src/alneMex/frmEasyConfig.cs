@@ -137,11 +137,12 @@ namespace alneMex
 		/// </summary>
 		private void SetTextInvoke(TextBox tb, string str, Color c)
 		{
-			 Color oldC = tb.BackColor;
-			tb.ForeColor = c;
 			try{
 				if(!tb.InvokeRequired)
+				{
+					tb.ForeColor = c;
 					tb.Text = str;
+				}
 				else
 				{
 					// txtThresholdSettingTime sits in groupBox11, which is why groupBox11 is in

@@ -46,11 +46,11 @@ namespace alneMex
         /// </summary>
         private void SetTextInvoke(TextBox tb, string str, Color c)
         {
-            tb.ForeColor = c;
             try
             {
                 if (!tb.InvokeRequired)
                 {
+                    tb.ForeColor = c;
                     tb.Text = str;
                 }
                 else if (base.Controls.Contains(tb))

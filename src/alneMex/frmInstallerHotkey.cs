@@ -959,8 +959,6 @@ namespace alneMex
         delegate void SetTextBoxCallback(TextBox tb, string str, Color c);
         private void SetTextInvoke(TextBox tb, string str, Color c)
         {
-            Color color_b = tb.BackColor;
-            tb.ForeColor = c;
             try
             {
                 // Called from the USB receive path as well as the UI thread. Off the UI thread the
@@ -968,6 +966,7 @@ namespace alneMex
                 // is then false.
                 if (tb.InvokeRequired == false)
                 {
+                    tb.ForeColor = c;
                     tb.Text = str;
                 }
                 else

@@ -808,10 +808,6 @@ namespace alneMex
         /// </summary>
         private void SetTextInvoke(TextBox tb, string str, Color c)
         {
-            Color original = tb.BackColor;
-
-            tb.ForeColor = c;
-
             try
             {
                 if (tb.InvokeRequired)
@@ -830,6 +826,7 @@ namespace alneMex
                 }
                 else
                 {
+                    tb.ForeColor = c;
                     tb.Text = str;
                 }
             }

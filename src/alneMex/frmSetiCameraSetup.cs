@@ -401,13 +401,11 @@ namespace alneMex
         /// </summary>
         private void SetTextInvoke(TextBox tb, string str,System.Drawing.Color c)
         {
-            System.Drawing.Color BackColor = tb.BackColor;
-
-            tb.ForeColor = c;
             try
             {
                 if (!tb.InvokeRequired)
                 {
+                    tb.ForeColor = c;
                     tb.Text = str;
                 }
                 else

@@ -92,8 +92,6 @@ namespace alneMex
         /// </summary>
         private void SetTextInvoke(TextBox tb, string str, Color c)
         {
-            Color c_old = tb.BackColor;
-            tb.ForeColor = c;
             try
             {
                 if (tb.InvokeRequired)
@@ -109,6 +107,7 @@ namespace alneMex
                 else
                 {
                     // 目的の処理
+                    tb.ForeColor = c;
                     tb.Text = str;
                 }
             }

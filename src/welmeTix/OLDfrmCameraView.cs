@@ -1606,14 +1606,15 @@ namespace welmeTix
         /// </summary>
         private void SetTextInvoke(TextBox tb, string str, Color c)
         {
-            Color textBoxColor = tb.BackColor;
-            tb.ForeColor = c;
-            tb.KeyDown -= pFrmMain.ToRed;
-            tb.KeyDown += pFrmMain.ToRed;
             try
             {
                 if (tb.InvokeRequired == false)
+                {
+                    tb.ForeColor = c;
+                    tb.KeyDown -= pFrmMain.ToRed;
+                    tb.KeyDown += pFrmMain.ToRed;
                     tb.Text = str;
+                }
                 else
                 {
                     if (this.Controls.Contains(tb) == true)

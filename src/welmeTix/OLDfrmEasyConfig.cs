@@ -258,12 +258,6 @@ namespace welmeTix
 		// display text box setting
 		private 	void SetTextInvoke(TextBox tb, string str, Color c)
 		{
-			Color prevColor = tb.BackColor;
-			tb.ForeColor = c;
-			// The handler is removed before it is added, so it is attached only once no matter how
-			// often the text is refreshed.
-			tb.KeyDown -= new System.Windows.Forms.KeyEventHandler(pFrmMain.ToRed);
-			tb.KeyDown += new System.Windows.Forms.KeyEventHandler(pFrmMain.ToRed);
 			try
 			{
 				// Replies may arrive off the UI thread. In that case the call is queued with
@@ -275,6 +269,11 @@ namespace welmeTix
 				}
 				else
 				{
+					tb.ForeColor = c;
+					// The handler is removed before it is added, so it is attached only once no
+					// matter how often the text is refreshed.
+					tb.KeyDown -= new System.Windows.Forms.KeyEventHandler(pFrmMain.ToRed);
+					tb.KeyDown += new System.Windows.Forms.KeyEventHandler(pFrmMain.ToRed);
 					tb.Text = str;
 				}
 			}

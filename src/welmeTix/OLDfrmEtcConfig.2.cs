@@ -54,18 +54,11 @@ namespace welmeTix
         /// </summary>
         private void SetTextInvoke(TextBox tb, string str, Color c)
         {
-            // The colour is set on the calling thread, before the thread check.
-            tb.ForeColor = c;
-            // Removing a delegate that was never added does nothing. Removing first and then
-            // adding keeps exactly one ToRed handler, however many times a value is refreshed.
-            tb.KeyDown -= pFrmMain.ToRed;   // Remove if already added
-            tb.KeyDown += pFrmMain.ToRed;
-
             try
             {
                 // When the call comes from a thread other than the control's, the whole method is
-                // queued again on the form's UI thread. That second pass repeats the colour and
-                // handler steps and then sets the text.
+                // queued again on the form's UI thread. That second pass sets the colour, the
+                // handler and the text.
                 if (tb.InvokeRequired)
                 {
                     SetTextBoxCallback d = new SetTextBoxCallback(SetTextInvoke);
@@ -76,6 +69,12 @@ namespace welmeTix
                 }
                 else
                 {
+                    tb.ForeColor = c;
+                    // Removing a delegate that was never added does nothing. Removing first and
+                    // then adding keeps exactly one ToRed handler, however many times a value is
+                    // refreshed.
+                    tb.KeyDown -= pFrmMain.ToRed;   // Remove if already added
+                    tb.KeyDown += pFrmMain.ToRed;
                     tb.Text = str;
                 }
             }

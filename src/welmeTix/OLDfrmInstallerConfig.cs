@@ -1163,16 +1163,9 @@ namespace welmeTix
         //
         private void SetTextInvoke(TextBox tb, string str, Color c)
         {
-            Color c2;
-            c2 = tb.BackColor;
             // Colour convention across this form: green means received from the device, blue means
             // just sent, and red means changed here (stepped, scanned or loaded from a file) and
             // not yet sent.
-            tb.ForeColor = c;
-            // Removing before adding keeps exactly one ToRed handler on the box however often it
-            // is updated. Removing a handler that is not attached does nothing.
-            tb.KeyDown -= new System.Windows.Forms.KeyEventHandler(this.pFrmMain.ToRed);
-            tb.KeyDown += new System.Windows.Forms.KeyEventHandler(this.pFrmMain.ToRed);
             try
             {
                 // On the UI thread the text is set directly. From another thread the call is
@@ -1181,6 +1174,11 @@ namespace welmeTix
                 // controls, so a box held by none of them is not updated from a worker thread.
                 if (tb.InvokeRequired == false)
                 {
+                    tb.ForeColor = c;
+                    // Removing before adding keeps exactly one ToRed handler on the box however
+                    // often it is updated. Removing a handler that is not attached does nothing.
+                    tb.KeyDown -= new System.Windows.Forms.KeyEventHandler(this.pFrmMain.ToRed);
+                    tb.KeyDown += new System.Windows.Forms.KeyEventHandler(this.pFrmMain.ToRed);
                     tb.Text = str;
                 }
                 else
