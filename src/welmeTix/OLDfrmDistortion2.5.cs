@@ -591,11 +591,11 @@ namespace welmeTix
         {
             try
             {
-                txtDistortionState.ForeColor = Color.Blue;
                 mDistortionState = UInt16.Parse(txtDistortionState.Text, System.Globalization.NumberStyles.Number);
                 // Parsed as an unsigned 16-bit value, so values outside 0..65535 throw and nothing
-                // is sent. The text turns blue even when the parse fails.
+                // is sent. The text turns blue only once the value is sent.
                 SendDataUInt16(119, BitConverter.GetBytes(mDistortionState));
+                txtDistortionState.ForeColor = Color.Blue;
             }
             catch
             {
@@ -671,12 +671,12 @@ namespace welmeTix
         {
             try
             {
-                txtLMG6.ForeColor = Color.Blue;
                 mLMG6 = float.Parse(txtLMG6.Text, System.Globalization.NumberStyles.Number);
                 // Sent as a 4-byte float in the machine's byte order from BitConverter. Each G
                 // coefficient has its own register, and the last of each set (0xF0, 0xF1) is not
                 // contiguous with the rest.
                 SendDataSingle(0xD5, BitConverter.GetBytes(mLMG6));
+                txtLMG6.ForeColor = Color.Blue;
             }
             catch
             {
@@ -687,9 +687,9 @@ namespace welmeTix
         {
             try
             {
-                txtLMG5.ForeColor = Color.Blue;
                 mLMG5 = float.Parse(txtLMG5.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xD6, BitConverter.GetBytes(mLMG5));
+                txtLMG5.ForeColor = Color.Blue;
             }
             catch
             {
@@ -700,9 +700,9 @@ namespace welmeTix
         {
             try
             {
-                txtLMG4.ForeColor = Color.Blue;
                 mLMG4 = float.Parse(txtLMG4.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xD7, BitConverter.GetBytes(mLMG4));
+                txtLMG4.ForeColor = Color.Blue;
             }
             catch
             {
@@ -713,9 +713,9 @@ namespace welmeTix
         {
             try
             {
-                txtLMG3.ForeColor = Color.Blue;
                 mLMG3 = float.Parse(txtLMG3.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xD8, BitConverter.GetBytes(mLMG3));
+                txtLMG3.ForeColor = Color.Blue;
             }
             catch
             {
@@ -726,9 +726,9 @@ namespace welmeTix
         {
             try
             {
-                txtLMG2.ForeColor = Color.Blue;
                 mLMG2 = float.Parse(txtLMG2.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xD9, BitConverter.GetBytes(mLMG2));
+                txtLMG2.ForeColor = Color.Blue;
             }
             catch
             {
@@ -739,9 +739,9 @@ namespace welmeTix
         {
             try
             {
-                txtLMG1.ForeColor = Color.Blue;
                 mLMG1 = float.Parse(txtLMG1.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xDA, BitConverter.GetBytes(mLMG1));
+                txtLMG1.ForeColor = Color.Blue;
             }
             catch
             {
@@ -752,9 +752,9 @@ namespace welmeTix
         {
             try
             {
-                txtLPG6.ForeColor = Color.Blue;
                 mLPG6 = float.Parse(txtLPG6.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xDB, BitConverter.GetBytes(mLPG6));
+                txtLPG6.ForeColor = Color.Blue;
             }
             catch
             {
@@ -765,9 +765,9 @@ namespace welmeTix
         {
             try
             {
-                txtLPG5.ForeColor = Color.Blue;
                 mLPG5 = float.Parse(txtLPG5.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xDC, BitConverter.GetBytes(mLPG5));
+                txtLPG5.ForeColor = Color.Blue;
             }
             catch
             {
@@ -778,9 +778,9 @@ namespace welmeTix
         {
             try
             {
-                txtLPG4.ForeColor = Color.Blue;
                 mLPG4 = float.Parse(txtLPG4.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xDD, BitConverter.GetBytes(mLPG4));
+                txtLPG4.ForeColor = Color.Blue;
             }
             catch
             {
@@ -791,9 +791,9 @@ namespace welmeTix
         {
             try
             {
-                txtLPG3.ForeColor = Color.Blue;
                 mLPG3 = float.Parse(txtLPG3.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xDE, BitConverter.GetBytes(mLPG3));
+                txtLPG3.ForeColor = Color.Blue;
             }
             catch
             {
@@ -804,9 +804,9 @@ namespace welmeTix
         {
             try
             {
-                txtLPG2.ForeColor = Color.Blue;
                 mLPG2 = float.Parse(txtLPG2.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xDF, BitConverter.GetBytes(mLPG2));
+                txtLPG2.ForeColor = Color.Blue;
             }
             catch
             {
@@ -817,9 +817,9 @@ namespace welmeTix
         {
             try
             {
-                txtLPG1.ForeColor = Color.Blue;
                 mLPG1 = float.Parse(txtLPG1.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xF0, BitConverter.GetBytes(mLPG1));
+                txtLPG1.ForeColor = Color.Blue;
             }
             catch
             {
@@ -830,9 +830,9 @@ namespace welmeTix
         {
             try
             {
-                txtRMG6.ForeColor = Color.Blue;
                 mRMG6 = float.Parse(txtRMG6.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xE5, BitConverter.GetBytes(mRMG6));
+                txtRMG6.ForeColor = Color.Blue;
             }
             catch
             {
@@ -843,9 +843,9 @@ namespace welmeTix
         {
             try
             {
-                txtRMG5.ForeColor = Color.Blue;
                 mRMG5 = float.Parse(txtRMG5.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xE6, BitConverter.GetBytes(mRMG5));
+                txtRMG5.ForeColor = Color.Blue;
             }
             catch
             {
@@ -856,9 +856,9 @@ namespace welmeTix
         {
             try
             {
-                txtRMG4.ForeColor = Color.Blue;
                 mRMG4 = float.Parse(txtRMG4.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xE7, BitConverter.GetBytes(mRMG4));
+                txtRMG4.ForeColor = Color.Blue;
             }
             catch
             {
@@ -869,9 +869,9 @@ namespace welmeTix
         {
             try
             {
-                txtRMG3.ForeColor = Color.Blue;
                 mRMG3 = float.Parse(txtRMG3.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xE8, BitConverter.GetBytes(mRMG3));
+                txtRMG3.ForeColor = Color.Blue;
             }
             catch
             {
@@ -882,9 +882,9 @@ namespace welmeTix
         {
             try
             {
-                txtRMG2.ForeColor = Color.Blue;
                 mRMG2 = float.Parse(txtRMG2.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xE9, BitConverter.GetBytes(mRMG2));
+                txtRMG2.ForeColor = Color.Blue;
             }
             catch
             {
@@ -895,9 +895,9 @@ namespace welmeTix
         {
             try
             {
-                txtRMG1.ForeColor = Color.Blue;
                 mRMG1 = float.Parse(txtRMG1.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xEA, BitConverter.GetBytes(mRMG1));
+                txtRMG1.ForeColor = Color.Blue;
             }
             catch
             {
@@ -908,9 +908,9 @@ namespace welmeTix
         {
             try
             {
-                txtRPG6.ForeColor = Color.Blue;
                 mRPG6 = float.Parse(txtRPG6.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xEB, BitConverter.GetBytes(mRPG6));
+                txtRPG6.ForeColor = Color.Blue;
             }
             catch
             {
@@ -921,9 +921,9 @@ namespace welmeTix
         {
             try
             {
-                txtRPG5.ForeColor = Color.Blue;
                 mRPG5 = float.Parse(txtRPG5.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xEC, BitConverter.GetBytes(mRPG5));
+                txtRPG5.ForeColor = Color.Blue;
             }
             catch
             {
@@ -934,9 +934,9 @@ namespace welmeTix
         {
             try
             {
-                txtRPG4.ForeColor = Color.Blue;
                 mRPG4 = float.Parse(txtRPG4.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xED, BitConverter.GetBytes(mRPG4));
+                txtRPG4.ForeColor = Color.Blue;
             }
             catch
             {
@@ -947,9 +947,9 @@ namespace welmeTix
         {
             try
             {
-                txtRPG3.ForeColor = Color.Blue;
                 mRPG3 = float.Parse(txtRPG3.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xEE, BitConverter.GetBytes(mRPG3));
+                txtRPG3.ForeColor = Color.Blue;
             }
             catch
             {
@@ -960,9 +960,9 @@ namespace welmeTix
         {
             try
             {
-                txtRPG2.ForeColor = Color.Blue;
                 mRPG2 = float.Parse(txtRPG2.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xEF, BitConverter.GetBytes(mRPG2));
+                txtRPG2.ForeColor = Color.Blue;
             }
             catch
             {
@@ -973,9 +973,9 @@ namespace welmeTix
         {
             try
             {
-                txtRPG1.ForeColor = Color.Blue;
                 mRPG1 = float.Parse(txtRPG1.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xF1, BitConverter.GetBytes(mRPG1));
+                txtRPG1.ForeColor = Color.Blue;
             }
             catch
             {
@@ -1083,11 +1083,11 @@ namespace welmeTix
         {
             try
             {
-                txtHSize.ForeColor = Color.Blue;
                 mHSize = ushort.Parse(txtHSize.Text, System.Globalization.NumberStyles.Number);
                 // Two bytes in machine byte order. The same mHSize field is also overwritten from
                 // the text box on every timer tick while both pixel readings are positive.
                 SendDataUInt16(161, BitConverter.GetBytes(mHSize));
+                txtHSize.ForeColor = Color.Blue;
             }
             catch
             {
@@ -1098,9 +1098,9 @@ namespace welmeTix
         {
             try
             {
-                txtVSize.ForeColor = Color.Blue;
                 mVSize = ushort.Parse(txtVSize.Text, System.Globalization.NumberStyles.Number);
                 SendDataUInt16(162, BitConverter.GetBytes(mVSize));
+                txtVSize.ForeColor = Color.Blue;
             }
             catch
             {
@@ -1111,9 +1111,9 @@ namespace welmeTix
         {
             try
             {
-                txtLSpace.ForeColor = Color.Blue;
                 mLSpace = ushort.Parse(txtLSpace.Text, System.Globalization.NumberStyles.Number);
                 SendDataUInt16(171, BitConverter.GetBytes(mLSpace));
+                txtLSpace.ForeColor = Color.Blue;
             }
             catch
             {
@@ -1124,9 +1124,9 @@ namespace welmeTix
         {
             try
             {
-                txtRSpace.ForeColor = Color.Blue;
                 mRSpace = ushort.Parse(txtRSpace.Text, System.Globalization.NumberStyles.Number);
                 SendDataUInt16(172, BitConverter.GetBytes(mRSpace));
+                txtRSpace.ForeColor = Color.Blue;
             }
             catch
             {

@@ -11,14 +11,13 @@ namespace welmeTix
         {
             try
             {
-                // The colour changes before parsing. Text that does not parse or is outside
-                // 0–65535 still turns the box blue, but nothing is sent and mBSpace keeps its old
-                // value.
-                this.txtBSpace.ForeColor = Color.Blue;
+                // Text that does not parse or is outside 0–65535 leaves the box's colour as it is,
+                // nothing is sent and mBSpace keeps its old value.
                 this.mBSpace = ushort.Parse(this.txtBSpace.Text, NumberStyles.Number);
                 // The value is sent as its two bytes in the machine's byte order, as BitConverter
                 // returns them.
                 this.SendDataUInt16(0xad, BitConverter.GetBytes(this.mBSpace));
+                this.txtBSpace.ForeColor = Color.Blue;
             }
             catch
             {
@@ -33,9 +32,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtTSpace.ForeColor = Color.Blue;
                 this.mTSpace = ushort.Parse(this.txtTSpace.Text, NumberStyles.Number);
                 this.SendDataUInt16(0xae, BitConverter.GetBytes(this.mTSpace));
+                this.txtTSpace.ForeColor = Color.Blue;
             }
             catch
             {
@@ -50,9 +49,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtLEDFocusEnable.ForeColor = Color.Blue;
                 this.mFocusEnable = ushort.Parse(this.txtLEDFocusEnable.Text, NumberStyles.Number);
                 this.SendDataUInt16(0x7c, BitConverter.GetBytes(this.mFocusEnable));
+                this.txtLEDFocusEnable.ForeColor = Color.Blue;
             }
             catch
             {
@@ -63,9 +62,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtLEDFocusDistance.ForeColor = Color.Blue;
                 this.mFocusDistance = ushort.Parse(this.txtLEDFocusDistance.Text, NumberStyles.Number);
                 this.SendDataUInt16(0x7d, BitConverter.GetBytes(this.mFocusDistance));
+                this.txtLEDFocusDistance.ForeColor = Color.Blue;
             }
             catch
             {
@@ -80,9 +79,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtLFocusRatio.ForeColor = Color.Blue;
                 this.mLFocusRatio = float.Parse(this.txtLFocusRatio.Text, NumberStyles.Number);
                 this.SendDataSingle(0xf4, BitConverter.GetBytes(this.mLFocusRatio));
+                this.txtLFocusRatio.ForeColor = Color.Blue;
             }
             catch
             {
@@ -93,9 +92,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtRFocusRatio.ForeColor = Color.Blue;
                 this.mRFocusRatio = float.Parse(this.txtRFocusRatio.Text, NumberStyles.Number);
                 this.SendDataSingle(0xf5, BitConverter.GetBytes(this.mRFocusRatio));
+                this.txtRFocusRatio.ForeColor = Color.Blue;
             }
             catch
             {
@@ -583,9 +582,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtLUserCorner.ForeColor = Color.Blue;
                 this.mLeftUserCorner = float.Parse(this.txtLUserCorner.Text, NumberStyles.Number);
                 this.SendDataSingle(0xd0, BitConverter.GetBytes(this.mLeftUserCorner));
+                this.txtLUserCorner.ForeColor = Color.Blue;
             }
             catch
             {
@@ -596,9 +595,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtLUserMK.ForeColor = Color.Blue;
                 this.mLeftUserMK = float.Parse(this.txtLUserMK.Text, NumberStyles.Number);
                 this.SendDataSingle(0xd1, BitConverter.GetBytes(this.mLeftUserMK));
+                this.txtLUserMK.ForeColor = Color.Blue;
             }
             catch
             {
@@ -609,9 +608,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtLUserPK.ForeColor = Color.Blue;
                 this.mLeftUserPK = float.Parse(this.txtLUserPK.Text, NumberStyles.Number);
                 this.SendDataSingle(210, BitConverter.GetBytes(this.mLeftUserPK));
+                this.txtLUserPK.ForeColor = Color.Blue;
             }
             catch
             {
@@ -622,9 +621,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtRUserCorner.ForeColor = Color.Blue;
                 this.mRightUserCorner = float.Parse(this.txtRUserCorner.Text, NumberStyles.Number);
                 this.SendDataSingle(0xe0, BitConverter.GetBytes(this.mRightUserCorner));
+                this.txtRUserCorner.ForeColor = Color.Blue;
             }
             catch
             {
@@ -635,9 +634,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtRUserMK.ForeColor = Color.Blue;
                 this.mRightUserMK = float.Parse(this.txtRUserMK.Text, NumberStyles.Number);
                 this.SendDataSingle(0xe1, BitConverter.GetBytes(this.mRightUserMK));
+                this.txtRUserMK.ForeColor = Color.Blue;
             }
             catch
             {
@@ -648,9 +647,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtRUserPK.ForeColor = Color.Blue;
                 this.mRightUserPK = float.Parse(this.txtRUserPK.Text, NumberStyles.Number);
                 this.SendDataSingle(0xe2, BitConverter.GetBytes(this.mRightUserPK));
+                this.txtRUserPK.ForeColor = Color.Blue;
             }
             catch
             {
@@ -658,16 +657,15 @@ namespace welmeTix
         }
 
         /// <summary>
-        /// The lens pixel is a float. Parse errors are swallowed after the box has already turned
-        /// blue.
+        /// The lens pixel is a float. Parse errors are swallowed before the box turns blue.
         /// </summary>
         private void btnLLensPixel_Click(object sender, EventArgs e)
         {
             try
             {
-                this.txtLLensPixel.ForeColor = Color.Blue;
                 this.mLLensPixel = float.Parse(this.txtLLensPixel.Text, NumberStyles.Number);
                 this.SendDataSingle(0xf6, BitConverter.GetBytes(this.mLLensPixel));
+                this.txtLLensPixel.ForeColor = Color.Blue;
             }
             catch
             {
@@ -678,9 +676,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtRLensPixel.ForeColor = Color.Blue;
                 this.mRLensPixel = float.Parse(this.txtRLensPixel.Text, NumberStyles.Number);
                 this.SendDataSingle(0xf7, BitConverter.GetBytes(this.mRLensPixel));
+                this.txtRLensPixel.ForeColor = Color.Blue;
             }
             catch
             {
@@ -691,9 +689,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtLLensPixelBasis.ForeColor = Color.Blue;
                 this.mLLensPixelBasis = float.Parse(this.txtLLensPixelBasis.Text, NumberStyles.Number);
                 this.SendDataSingle(250, BitConverter.GetBytes(this.mLLensPixelBasis));
+                this.txtLLensPixelBasis.ForeColor = Color.Blue;
             }
             catch
             {
@@ -704,9 +702,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtRLensPixelBasis.ForeColor = Color.Blue;
                 this.mRLensPixelBasis = float.Parse(this.txtRLensPixelBasis.Text, NumberStyles.Number);
                 this.SendDataSingle(0xfb, BitConverter.GetBytes(this.mRLensPixelBasis));
+                this.txtRLensPixelBasis.ForeColor = Color.Blue;
             }
             catch
             {

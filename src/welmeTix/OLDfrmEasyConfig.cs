@@ -586,12 +586,12 @@ namespace welmeTix
 		{
 			try
 			{
-				txtRightClickArea.ForeColor = Color.Blue;
 				// Parsing uses the current culture. Empty text, text that is not a number, or a
-				// value out of range throws. The stored value and the device are then left
-				// unchanged, but the text is already blue.
+				// value out of range throws. The stored value, the device and the text's colour
+				// are then left unchanged.
 				mRightClickArea = Single.Parse(txtRightClickArea.Text, System.Globalization.NumberStyles.Number);
 				SendDataSingle((byte)InputCommand.WRITE_releaseCenterAreaf, BitConverter.GetBytes(mRightClickArea));
+				txtRightClickArea.ForeColor = Color.Blue;
 				DisplayTrackBarsAgain();
 			}
 			catch
@@ -604,11 +604,11 @@ namespace welmeTix
 		{
 			try
 			{
-				txtRightClickTime.ForeColor = Color.Blue;
 				// UInt16.Parse rejects negatives and anything over 65535. Values above 250 are
 				// sent, but the slider cannot show them and keeps its old position.
 				mRightClickTime = UInt16.Parse(txtRightClickTime.Text, System.Globalization.NumberStyles.Number);
 				SendDataUInt16((byte)InputCommand.WRITE_releaseCenterTimeI, BitConverter.GetBytes(mRightClickTime));
+				txtRightClickTime.ForeColor = Color.Blue;
 				DisplayTrackBarsAgain();
 			}
 			catch
@@ -626,9 +626,9 @@ namespace welmeTix
 		{
 			try
 			{
-				txtDoubleClickArea.ForeColor = Color.Blue;
 				mDoubleClickArea = Single.Parse(txtDoubleClickArea.Text, System.Globalization.NumberStyles.Number);
 				SendDataSingle((byte)InputCommand.WRITE_dbclickCenterAreaf, BitConverter.GetBytes(mDoubleClickArea));
+				txtDoubleClickArea.ForeColor = Color.Blue;
 				DisplayTrackBarsAgain();
 			}
 			catch
@@ -641,9 +641,9 @@ namespace welmeTix
 		{
 			try
 			{
-				txtDoubleClickTime.ForeColor = Color.Blue;
 				mDoubleClickTime = UInt16.Parse(txtDoubleClickTime.Text, System.Globalization.NumberStyles.Number);
 				SendDataUInt16((byte)InputCommand.WRITE_dbclickCenterTimeI, BitConverter.GetBytes(mDoubleClickTime));
+				txtDoubleClickTime.ForeColor = Color.Blue;
 				DisplayTrackBarsAgain();
 			}
 			catch
@@ -818,9 +818,9 @@ namespace welmeTix
 		{
 			try
 			{
-				txtWheelSpeed.ForeColor = Color.Blue;
 				mWheelSpeed = UInt16.Parse(txtWheelSpeed.Text, System.Globalization.NumberStyles.Number);
 				SendDataUInt16((byte)InputCommand.WRITE_wheelSpeed, BitConverter.GetBytes(mWheelSpeed));
+				txtWheelSpeed.ForeColor = Color.Blue;
 				DisplayTrackBarsAgain();
 			}
 			catch
@@ -852,9 +852,9 @@ namespace welmeTix
 		{
 			try
 			{
-				txtFilterManualValue.ForeColor = Color.Blue;
 				mFilterManualValue = Single.Parse(txtFilterManualValue.Text, System.Globalization.NumberStyles.Number);
 				SendDataSingle((byte)InputCommand.WRITE_filterManualValue, BitConverter.GetBytes(mFilterManualValue));
+				txtFilterManualValue.ForeColor = Color.Blue;
 				DisplayTrackBarsAgain();
 			}
 			catch

@@ -177,14 +177,13 @@ namespace welmeTix {
         }
 
         /// <summary>
-        /// Every numeric edit handler below follows the same pattern. The text turns blue first,
-        /// then the field is assigned only if parsing succeeds, then the new value goes to the
-        /// device. If parsing fails or overflows, the catch swallows the exception. The text stays
-        /// blue, the field keeps its previous value, and nothing is sent.
+        /// Every numeric edit handler below follows the same pattern. The field is assigned only if
+        /// parsing succeeds, then the new value goes to the device, then the text turns blue. If
+        /// parsing fails or overflows, the catch swallows the exception. The text keeps its colour,
+        /// the field keeps its previous value, and nothing is sent.
         /// </summary>
         void btnPixel_Click(object sender, EventArgs e) {
             try {
-                txtPixel.ForeColor = Color.Blue;
                 // NumberStyles.Number accepts a sign, thousands separators and a decimal point in
                 // the current culture. A ushort still needs an integral value from 0 to 65535.
                 // "1,024" parses to 1024, while "70000", "-1" and "1.5" throw and send nothing.
@@ -192,6 +191,7 @@ namespace welmeTix {
                 // BitConverter emits the machine's byte order, which is little-endian on x86/x64
                 // Windows. So 1024 goes out as bytes 0x00, 0x04.
                 SendDataUInt16(160, BitConverter.GetBytes(mPixel));
+                txtPixel.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -199,9 +199,9 @@ namespace welmeTix {
 
         void btnHSize_Click(object sender, EventArgs e) {
             try {
-                txtHSize.ForeColor = Color.Blue;
                 mHSize = ushort.Parse(txtHSize.Text, NumberStyles.Number);
                 SendDataUInt16(161, BitConverter.GetBytes(mHSize));
+                txtHSize.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -209,9 +209,9 @@ namespace welmeTix {
 
         void btnVSize_Click(object sender, EventArgs e) {
             try {
-                txtVSize.ForeColor = Color.Blue;
                 mVSize = ushort.Parse(txtVSize.Text, NumberStyles.Number);
                 SendDataUInt16(162, BitConverter.GetBytes(mVSize));
+                txtVSize.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -219,9 +219,9 @@ namespace welmeTix {
 
         void btnPuckSize_Click(object sender, EventArgs e) {
             try {
-                txtPuckSize.ForeColor = Color.Blue;
                 mPuckSize = ushort.Parse(txtPuckSize.Text, NumberStyles.Number);
                 SendDataUInt16(163, BitConverter.GetBytes(mPuckSize));
+                txtPuckSize.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -229,9 +229,9 @@ namespace welmeTix {
 
         void btnOnTime_Click(object sender, EventArgs e) {
             try {
-                txtOnTime.ForeColor = Color.Blue;
                 mOnTime = ushort.Parse(txtOnTime.Text, NumberStyles.Number);
                 SendDataUInt16(164, BitConverter.GetBytes(mOnTime));
+                txtOnTime.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -239,9 +239,9 @@ namespace welmeTix {
 
         void btnOffTime_Click(object sender, EventArgs e) {
             try {
-                txtOffTime.ForeColor = Color.Blue;
                 mOffTime = ushort.Parse(txtOffTime.Text, NumberStyles.Number);
                 SendDataUInt16(165, BitConverter.GetBytes(mOffTime));
+                txtOffTime.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -313,9 +313,9 @@ namespace welmeTix {
         /// </summary>
         void btnLMin_Click(object sender, EventArgs e) {
             try {
-                txtLMin.ForeColor = Color.Blue;
                 mLMin = ushort.Parse(txtLMin.Text, NumberStyles.Number);
                 SendDataUInt16(176, BitConverter.GetBytes(mLMin));
+                txtLMin.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -323,9 +323,9 @@ namespace welmeTix {
 
         void btnLMax_Click(object sender, EventArgs e) {
             try {
-                txtLMax.ForeColor = Color.Blue;
                 mLMax = ushort.Parse(txtLMax.Text, NumberStyles.Number);
                 SendDataUInt16(177, BitConverter.GetBytes(mLMax));
+                txtLMax.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -333,7 +333,6 @@ namespace welmeTix {
 
         void btnLCnPixel_Click(object sender, EventArgs e) {
             try {
-                txtLCnPixel.ForeColor = Color.Blue;
                 // float.Parse uses the current culture's decimal separator. On a machine using a
                 // comma as the decimal mark, "1.5" is read with '.' as a group separator and
                 // becomes 15, not 1.5.
@@ -341,6 +340,7 @@ namespace welmeTix {
                 // A float is sent as its 4-byte IEEE 754 single representation in machine byte
                 // order.
                 SendDataSingle(178, BitConverter.GetBytes(mLCnPixel));
+                txtLCnPixel.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -348,9 +348,9 @@ namespace welmeTix {
 
         void btnLMX3_Click(object sender, EventArgs e) {
             try {
-                txtLMX3.ForeColor = Color.Blue;
                 mLMX3 = float.Parse(txtLMX3.Text, NumberStyles.Number);
                 SendDataSingle(179, BitConverter.GetBytes(mLMX3));
+                txtLMX3.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -358,9 +358,9 @@ namespace welmeTix {
 
         void btnLMX2_Click(object sender, EventArgs e) {
             try {
-                txtLMX2.ForeColor = Color.Blue;
                 mLMX2 = float.Parse(txtLMX2.Text, NumberStyles.Number);
                 SendDataSingle(180, BitConverter.GetBytes(mLMX2));
+                txtLMX2.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -368,9 +368,9 @@ namespace welmeTix {
 
         void btnLMX1_Click(object sender, EventArgs e) {
             try {
-                txtLMX1.ForeColor = Color.Blue;
                 mLMX1 = float.Parse(txtLMX1.Text, NumberStyles.Number);
                 SendDataSingle(181, BitConverter.GetBytes(mLMX1));
+                txtLMX1.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -378,9 +378,9 @@ namespace welmeTix {
 
         void btnLPX3_Click(object sender, EventArgs e) {
             try {
-                txtLPX3.ForeColor = Color.Blue;
                 mLPX3 = float.Parse(txtLPX3.Text, NumberStyles.Number);
                 SendDataSingle(182, BitConverter.GetBytes(mLPX3));
+                txtLPX3.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -388,9 +388,9 @@ namespace welmeTix {
 
         void btnLPX2_Click(object sender, EventArgs e) {
             try {
-                txtLPX2.ForeColor = Color.Blue;
                 mLPX2 = float.Parse(txtLPX2.Text, NumberStyles.Number);
                 SendDataSingle(183, BitConverter.GetBytes(mLPX2));
+                txtLPX2.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -398,9 +398,9 @@ namespace welmeTix {
 
         void btnLPX1_Click(object sender, EventArgs e) {
             try {
-                txtLPX1.ForeColor = Color.Blue;
                 mLPX1 = float.Parse(txtLPX1.Text, NumberStyles.Number);
                 SendDataSingle(184, BitConverter.GetBytes(mLPX1));
+                txtLPX1.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -408,9 +408,9 @@ namespace welmeTix {
 
         void btnRMin_Click(object sender, EventArgs e) {
             try {
-                txtRMin.ForeColor = Color.Blue;
                 mRMin = ushort.Parse(txtRMin.Text, NumberStyles.Number);
                 SendDataUInt16(192, BitConverter.GetBytes(mRMin));
+                txtRMin.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -418,9 +418,9 @@ namespace welmeTix {
 
         void btnRMax_Click(object sender, EventArgs e) {
             try {
-                txtRMax.ForeColor = Color.Blue;
                 mRMax = ushort.Parse(txtRMax.Text, NumberStyles.Number);
                 SendDataUInt16(193, BitConverter.GetBytes(mRMax));
+                txtRMax.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -428,9 +428,9 @@ namespace welmeTix {
 
         void btnRCnPixel_Click(object sender, EventArgs e) {
             try {
-                txtRCnPixel.ForeColor = Color.Blue;
                 mRCnPixel = float.Parse(txtRCnPixel.Text, NumberStyles.Number);
                 SendDataSingle(194, BitConverter.GetBytes(mRCnPixel));
+                txtRCnPixel.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -438,9 +438,9 @@ namespace welmeTix {
 
         void btnRMX3_Click(object sender, EventArgs e) {
             try {
-                txtRMX3.ForeColor = Color.Blue;
                 mRMX3 = float.Parse(txtRMX3.Text, NumberStyles.Number);
                 SendDataSingle(195, BitConverter.GetBytes(mRMX3));
+                txtRMX3.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -448,9 +448,9 @@ namespace welmeTix {
 
         void btnRMX2_Click(object sender, EventArgs e) {
             try {
-                txtRMX2.ForeColor = Color.Blue;
                 mRMX2 = float.Parse(txtRMX2.Text, NumberStyles.Number);
                 SendDataSingle(196, BitConverter.GetBytes(mRMX2));
+                txtRMX2.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -458,9 +458,9 @@ namespace welmeTix {
 
         void btnRMX1_Click(object sender, EventArgs e) {
             try {
-                txtRMX1.ForeColor = Color.Blue;
                 mRMX1 = float.Parse(txtRMX1.Text, NumberStyles.Number);
                 SendDataSingle(197, BitConverter.GetBytes(mRMX1));
+                txtRMX1.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -468,9 +468,9 @@ namespace welmeTix {
 
         void btnRPX3_Click(object sender, EventArgs e) {
             try {
-                txtRPX3.ForeColor = Color.Blue;
                 mRPX3 = float.Parse(txtRPX3.Text, NumberStyles.Number);
                 SendDataSingle(198, BitConverter.GetBytes(mRPX3));
+                txtRPX3.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -478,9 +478,9 @@ namespace welmeTix {
 
         void btnRPX2_Click(object sender, EventArgs e) {
             try {
-                txtRPX2.ForeColor = Color.Blue;
                 mRPX2 = float.Parse(txtRPX2.Text, NumberStyles.Number);
                 SendDataSingle(199, BitConverter.GetBytes(mRPX2));
+                txtRPX2.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -488,9 +488,9 @@ namespace welmeTix {
 
         void btnRPX1_Click(object sender, EventArgs e) {
             try {
-                txtRPX1.ForeColor = Color.Blue;
                 mRPX1 = float.Parse(txtRPX1.Text, NumberStyles.Number);
                 SendDataSingle(200, BitConverter.GetBytes(mRPX1));
+                txtRPX1.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -502,9 +502,9 @@ namespace welmeTix {
         /// </summary>
         void btnLSpace_Click(object sender, EventArgs e) {
             try {
-                txtLSpace.ForeColor = Color.Blue;
                 mLSpace = ushort.Parse(txtLSpace.Text, NumberStyles.Number);
                 SendDataUInt16(171, BitConverter.GetBytes(mLSpace));
+                txtLSpace.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -512,9 +512,9 @@ namespace welmeTix {
 
         void btnRSpace_Click(object sender, EventArgs e) {
             try {
-                txtRSpace.ForeColor = Color.Blue;
                 mRSpace = ushort.Parse(txtRSpace.Text, NumberStyles.Number);
                 SendDataUInt16(172, BitConverter.GetBytes(mRSpace));
+                txtRSpace.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -522,9 +522,9 @@ namespace welmeTix {
 
         void btnBSpace_Click(object sender, EventArgs e) {
             try {
-                txtBSpace.ForeColor = Color.Blue;
                 mBSpace = ushort.Parse(txtBSpace.Text, NumberStyles.Number);
                 SendDataUInt16(173, BitConverter.GetBytes(mBSpace));
+                txtBSpace.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -532,9 +532,9 @@ namespace welmeTix {
 
         void btnTSpace_Click(object sender, EventArgs e) {
             try {
-                txtTSpace.ForeColor = Color.Blue;
                 mTSpace = ushort.Parse(txtTSpace.Text, NumberStyles.Number);
                 SendDataUInt16(174, BitConverter.GetBytes(mTSpace));
+                txtTSpace.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -542,9 +542,9 @@ namespace welmeTix {
 
         void btnLCt_Click(object sender, EventArgs e) {
             try {
-                txtLCt.ForeColor = Color.Blue;
                 mLCt = ushort.Parse(txtLCt.Text, NumberStyles.Number);
                 SendDataUInt16(185, BitConverter.GetBytes(mLCt));
+                txtLCt.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -552,9 +552,9 @@ namespace welmeTix {
 
         void btnLNs_Click(object sender, EventArgs e) {
             try {
-                txtLNs.ForeColor = Color.Blue;
                 mLNs = ushort.Parse(txtLNs.Text, NumberStyles.Number);
                 SendDataUInt16(186, BitConverter.GetBytes(mLNs));
+                txtLNs.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -562,9 +562,9 @@ namespace welmeTix {
 
         void btnLGn_Click(object sender, EventArgs e) {
             try {
-                txtLGn.ForeColor = Color.Blue;
                 mLGn = ushort.Parse(txtLGn.Text, NumberStyles.Number);
                 SendDataUInt16(187, BitConverter.GetBytes(mLGn));
+                txtLGn.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -572,9 +572,9 @@ namespace welmeTix {
 
         void btnRCt_Click(object sender, EventArgs e) {
             try {
-                txtRCt.ForeColor = Color.Blue;
                 mRCt = ushort.Parse(txtRCt.Text, NumberStyles.Number);
                 SendDataUInt16(201, BitConverter.GetBytes(mRCt));
+                txtRCt.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -582,9 +582,9 @@ namespace welmeTix {
 
         void btnRNs_Click(object sender, EventArgs e) {
             try {
-                txtRNs.ForeColor = Color.Blue;
                 mRNs = ushort.Parse(txtRNs.Text, NumberStyles.Number);
                 SendDataUInt16(202, BitConverter.GetBytes(mRNs));
+                txtRNs.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -592,9 +592,9 @@ namespace welmeTix {
 
         void btnRGn_Click(object sender, EventArgs e) {
             try {
-                txtRGn.ForeColor = Color.Blue;
                 mRGn = ushort.Parse(txtRGn.Text, NumberStyles.Number);
                 SendDataUInt16(203, BitConverter.GetBytes(mRGn));
+                txtRGn.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -641,9 +641,9 @@ namespace welmeTix {
         /// </summary>
         void btnScreenCenterX_Click(object sender, EventArgs e) {
             try {
-                txtScreenCenterX.ForeColor = Color.Blue;
                 mScreenCenterX = float.Parse(txtScreenCenterX.Text, NumberStyles.Number);
                 SendDataSingle(128, BitConverter.GetBytes(mScreenCenterX));
+                txtScreenCenterX.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -651,9 +651,9 @@ namespace welmeTix {
 
         void btnScreenCenterY_Click(object sender, EventArgs e) {
             try {
-                txtScreenCenterY.ForeColor = Color.Blue;
                 mScreenCenterY = float.Parse(txtScreenCenterY.Text, NumberStyles.Number);
                 SendDataSingle(129, BitConverter.GetBytes(mScreenCenterY));
+                txtScreenCenterY.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -661,9 +661,9 @@ namespace welmeTix {
 
         void btnScreenRatioX_Click(object sender, EventArgs e) {
             try {
-                txtScreenRatioX.ForeColor = Color.Blue;
                 mScreenRatioX = float.Parse(txtScreenRatioX.Text, NumberStyles.Number);
                 SendDataSingle(130, BitConverter.GetBytes(mScreenRatioX));
+                txtScreenRatioX.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -671,9 +671,9 @@ namespace welmeTix {
 
         void btnScreenRatioY_Click(object sender, EventArgs e) {
             try {
-                txtScreenRatioY.ForeColor = Color.Blue;
                 mScreenRatioY = float.Parse(txtScreenRatioY.Text, NumberStyles.Number);
                 SendDataSingle(131, BitConverter.GetBytes(mScreenRatioY));
+                txtScreenRatioY.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -685,9 +685,9 @@ namespace welmeTix {
         /// </summary>
         void btnWheelKey_Click(object sender, EventArgs e) {
             try {
-                txtWheelKey.ForeColor = Color.Blue;
                 mWheelKey = ushort.Parse(txtWheelKey.Text, NumberStyles.Number);
                 SendDataUInt16(134, BitConverter.GetBytes(mWheelKey));
+                txtWheelKey.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -695,9 +695,9 @@ namespace welmeTix {
 
         void btnWheelKeyNum_Click(object sender, EventArgs e) {
             try {
-                txtWheelKeyNum.ForeColor = Color.Blue;
                 mWheelKeyNum = ushort.Parse(txtWheelKeyNum.Text, NumberStyles.Number);
                 SendDataUInt16(135, BitConverter.GetBytes(mWheelKeyNum));
+                txtWheelKeyNum.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -705,9 +705,9 @@ namespace welmeTix {
 
         void btnCalibrationKey_Click(object sender, EventArgs e) {
             try {
-                txtCalibrationKey.ForeColor = Color.Blue;
                 mCalibrationKey = ushort.Parse(txtCalibrationKey.Text, NumberStyles.Number);
                 SendDataUInt16(132, BitConverter.GetBytes(mCalibrationKey));
+                txtCalibrationKey.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -715,9 +715,9 @@ namespace welmeTix {
 
         void btnCalibrationKeyNum_Click(object sender, EventArgs e) {
             try {
-                txtCalibrationKeyNum.ForeColor = Color.Blue;
                 mCalibrationKeyNum = ushort.Parse(txtCalibrationKeyNum.Text, NumberStyles.Number);
                 SendDataUInt16(133, BitConverter.GetBytes(mCalibrationKeyNum));
+                txtCalibrationKeyNum.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -725,9 +725,9 @@ namespace welmeTix {
 
         void btnBuzzerKey_Click(object sender, EventArgs e) {
             try {
-                txtBuzzerKey.ForeColor = Color.Blue;
                 mBuzzerKey = ushort.Parse(txtBuzzerKey.Text, NumberStyles.Number);
                 SendDataUInt16(138, BitConverter.GetBytes(mBuzzerKey));
+                txtBuzzerKey.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -735,9 +735,9 @@ namespace welmeTix {
 
         void btnBuzzerKeyNum_Click(object sender, EventArgs e) {
             try {
-                txtBuzzerKeyNum.ForeColor = Color.Blue;
                 mBuzzerKeyNum = ushort.Parse(txtBuzzerKeyNum.Text, NumberStyles.Number);
                 SendDataUInt16(139, BitConverter.GetBytes(mBuzzerKeyNum));
+                txtBuzzerKeyNum.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -750,9 +750,9 @@ namespace welmeTix {
         /// </summary>
         void btnSerialNumber_Click(object sender, EventArgs e) {
             try {
-                txtSerialNumber.ForeColor = Color.Blue;
                 mSerialNumber = uint.Parse(txtSerialNumber.Text, NumberStyles.Number);
                 SendDataUInt32(137, BitConverter.GetBytes(mSerialNumber));
+                txtSerialNumber.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -760,9 +760,9 @@ namespace welmeTix {
 
         void btnFirmVerMain_Click(object sender, EventArgs e) {
             try {
-                txtFirmVerMain.ForeColor = Color.Blue;
                 mFirmVerMain = uint.Parse(txtFirmVerMain.Text, NumberStyles.Number);
                 SendDataUInt32(140, BitConverter.GetBytes(mFirmVerMain));
+                txtFirmVerMain.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -770,9 +770,9 @@ namespace welmeTix {
 
         void btnFirmVerLeft_Click(object sender, EventArgs e) {
             try {
-                txtFirmVerLeft.ForeColor = Color.Blue;
                 mFirmVerLeft = uint.Parse(txtFirmVerLeft.Text, NumberStyles.Number);
                 SendDataUInt32(141, BitConverter.GetBytes(mFirmVerLeft));
+                txtFirmVerLeft.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -780,9 +780,9 @@ namespace welmeTix {
 
         void btnFirmVerRight_Click(object sender, EventArgs e) {
             try {
-                txtFirmVerRight.ForeColor = Color.Blue;
                 mFirmVerRight = uint.Parse(txtFirmVerRight.Text, NumberStyles.Number);
                 SendDataUInt32(142, BitConverter.GetBytes(mFirmVerRight));
+                txtFirmVerRight.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -790,9 +790,9 @@ namespace welmeTix {
 
         void btnLMk_Click(object sender, EventArgs e) {
             try {
-                txtLMk.ForeColor = Color.Blue;
                 mLMk = float.Parse(txtLMk.Text, NumberStyles.Number);
                 SendDataSingle(188, BitConverter.GetBytes(mLMk));
+                txtLMk.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -800,9 +800,9 @@ namespace welmeTix {
 
         void btnLPk_Click(object sender, EventArgs e) {
             try {
-                txtLPk.ForeColor = Color.Blue;
                 mLPk = float.Parse(txtLPk.Text, NumberStyles.Number);
                 SendDataSingle(189, BitConverter.GetBytes(mLPk));
+                txtLPk.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -810,9 +810,9 @@ namespace welmeTix {
 
         void btnRMk_Click(object sender, EventArgs e) {
             try {
-                txtRMk.ForeColor = Color.Blue;
                 mRMk = float.Parse(txtRMk.Text, NumberStyles.Number);
                 SendDataSingle(204, BitConverter.GetBytes(mRMk));
+                txtRMk.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -820,9 +820,9 @@ namespace welmeTix {
 
         void btnRPk_Click(object sender, EventArgs e) {
             try {
-                txtRPk.ForeColor = Color.Blue;
                 mRPk = float.Parse(txtRPk.Text, NumberStyles.Number);
                 SendDataSingle(205, BitConverter.GetBytes(mRPk));
+                txtRPk.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -834,9 +834,9 @@ namespace welmeTix {
         /// </summary>
         void btnHHHSize_Click(object sender, EventArgs e) {
             try {
-                txtHHHSize.ForeColor = Color.Blue;
                 mHHHSize = ushort.Parse(txtHHHSize.Text, NumberStyles.Number);
                 SendDataUInt16(115, BitConverter.GetBytes(mHHHSize));
+                txtHHHSize.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -844,9 +844,9 @@ namespace welmeTix {
 
         void btnRightClickArea_Click(object sender, EventArgs e) {
             try {
-                txtRightClickArea.ForeColor = Color.Blue;
                 mRightClickArea = float.Parse(txtRightClickArea.Text, NumberStyles.Number);
                 SendDataSingle(112, BitConverter.GetBytes(mRightClickArea));
+                txtRightClickArea.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -854,9 +854,9 @@ namespace welmeTix {
 
         void btnRightClickTime_Click(object sender, EventArgs e) {
             try {
-                txtRightClickTime.ForeColor = Color.Blue;
                 mRightClickTime = ushort.Parse(txtRightClickTime.Text, NumberStyles.Number);
                 SendDataUInt16(113, BitConverter.GetBytes(mRightClickTime));
+                txtRightClickTime.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -864,9 +864,9 @@ namespace welmeTix {
 
         void btnWheelSpeed_Click(object sender, EventArgs e) {
             try {
-                txtWheelSpeed.ForeColor = Color.Blue;
                 mWheelSpeed = ushort.Parse(txtWheelSpeed.Text, NumberStyles.Number);
                 SendDataUInt16(114, BitConverter.GetBytes(mWheelSpeed));
+                txtWheelSpeed.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -879,9 +879,9 @@ namespace welmeTix {
         /// </summary>
         void btnDistortionState_Click(object sender, EventArgs e) {
             try {
-                txtDistortionState.ForeColor = Color.Blue;
                 mDistortionState = ushort.Parse(txtDistortionState.Text, NumberStyles.Number);
                 SendDataUInt16(119, BitConverter.GetBytes(mDistortionState));
+                txtDistortionState.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -892,9 +892,9 @@ namespace welmeTix {
         /// </summary>
         void btnLUserCorner_Click(object sender, EventArgs e) {
             try {
-                txtLUserCorner.ForeColor = Color.Blue;
                 mLeftUserCorner = float.Parse(txtLUserCorner.Text, NumberStyles.Number);
                 SendDataSingle(208, BitConverter.GetBytes(mLeftUserCorner));
+                txtLUserCorner.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -902,9 +902,9 @@ namespace welmeTix {
 
         void btnLUserMK_Click(object sender, EventArgs e) {
             try {
-                txtLUserMK.ForeColor = Color.Blue;
                 mLeftUserMK = float.Parse(txtLUserMK.Text, NumberStyles.Number);
                 SendDataSingle(209, BitConverter.GetBytes(mLeftUserMK));
+                txtLUserMK.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -912,18 +912,18 @@ namespace welmeTix {
 
         void btnLUserPK_Click(object sender, EventArgs e) {
             try {
-                txtLUserPK.ForeColor = Color.Blue;
                 mLeftUserPK = float.Parse(txtLUserPK.Text, NumberStyles.Number);
                 SendDataSingle(210, BitConverter.GetBytes(mLeftUserPK));
+                txtLUserPK.ForeColor = Color.Blue;
             }
             catch {
             }
         }
         void btnRUserCorner_Click(object sender, EventArgs e) {
             try {
-                txtRUserCorner.ForeColor = Color.Blue;
                 mRightUserCorner = float.Parse(txtRUserCorner.Text, NumberStyles.Number);
                 SendDataSingle(224, BitConverter.GetBytes(mRightUserCorner));
+                txtRUserCorner.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -931,9 +931,9 @@ namespace welmeTix {
 
         void btnRUserMK_Click(object sender, EventArgs e) {
             try {
-                txtRUserMK.ForeColor = Color.Blue;
                 mRightUserMK = float.Parse(txtRUserMK.Text, NumberStyles.Number);
                 SendDataSingle(225, BitConverter.GetBytes(mRightUserMK));
+                txtRUserMK.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -941,9 +941,9 @@ namespace welmeTix {
 
         void btnRUserPK_Click(object sender, EventArgs e) {
             try {
-                txtRUserPK.ForeColor = Color.Blue;
                 mRightUserPK = float.Parse(txtRUserPK.Text, NumberStyles.Number);
                 SendDataSingle(226, BitConverter.GetBytes(mRightUserPK));
+                txtRUserPK.ForeColor = Color.Blue;
             }
             catch {
             }
@@ -982,9 +982,9 @@ namespace welmeTix {
 
         void btnFilterManualValue_Click(object sender, EventArgs e) {
             try {
-                txtFilterManualValue.ForeColor = Color.Blue;
                 mFilterManualValue = float.Parse(txtFilterManualValue.Text, NumberStyles.Number);
                 SendDataSingle(118, BitConverter.GetBytes(mFilterManualValue));
+                txtFilterManualValue.ForeColor = Color.Blue;
             }
             catch {
             }

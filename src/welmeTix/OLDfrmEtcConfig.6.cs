@@ -418,16 +418,15 @@ namespace welmeTix
 
 
         /// <summary>
-        /// This is the pattern every value handler below follows. First the box turns blue. Then
-        /// its text is parsed into the m field, then sent with a fixed item code. The color is set
-        /// before parsing, so a box whose text fails to parse still turns blue even though nothing
-        /// was sent. The catch is empty, so a failure shows no message.
+        /// This is the pattern every value handler below follows. The box's text is parsed into the
+        /// m field, then sent with a fixed item code, and then the box turns blue. A box whose text
+        /// fails to parse sends nothing and does not turn blue. The catch is empty, so a failure
+        /// shows no message.
         /// </summary>
         private void btnLUserMD_Click(object sender, System.EventArgs e)
         {
             try
             {
-                txtLUserMD.ForeColor = Color.Blue;
                 // NumberStyles.Number with the current culture accepts a sign, a decimal point and
                 // group separators, but not an exponent. "1,234.5" is read as 1234.5 under an
                 // English culture. "1e3" throws, and an empty box throws, so nothing is sent.
@@ -436,6 +435,7 @@ namespace welmeTix
                 // byte order, little-endian on x86. For example, 1.5f gives 00 00 C0 3F. The m
                 // field is already updated before this send, even if the send then throws.
                 SendDataSingle(211, BitConverter.GetBytes(mLeftUserMD));
+                txtLUserMD.ForeColor = Color.Blue;
             }
             catch
             {
@@ -446,9 +446,9 @@ namespace welmeTix
         {
             try
             {
-                txtLUserPD.ForeColor = Color.Blue;
                 mLeftUserPD = float.Parse(txtLUserPD.Text, NumberStyles.Number);
                 SendDataSingle(212, BitConverter.GetBytes(mLeftUserPD));
+                txtLUserPD.ForeColor = Color.Blue;
             }
             catch
             {
@@ -462,9 +462,9 @@ namespace welmeTix
         {
             try
             {
-                txtRUserMD.ForeColor = Color.Blue;
                 mRightUserMD = float.Parse(txtRUserMD.Text, NumberStyles.Number);
                 SendDataSingle(227, BitConverter.GetBytes(mRightUserMD));
+                txtRUserMD.ForeColor = Color.Blue;
             }
             catch
             {
@@ -475,9 +475,9 @@ namespace welmeTix
         {
             try
             {
-                txtRUserPD.ForeColor = Color.Blue;
                 mRightUserPD = float.Parse(txtRUserPD.Text, NumberStyles.Number);
                 SendDataSingle(228, BitConverter.GetBytes(mRightUserPD));
+                txtRUserPD.ForeColor = Color.Blue;
             }
             catch
             {
@@ -488,9 +488,9 @@ namespace welmeTix
         {
             try
             {
-                txtDoubleClickArea.ForeColor = Color.Blue;
                 mDoubleClickArea = float.Parse(txtDoubleClickArea.Text, NumberStyles.Number);
                 SendDataSingle(120, BitConverter.GetBytes(mDoubleClickArea));
+                txtDoubleClickArea.ForeColor = Color.Blue;
             }
             catch
             {
@@ -505,11 +505,11 @@ namespace welmeTix
         {
             try
             {
-                txtDoubleClickTime.ForeColor = Color.Blue;
                 mDoubleClickTime = UInt16.Parse(txtDoubleClickTime.Text, NumberStyles.Number);
                 // The UInt16 goes out as 2 bytes, low byte first on x86. For example, 300 becomes
                 // 2C 01.
                 SendDataUInt16(121, BitConverter.GetBytes(mDoubleClickTime));
+                txtDoubleClickTime.ForeColor = Color.Blue;
                 
             }
             catch
@@ -526,9 +526,9 @@ namespace welmeTix
         {
             try
             {
-                txtLMG6.ForeColor = Color.Blue;
                 mLMG6 = float.Parse(txtLMG6.Text, NumberStyles.Number);
                 SendDataSingle(213, BitConverter.GetBytes(mLMG6));
+                txtLMG6.ForeColor = Color.Blue;
             }
             catch
             {
@@ -539,9 +539,9 @@ namespace welmeTix
         {
             try
             {
-                txtLMG5.ForeColor = Color.Blue;
                 mLMG5 = float.Parse(txtLMG5.Text, NumberStyles.Number);
                 SendDataSingle(214, BitConverter.GetBytes(mLMG5));
+                txtLMG5.ForeColor = Color.Blue;
             }
             catch
             {
@@ -552,9 +552,9 @@ namespace welmeTix
         {
             try
             {
-                txtLMG4.ForeColor = Color.Blue;
                 mLMG4 = float.Parse(txtLMG4.Text, NumberStyles.Number);
                 SendDataSingle(215, BitConverter.GetBytes(mLMG4));
+                txtLMG4.ForeColor = Color.Blue;
             }
             catch
             {
@@ -565,9 +565,9 @@ namespace welmeTix
         {
             try
             {
-                txtLMG3.ForeColor = Color.Blue;
                 mLMG3 = float.Parse(txtLMG3.Text, NumberStyles.Number);
                 SendDataSingle(216, BitConverter.GetBytes(mLMG3));
+                txtLMG3.ForeColor = Color.Blue;
             }
             catch
             {
@@ -579,9 +579,9 @@ namespace welmeTix
         {
             try
             {
-                txtLMG2.ForeColor = Color.Blue;
                 mLMG2 = float.Parse(txtLMG2.Text, NumberStyles.Number);
                 SendDataSingle(217, BitConverter.GetBytes(mLMG2));
+                txtLMG2.ForeColor = Color.Blue;
             }
             catch
             {
@@ -592,9 +592,9 @@ namespace welmeTix
         {
             try
             {
-                txtLMG1.ForeColor = Color.Blue;
                 mLMG1 = float.Parse(txtLMG1.Text, NumberStyles.Number);
                 SendDataSingle(218, BitConverter.GetBytes(mLMG1));
+                txtLMG1.ForeColor = Color.Blue;
             }
             catch
             {
@@ -605,9 +605,9 @@ namespace welmeTix
         {
             try
             {
-                txtLPG6.ForeColor = Color.Blue;
                 mLPG6 = float.Parse(txtLPG6.Text, NumberStyles.Number);
                 SendDataSingle(219, BitConverter.GetBytes(mLPG6));
+                txtLPG6.ForeColor = Color.Blue;
             }
             catch
             {
@@ -618,9 +618,9 @@ namespace welmeTix
         {
             try
             {
-                txtLPG5.ForeColor = Color.Blue;
                 mLPG5 = float.Parse(txtLPG5.Text, NumberStyles.Number);
                 SendDataSingle(220, BitConverter.GetBytes(mLPG5));
+                txtLPG5.ForeColor = Color.Blue;
             }
             catch
             {
@@ -631,9 +631,9 @@ namespace welmeTix
         {
             try
             {
-                txtLPG4.ForeColor = Color.Blue;
                 mLPG4 = float.Parse(txtLPG4.Text, NumberStyles.Number);
                 SendDataSingle(221, BitConverter.GetBytes(mLPG4));
+                txtLPG4.ForeColor = Color.Blue;
             }
             catch
             {
@@ -644,9 +644,9 @@ namespace welmeTix
         {
             try
             {
-                txtLPG3.ForeColor = Color.Blue;
                 mLPG3 = float.Parse(txtLPG3.Text, NumberStyles.Number);
                 SendDataSingle(222, BitConverter.GetBytes(mLPG3));
+                txtLPG3.ForeColor = Color.Blue;
             }
             catch
             {
@@ -658,9 +658,9 @@ namespace welmeTix
         {
             try
             {
-                txtLPG2.ForeColor = Color.Blue;
                 mLPG2 = float.Parse(txtLPG2.Text, NumberStyles.Number);
                 SendDataSingle(223, BitConverter.GetBytes(mLPG2));
+                txtLPG2.ForeColor = Color.Blue;
             }
             catch
             {
@@ -671,10 +671,10 @@ namespace welmeTix
         {
             try
             {
-                txtLPG1.ForeColor = Color.Blue;
                 mLPG1 = float.Parse(txtLPG1.Text, NumberStyles.Number);
                 // LPG1 is sent with 240, not the next code after LPG2's 223.
                 SendDataSingle(240, BitConverter.GetBytes(mLPG1));
+                txtLPG1.ForeColor = Color.Blue;
             }
             catch
             {
@@ -688,9 +688,9 @@ namespace welmeTix
         {
             try
             {
-                txtRMG6.ForeColor = Color.Blue;
                 mRMG6 = float.Parse(txtRMG6.Text, NumberStyles.Number);
                 SendDataSingle(229, BitConverter.GetBytes(mRMG6));
+                txtRMG6.ForeColor = Color.Blue;
             }
             catch
             {
@@ -701,9 +701,9 @@ namespace welmeTix
         {
             try
             {
-                txtRMG5.ForeColor = Color.Blue;
                 mRMG5 = float.Parse(txtRMG5.Text, NumberStyles.Number);
                 SendDataSingle(230, BitConverter.GetBytes(mRMG5));
+                txtRMG5.ForeColor = Color.Blue;
             }
             catch
             {
@@ -714,9 +714,9 @@ namespace welmeTix
         {
             try
             {
-                txtRMG4.ForeColor = Color.Blue;
                 mRMG4 = float.Parse(txtRMG4.Text, NumberStyles.Number);
                 SendDataSingle(231, BitConverter.GetBytes(mRMG4));
+                txtRMG4.ForeColor = Color.Blue;
             }
             catch
             {
@@ -727,9 +727,9 @@ namespace welmeTix
         {
             try
             {
-                txtRMG3.ForeColor = Color.Blue;
                 mRMG3 = float.Parse(txtRMG3.Text, NumberStyles.Number);
                 SendDataSingle(232, BitConverter.GetBytes(mRMG3));
+                txtRMG3.ForeColor = Color.Blue;
             }
             catch
             {
@@ -741,9 +741,9 @@ namespace welmeTix
         {
             try
             {
-                txtRMG2.ForeColor = Color.Blue;
                 mRMG2 = float.Parse(txtRMG2.Text, NumberStyles.Number);
                 SendDataSingle(233, BitConverter.GetBytes(mRMG2));
+                txtRMG2.ForeColor = Color.Blue;
             }
             catch
             {
@@ -754,9 +754,9 @@ namespace welmeTix
         {
             try
             {
-                txtRMG1.ForeColor = Color.Blue;
                 mRMG1 = float.Parse(txtRMG1.Text, NumberStyles.Number);
                 SendDataSingle(234, BitConverter.GetBytes(mRMG1));
+                txtRMG1.ForeColor = Color.Blue;
             }
             catch
             {
@@ -767,9 +767,9 @@ namespace welmeTix
         {
             try
             {
-                txtRPG6.ForeColor = Color.Blue;
                 mRPG6 = float.Parse(txtRPG6.Text, NumberStyles.Number);
                 SendDataSingle(235, BitConverter.GetBytes(mRPG6));
+                txtRPG6.ForeColor = Color.Blue;
             }
             catch
             {
@@ -780,9 +780,9 @@ namespace welmeTix
         {
             try
             {
-                txtRPG5.ForeColor = Color.Blue;
                 mRPG5 = float.Parse(txtRPG5.Text, NumberStyles.Number);
                 SendDataSingle(236, BitConverter.GetBytes(mRPG5));
+                txtRPG5.ForeColor = Color.Blue;
             }
             catch
             {
@@ -793,9 +793,9 @@ namespace welmeTix
         {
             try
             {
-                txtRPG4.ForeColor = Color.Blue;
                 mRPG4 = float.Parse(txtRPG4.Text, NumberStyles.Number);
                 SendDataSingle(237, BitConverter.GetBytes(mRPG4));
+                txtRPG4.ForeColor = Color.Blue;
             }
             catch
             {
@@ -806,9 +806,9 @@ namespace welmeTix
         {
             try
             {
-                txtRPG3.ForeColor = Color.Blue;
                 mRPG3 = float.Parse(txtRPG3.Text, NumberStyles.Number);
                 SendDataSingle(238, BitConverter.GetBytes(mRPG3));
+                txtRPG3.ForeColor = Color.Blue;
             }
             catch
             {
@@ -820,9 +820,9 @@ namespace welmeTix
         {
             try
             {
-                txtRPG2.ForeColor = Color.Blue;
                 mRPG2 = float.Parse(txtRPG2.Text, NumberStyles.Number);
                 SendDataSingle(239, BitConverter.GetBytes(mRPG2));
+                txtRPG2.ForeColor = Color.Blue;
             }
             catch
             {
@@ -833,10 +833,10 @@ namespace welmeTix
         {
             try
             {
-                txtRPG1.ForeColor = Color.Blue;
                 mRPG1 = float.Parse(txtRPG1.Text, NumberStyles.Number);
                 // RPG1 is sent with 241, next to LPG1's 240 rather than after RPG2's 239.
                 SendDataSingle(241, BitConverter.GetBytes(mRPG1));
+                txtRPG1.ForeColor = Color.Blue;
             }
             catch
             {
@@ -851,9 +851,9 @@ namespace welmeTix
         {
             try
             {
-                txtTouchSize.ForeColor = Color.Blue;
                 mTouchSize = UInt16.Parse(txtTouchSize.Text, NumberStyles.Number);
                 SendDataUInt16(122, BitConverter.GetBytes(mTouchSize));
+                txtTouchSize.ForeColor = Color.Blue;
 
             }
             catch
@@ -865,9 +865,9 @@ namespace welmeTix
         {
             try
             {
-                txtTouchSizeOK.ForeColor = Color.Blue;
                 mTouchSizeCheckOK = UInt16.Parse(txtTouchSizeOK.Text, NumberStyles.Number);
                 SendDataUInt16(123, BitConverter.GetBytes(mTouchSizeCheckOK));
+                txtTouchSizeOK.ForeColor = Color.Blue;
 
             }
             catch
@@ -883,9 +883,9 @@ namespace welmeTix
         {
             try
             {
-                txtLFocusRatio.ForeColor = Color.Blue;
                 mLFocusRatio = float.Parse(txtLFocusRatio.Text, NumberStyles.Number);
                 SendDataSingle(244, BitConverter.GetBytes(mLFocusRatio));
+                txtLFocusRatio.ForeColor = Color.Blue;
             }
             catch
             {
@@ -896,9 +896,9 @@ namespace welmeTix
         {
             try
             {
-                txtRFocusRatio.ForeColor = Color.Blue;
                 mRFocusRatio = float.Parse(txtRFocusRatio.Text, NumberStyles.Number);
                 SendDataSingle(245, BitConverter.GetBytes(mRFocusRatio));
+                txtRFocusRatio.ForeColor = Color.Blue;
             }
             catch
             {

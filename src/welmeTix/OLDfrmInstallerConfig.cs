@@ -1683,11 +1683,11 @@ namespace welmeTix
         {
             try
             {
-                this.txtBaseLineLCnPixel.ForeColor = System.Drawing.Color.Blue;
-                // The colour changes before parsing, so a box left blue does not prove its value
+                // The colour changes after the send, so a box left blue shows that its value
                 // went out.
                 mLeftUserCorner = float.Parse(this.txtBaseLineLCnPixel.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xD0, BitConverter.GetBytes(mLeftUserCorner));
+                this.txtBaseLineLCnPixel.ForeColor = System.Drawing.Color.Blue;
                 
             }
             catch
@@ -1698,9 +1698,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtBaseLineRCnPixel.ForeColor = System.Drawing.Color.Blue;
                 mRightUserCorner = float.Parse(this.txtBaseLineRCnPixel.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xE0, BitConverter.GetBytes(mRightUserCorner));
+                this.txtBaseLineRCnPixel.ForeColor = System.Drawing.Color.Blue;
             }
             catch
             {
@@ -1710,9 +1710,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtBaseLineLMk.ForeColor = System.Drawing.Color.Blue;
                 mLeftUserMK = float.Parse(this.txtBaseLineLMk.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xD1, BitConverter.GetBytes(mLeftUserMK));
+                this.txtBaseLineLMk.ForeColor = System.Drawing.Color.Blue;
             }
             catch
             {
@@ -1722,9 +1722,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtBaseLineLPk.ForeColor = System.Drawing.Color.Blue;
                 mLeftUserPK = float.Parse(this.txtBaseLineLPk.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xD2, BitConverter.GetBytes(mLeftUserPK));
+                this.txtBaseLineLPk.ForeColor = System.Drawing.Color.Blue;
             }
             catch
             {
@@ -1734,9 +1734,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtBaseLineRMk.ForeColor = System.Drawing.Color.Blue;
                 mRightUserMK = float.Parse(this.txtBaseLineRMk.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xE1, BitConverter.GetBytes(mRightUserMK));
+                this.txtBaseLineRMk.ForeColor = System.Drawing.Color.Blue;
             }
             catch
             {
@@ -1746,9 +1746,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtBaseLineRPk.ForeColor = System.Drawing.Color.Blue;
                 mRightUserPK = float.Parse(this.txtBaseLineRPk.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xE2, BitConverter.GetBytes(mRightUserPK));
+                this.txtBaseLineRPk.ForeColor = System.Drawing.Color.Blue;
             }
             catch
             {
@@ -1803,10 +1803,10 @@ namespace welmeTix
         {
             try
             {
-                this.txtDistortionState.ForeColor = System.Drawing.Color.Blue;
                 // A value that fails to parse is skipped and nothing is sent for it.
                 mDistortionState = ushort.Parse(this.txtDistortionState.Text, System.Globalization.NumberStyles.Number);
                 SendDataUInt16(0x77, BitConverter.GetBytes(mDistortionState));
+                this.txtDistortionState.ForeColor = System.Drawing.Color.Blue;
             }
             catch
             {
@@ -1818,12 +1818,12 @@ namespace welmeTix
         {
             try
             {
-                this.txtHSize.ForeColor = System.Drawing.Color.Blue;
                 // ushort.Parse throws for negative values or values over 65535, and the catch then
                 // skips the send. NumberStyles.Number accepts the current culture's thousands
                 // separator, so "1,200" parses as 1200 where that separator is a comma.
                 mHSize = ushort.Parse(this.txtHSize.Text, System.Globalization.NumberStyles.Number);
                 SendDataUInt16(0xA1, BitConverter.GetBytes(mHSize));
+                this.txtHSize.ForeColor = System.Drawing.Color.Blue;
             }
             catch
             {
@@ -1834,9 +1834,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtVSize.ForeColor = System.Drawing.Color.Blue;
                 mVSize = ushort.Parse(this.txtVSize.Text, System.Globalization.NumberStyles.Number);
                 SendDataUInt16(0xA2, BitConverter.GetBytes(mVSize));
+                this.txtVSize.ForeColor = System.Drawing.Color.Blue;
             }
             catch
             {
@@ -1847,9 +1847,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtPuckSize.ForeColor = System.Drawing.Color.Blue;
                 mPuckSize = ushort.Parse(this.txtPuckSize.Text, System.Globalization.NumberStyles.Number);
                 SendDataUInt16(0xA3, BitConverter.GetBytes(mPuckSize));
+                this.txtPuckSize.ForeColor = System.Drawing.Color.Blue;
             }
             catch
             {
@@ -1860,9 +1860,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtHHHSize.ForeColor = System.Drawing.Color.Blue;
                 mHHHSize = ushort.Parse(this.txtHHHSize.Text, System.Globalization.NumberStyles.Number);
                 SendDataUInt16(0x73, BitConverter.GetBytes(mHHHSize));
+                this.txtHHHSize.ForeColor = System.Drawing.Color.Blue;
             }
             catch
             {
@@ -1873,9 +1873,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtLSpace.ForeColor = System.Drawing.Color.Blue;
                 mLSpace = ushort.Parse(this.txtLSpace.Text, System.Globalization.NumberStyles.Number);
                 SendDataUInt16(0xAB, BitConverter.GetBytes(mLSpace));
+                this.txtLSpace.ForeColor = System.Drawing.Color.Blue;
             }
             catch
             {
@@ -1886,9 +1886,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtRSpace.ForeColor = System.Drawing.Color.Blue;
                 mRSpace = ushort.Parse(this.txtRSpace.Text, System.Globalization.NumberStyles.Number);
                 SendDataUInt16(0xAC, BitConverter.GetBytes(mRSpace));
+                this.txtRSpace.ForeColor = System.Drawing.Color.Blue;
             }
             catch
             {
@@ -1899,9 +1899,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtBSpace.ForeColor = System.Drawing.Color.Blue;
                 mBSpace = ushort.Parse(this.txtBSpace.Text, System.Globalization.NumberStyles.Number);
                 SendDataUInt16(0xAD, BitConverter.GetBytes(mBSpace));
+                this.txtBSpace.ForeColor = System.Drawing.Color.Blue;
             }
             catch
             {
@@ -1912,9 +1912,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtTSpace.ForeColor = System.Drawing.Color.Blue;
                 mTSpace = ushort.Parse(this.txtTSpace.Text, System.Globalization.NumberStyles.Number);
                 SendDataUInt16(0xAE, BitConverter.GetBytes(mTSpace));
+                this.txtTSpace.ForeColor = System.Drawing.Color.Blue;
             }
             catch
             {
@@ -2157,10 +2157,10 @@ namespace welmeTix
         {
             try
             {
-                this.txtTouchSizeOK.ForeColor = System.Drawing.Color.Blue;
                 // Non-numeric text is swallowed by the catch and nothing is sent.
                 mTouchSizeCheckOK = ushort.Parse(this.txtTouchSizeOK.Text, System.Globalization.NumberStyles.Number);
                 SendDataUInt16(0x7B, BitConverter.GetBytes(mTouchSizeCheckOK));
+                this.txtTouchSizeOK.ForeColor = System.Drawing.Color.Blue;
             }
             catch
             {
@@ -2216,11 +2216,11 @@ namespace welmeTix
         {
             try
             {
-                this.txtLUserMK.ForeColor = System.Drawing.Color.Blue;
                 mLeftUserMK = float.Parse(this.txtLUserMK.Text, System.Globalization.NumberStyles.Number);
                 // This uses the same 0xD1 code as btnBaseLineLMk_Click, so whichever is sent last
                 // is what the device holds.
                 SendDataSingle(0xD1, BitConverter.GetBytes(mLeftUserMK));
+                this.txtLUserMK.ForeColor = System.Drawing.Color.Blue;
             }
             catch
             {
@@ -2231,9 +2231,9 @@ namespace welmeTix
         {
             try
             {
-                this.txtRUserPK.ForeColor = System.Drawing.Color.Blue;
                 mRightUserPK = float.Parse(this.txtRUserPK.Text, System.Globalization.NumberStyles.Number);
                 SendDataSingle(0xE2, BitConverter.GetBytes(mRightUserPK));
+                this.txtRUserPK.ForeColor = System.Drawing.Color.Blue;
             }
             catch
             {
