@@ -59,6 +59,15 @@ namespace TouchTool.Tests
                 rig.Files.Enqueue(file);
                 Rig.Call(view, "btnReadGraph_Click");
                 Assert.Equal(view.LeftCamera, Rig.Open<OLDfrmCameraViewGraph>().Single().LeftCamera);
+
+                // A run below the threshold from the max down to the min has no end: no max is sent.
+                view.mCnt_LCameraCt = 51;
+                view.mLMin = 10;
+                view.mLMax = 100;
+                for (int i = 0; i < 1024; i++) view.LeftCameraCt[i] = 70;
+                rig.ClearLog();
+                view.btnLeftCut_Max_Click(null, null);
+                Assert.False(rig.WasSent("00B101"));
                 view.Close();
                 Assert.Null(main.pFrmMainGraph);
             }
@@ -158,6 +167,8 @@ namespace TouchTool.Tests
                 var f = main.pFrmEasy;
                 Assert.True(Rig.Pump(() => Rig.Get<RadioButton>(f, "radioButtonRightClick").Checked
                     && Rig.Get<TextBox>(f, "txtWheelSpeed").Text == "7"));
+                // The controller has not reported its forced delay, so none is written.
+                Assert.False(rig.WasSent("007E01"));
                 foreach (string code in new[] { "7E", "74", "75", "76", "A6", "A7", "A8", "A9", "70", "71", "72", "78", "79", "88" })
                     Assert.True(rig.WasSent("00" + code + "00"), code);
                 Assert.False(Rig.Get<GroupBox>(f, "gbWheel").Enabled);

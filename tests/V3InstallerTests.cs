@@ -20,7 +20,7 @@ namespace TouchTool.Tests
             return string.Format("00{0:X2}{1:X2}01080000{2}", module, mode, Rig.Hex(v));
         }
 
-        static int Handlers(frmMain main)
+        internal static int Handlers(frmMain main)
         {
             var d = (Delegate)typeof(hgComm).GetField("OnDataReceived", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main.hgUSB);
             return d.GetInvocationList().Length;
@@ -132,6 +132,43 @@ namespace TouchTool.Tests
                 Assert.True(checkShown);
                 Assert.False(rig.WasSent("00E01001"));
                 Assert.False(rig.WasSent("00E01201"));
+            }
+        }
+
+        [Fact]
+        public void FourCamCheckCentreAddsEachShiftToItsAngle()
+        {
+            // On a 1600 x 900 area the centre is where LT sees AngleIN and RT sees AngleOUT. The
+            // cameras read 2 under and 3 over; the shifts make up for both, so the centre stored
+            // is the middle, 16383.5 each way.
+            using (var rig = new Rig(Rig.V3, Model4Cams, Rig.Value("F094", 1600), Rig.Value("F095", 900)))
+            {
+                var main = rig.OpenV3();
+                bool done = false;
+                rig.Tick = () =>
+                {
+                    var basic = Rig.Open<frmInstallerConfigBasic>().FirstOrDefault(f => f.Visible);
+                    if (basic != null) Rig.Call(basic, "KeyProcess", new KeyEventArgs(Keys.Escape));
+                    var check = Rig.Open<frmInstallerConfig4CamCheck>().FirstOrDefault();
+                    if (done || check == null || !Rig.Get<Timer>(check, "timer1").Enabled || Rig.Get<double>(check, "v_height") == 0) return;
+                    done = true;
+                    Rig.Get<Timer>(check, "timer1").Enabled = false;
+                    Rig.Set(check, "Angle_LT", Rig.Get<double>(check, "AngleIN") - 2);
+                    Rig.Set(check, "Angle_RT", Rig.Get<double>(check, "AngleOUT") + 3);
+                    Rig.Set(check, "TargetLocation", 1);
+                    Rig.Set(check, "b_Center_Received", true);
+                    Rig.Call(check, "ReceivedAngles");
+                    check.Close();
+                };
+                Rig.Call(main, "btnInstallerConfig4Cam_Click");
+
+                Assert.True(done);
+                foreach (string centre in new[] { "00F0A701", "00F0A801" })
+                {
+                    string sent = rig.Sent().Last(s => s.StartsWith(centre));
+                    byte[] value = Enumerable.Range(0, 8).Select(k => Convert.ToByte(sent.Substring(14 + 2 * k, 2), 16)).ToArray();
+                    Assert.Equal(16383.5, BitConverter.ToDouble(value, 0), 1);
+                }
             }
         }
 
@@ -261,6 +298,7 @@ namespace TouchTool.Tests
                 "00E62000" + start + " => 00E62000100000" + string.Concat(Enumerable.Repeat("00", 16))))
             {
                 var main = rig.OpenV3();
+                int before = Handlers(main);
                 Rig.Call(main, "btnInstallerHelp_Click");
                 frmInstallerHelp help = main.hgInstallerHelp;
                 Assert.True(Rig.Pump(() => Rig.Get<Label>(help, "lblCheck0").BackColor == Color.Blue
@@ -270,6 +308,7 @@ namespace TouchTool.Tests
                 help.Close();
                 Assert.True(rig.WasSent("00E52000" + stop) && rig.WasSent("00E82000" + stop));
                 Assert.Null(main.hgInstallerHelp);
+                Assert.Equal(before, Handlers(main));
             }
         }
 
@@ -279,6 +318,7 @@ namespace TouchTool.Tests
             using (var rig = new Rig(Rig.V3, Rig.Value("F010", 1)))
             {
                 var main = rig.OpenV3();
+                int before = Handlers(main);
                 Rig.Call(main, "btnInstallerHotkey_Click");
                 var hot = Rig.Open<frmInstallerHotkey>().Single();
                 TextBox use = Rig.Get<TextBox>(hot, "txtGP1Use"), margin = Rig.Get<TextBox>(hot, "txtGP2MarginY");
@@ -299,6 +339,8 @@ namespace TouchTool.Tests
                 Rig.Call(hot, "btnFileRead_Click");
                 Assert.Equal("1", use.Text);
                 Assert.Equal("ERROR", margin.Text);
+                hot.Close();
+                Assert.Equal(before, Handlers(main));
             }
         }
     }

@@ -58,6 +58,7 @@ namespace TouchTool.Tests
                 "00EE0001 => 00EE0000 4600 01 303132333435363738395A00"))
             {
                 var main = rig.OpenV3();
+                int before = V3InstallerTests.Handlers(main);
                 Rig.Call(main, "btnPacket_Click");
                 var packet = Rig.Open<frmViewPacket>().Single();
                 Rig.Call(main, "button3_Click");
@@ -66,6 +67,8 @@ namespace TouchTool.Tests
                 // The second packet's 12 bytes follow the first one's 58: the last row, bytes 71..76.
                 Rig.Call(main, "button1_Click");
                 Assert.True(Rig.Pump(() => Text(packet, "richTextBox1").Contains("0x36 0x37 0x38 0x39 0x5A 0x00")));
+                packet.Close();
+                Assert.Equal(before, V3InstallerTests.Handlers(main));
             }
         }
 
@@ -75,6 +78,7 @@ namespace TouchTool.Tests
             using (var rig = new Rig(Rig.V3))
             {
                 var main = rig.OpenV3();
+                int before = V3InstallerTests.Handlers(main);
                 Rig.Call(main, "btnViewSimulation_Click");
                 var sim = Rig.Open<frmViewSimulation>().Single();
                 Rig.Pump(100);
@@ -88,6 +92,8 @@ namespace TouchTool.Tests
                 Assert.True(sim.Width < screen.Width);
                 Rig.Call(sim, "button1_Click");
                 Assert.Equal(screen, sim.Bounds);
+                sim.Close();
+                Assert.Equal(before, V3InstallerTests.Handlers(main));
             }
         }
 
