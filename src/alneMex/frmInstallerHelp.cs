@@ -46,11 +46,11 @@ namespace alneMex
         /// </summary>
         private void SetTextInvoke(TextBox tb, string str, Color c)
         {
-            tb.ForeColor = c;
             try
             {
                 if (!tb.InvokeRequired)
                 {
+                    tb.ForeColor = c;
                     tb.Text = str;
                 }
                 else if (base.Controls.Contains(tb))
@@ -429,6 +429,11 @@ namespace alneMex
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (this.hgUSB != null))
+            {
+                this.hgUSB.OnDataReceived -= new DataReceivedEventHandler(this.IncommingDataHandler);
+                this.hgUSB.OnDataStartStop -= new DataStartStopEventHandler(this.IncommingStartStopHandler);
+            }
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();

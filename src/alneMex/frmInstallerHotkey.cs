@@ -103,6 +103,10 @@ namespace alneMex
             {
                 components.Dispose();
             }
+            if (disposing && (hgUSB != null))
+            {
+                hgUSB.OnDataReceived -= new DataReceivedEventHandler(IncommingDataHandler);
+            }
             base.Dispose(disposing);
         }
         private void InitializeComponent()
@@ -955,8 +959,6 @@ namespace alneMex
         delegate void SetTextBoxCallback(TextBox tb, string str, Color c);
         private void SetTextInvoke(TextBox tb, string str, Color c)
         {
-            Color color_b = tb.BackColor;
-            tb.ForeColor = c;
             try
             {
                 // Called from the USB receive path as well as the UI thread. Off the UI thread the
@@ -964,6 +966,7 @@ namespace alneMex
                 // is then false.
                 if (tb.InvokeRequired == false)
                 {
+                    tb.ForeColor = c;
                     tb.Text = str;
                 }
                 else

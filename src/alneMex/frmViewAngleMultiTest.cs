@@ -92,8 +92,6 @@ namespace alneMex
         /// </summary>
         private void SetTextInvoke(TextBox tb, string str, Color c)
         {
-            Color c_old = tb.BackColor;
-            tb.ForeColor = c;
             try
             {
                 if (tb.InvokeRequired)
@@ -109,6 +107,7 @@ namespace alneMex
                 else
                 {
                     // 目的の処理
+                    tb.ForeColor = c;
                     tb.Text = str;
                 }
             }
@@ -508,7 +507,7 @@ namespace alneMex
                 MaxCamDetectNum = 10;
                 MaxFingerDetectNum = trackBarMaxFingerNum.Value;
                 label7.Text = MaxFingerDetectNum.ToString();
-                MaxFingerDetectNumWithGhost = 100;
+                MaxFingerDetectNumWithGhost = 6 * MaxCamDetectNum * MaxCamDetectNum;
                 FingerDetectNum = 0;
                 DetectedFingerNum = 0;
                 // Thickness is set in pixels on the trackbar and kept in normalised units: the
@@ -564,7 +563,7 @@ namespace alneMex
                 MaxCamDetectNum = 10;
                 MaxFingerDetectNum = trackBarMaxFingerNum.Value;
                 label7.Text = MaxFingerDetectNum.ToString();
-                MaxFingerDetectNumWithGhost = 100;
+                MaxFingerDetectNumWithGhost = 6 * MaxCamDetectNum * MaxCamDetectNum;
                 FingerDetectNum = 0;
                 DetectedFingerNum = 0;
                 FingerThickness = (double)trackBarFingerThickness.Value / v_ratio;
@@ -976,7 +975,7 @@ namespace alneMex
 
             count = 100;
 
-            // All 100 slots are reset, not only those used last frame, so c1_num to c4_num start
+            // All slots are reset, not only those used last frame, so c1_num to c4_num start
             // at 0 for the scoring below.
             for (int i = 0; i < MaxFingerDetectNumWithGhost; i++)
             {
@@ -1042,8 +1041,8 @@ namespace alneMex
                                     PossibleFingers[PossibleFingerDetectIndex].Checked = false;
                                 }
                                 // Every stored candidate from all six cases takes the next slot of
-                                // PossibleFingers, which has MaxFingerDetectNumWithGhost (100)
-                                // slots.
+                                // PossibleFingers, which has MaxFingerDetectNumWithGhost slots,
+                                // enough for six cases of MaxCamDetectNum squared pairs.
                                 PossibleFingerDetectIndex++;
                                 PossibleFingerDetectNum++;
                             }

@@ -769,19 +769,21 @@ namespace welmeTix
         /// </summary>
         private void SetTextInvoke(TextBox tb, string str, Color c)
         {
-            tb.ForeColor = c;
-            // The handler is removed before it is added, so ToRed stays attached only once no
-            // matter how many packets update the same box. Without the removal, every refresh
-            // would add another copy of the handler.
-            tb.KeyDown -= pFrmMain.ToRed;
-            tb.KeyDown += pFrmMain.ToRed;
             try
             {
                 // Device packets can arrive off the UI thread. In that case the same call is
                 // posted to the form's thread with BeginInvoke, which returns without waiting, so
                 // the text appears later rather than before this method returns.
                 if (!tb.InvokeRequired)
-                        tb.Text = str;
+                {
+                    tb.ForeColor = c;
+                    // The handler is removed before it is added, so ToRed stays attached only once
+                    // no matter how many packets update the same box. Without the removal, every
+                    // refresh would add another copy of the handler.
+                    tb.KeyDown -= pFrmMain.ToRed;
+                    tb.KeyDown += pFrmMain.ToRed;
+                    tb.Text = str;
+                }
                 else
                 {
                     SetTextBoxCallback d = new SetTextBoxCallback(SetTextInvoke);
@@ -968,56 +970,102 @@ namespace welmeTix
         }
 
 
-        /// <summary>
-        /// Unlike the Mk, Pk and centre pixel buttons, this send is not wrapped in a try block.
-        /// </summary>
         private void btnLMa_Click(object sender, EventArgs e)
         {
-            txtLMa.ForeColor = Color.Blue;
-            mLMX3 = float.Parse(txtLMa.Text, System.Globalization.NumberStyles.Number);
-            SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LMX3, BitConverter.GetBytes(mLMX3));
+            try
+            {
+                txtLMa.ForeColor = Color.Blue;
+                mLMX3 = float.Parse(txtLMa.Text, System.Globalization.NumberStyles.Number);
+                SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LMX3, BitConverter.GetBytes(mLMX3));
+            }
+            catch
+            {
+                txtLMa.Text = "ERROR - Invalid Data";
+            }
         }
 
         private void btnLMb_Click(object sender, EventArgs e)
         {
-            txtLMb.ForeColor = Color.Blue;
-            mLMX2 = float.Parse(txtLMb.Text, System.Globalization.NumberStyles.Number);
-            SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LMX2, BitConverter.GetBytes(mLMX2));
+            try
+            {
+                txtLMb.ForeColor = Color.Blue;
+                mLMX2 = float.Parse(txtLMb.Text, System.Globalization.NumberStyles.Number);
+                SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LMX2, BitConverter.GetBytes(mLMX2));
+            }
+            catch
+            {
+                txtLMb.Text = "ERROR - Invalid Data";
+            }
         }
 
         private void btnLMc_Click(object sender, EventArgs e)
         {
-            txtLMc.ForeColor = Color.Blue;
-            mLMX1 = float.Parse(txtLMc.Text, System.Globalization.NumberStyles.Number);
-            SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LMX1, BitConverter.GetBytes(mLMX1));
+            try
+            {
+                txtLMc.ForeColor = Color.Blue;
+                mLMX1 = float.Parse(txtLMc.Text, System.Globalization.NumberStyles.Number);
+                SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LMX1, BitConverter.GetBytes(mLMX1));
+            }
+            catch
+            {
+                txtLMc.Text = "ERROR - Invalid Data";
+            }
         }
 
         private void btnLPa_Click(object sender, EventArgs e)
         {
-            txtLPa.ForeColor = Color.Blue;
-            mLPX3 = float.Parse(txtLPa.Text, System.Globalization.NumberStyles.Number);
-            SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LPX3, BitConverter.GetBytes(mLPX3));
+            try
+            {
+                txtLPa.ForeColor = Color.Blue;
+                mLPX3 = float.Parse(txtLPa.Text, System.Globalization.NumberStyles.Number);
+                SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LPX3, BitConverter.GetBytes(mLPX3));
+            }
+            catch
+            {
+                txtLPa.Text = "ERROR - Invalid Data";
+            }
         }
 
         private void btnLPb_Click(object sender, EventArgs e)
         {
-            txtLPb.ForeColor = Color.Blue;
-            mLPX2 = float.Parse(txtLPb.Text, System.Globalization.NumberStyles.Number);
-            SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LPX2, BitConverter.GetBytes(mLPX2));
+            try
+            {
+                txtLPb.ForeColor = Color.Blue;
+                mLPX2 = float.Parse(txtLPb.Text, System.Globalization.NumberStyles.Number);
+                SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LPX2, BitConverter.GetBytes(mLPX2));
+            }
+            catch
+            {
+                txtLPb.Text = "ERROR - Invalid Data";
+            }
         }
 
         private void btnLPc_Click(object sender, EventArgs e)
         {
-            txtLPc.ForeColor = Color.Blue;
-            mLPX1 = float.Parse(txtLPc.Text, System.Globalization.NumberStyles.Number);
-            SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LPX1, BitConverter.GetBytes(mLPX1));
+            try
+            {
+                txtLPc.ForeColor = Color.Blue;
+                mLPX1 = float.Parse(txtLPc.Text, System.Globalization.NumberStyles.Number);
+                SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_LPX1, BitConverter.GetBytes(mLPX1));
+            }
+            catch
+            {
+                txtLPc.Text = "ERROR - Invalid Data";
+            }
         }
 
         private void btnRMa_Click(object sender, EventArgs e)
         {
-            txtRMa.ForeColor = Color.Blue;
-            mRMX3 = float.Parse(txtRMa.Text, System.Globalization.NumberStyles.Number);
-            SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_RMX3, BitConverter.GetBytes(mRMX3));
+            try
+            {
+                txtRMa.ForeColor = Color.Blue;
+                mRMX3 = float.Parse(txtRMa.Text, System.Globalization.NumberStyles.Number);
+                SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_RMX3, BitConverter.GetBytes(mRMX3));
+            }
+            catch
+            {
+                txtRMa.Text = "ERROR - Invalid Data";
+            }
         }
     }
 }

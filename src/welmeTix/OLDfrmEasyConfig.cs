@@ -258,12 +258,6 @@ namespace welmeTix
 		// display text box setting
 		private 	void SetTextInvoke(TextBox tb, string str, Color c)
 		{
-			Color prevColor = tb.BackColor;
-			tb.ForeColor = c;
-			// The handler is removed before it is added, so it is attached only once no matter how
-			// often the text is refreshed.
-			tb.KeyDown -= new System.Windows.Forms.KeyEventHandler(pFrmMain.ToRed);
-			tb.KeyDown += new System.Windows.Forms.KeyEventHandler(pFrmMain.ToRed);
 			try
 			{
 				// Replies may arrive off the UI thread. In that case the call is queued with
@@ -275,6 +269,11 @@ namespace welmeTix
 				}
 				else
 				{
+					tb.ForeColor = c;
+					// The handler is removed before it is added, so it is attached only once no
+					// matter how often the text is refreshed.
+					tb.KeyDown -= new System.Windows.Forms.KeyEventHandler(pFrmMain.ToRed);
+					tb.KeyDown += new System.Windows.Forms.KeyEventHandler(pFrmMain.ToRed);
 					tb.Text = str;
 				}
 			}
@@ -587,12 +586,12 @@ namespace welmeTix
 		{
 			try
 			{
-				txtRightClickArea.ForeColor = Color.Blue;
 				// Parsing uses the current culture. Empty text, text that is not a number, or a
-				// value out of range throws. The stored value and the device are then left
-				// unchanged, but the text is already blue.
+				// value out of range throws. The stored value, the device and the text's colour
+				// are then left unchanged.
 				mRightClickArea = Single.Parse(txtRightClickArea.Text, System.Globalization.NumberStyles.Number);
 				SendDataSingle((byte)InputCommand.WRITE_releaseCenterAreaf, BitConverter.GetBytes(mRightClickArea));
+				txtRightClickArea.ForeColor = Color.Blue;
 				DisplayTrackBarsAgain();
 			}
 			catch
@@ -605,11 +604,11 @@ namespace welmeTix
 		{
 			try
 			{
-				txtRightClickTime.ForeColor = Color.Blue;
 				// UInt16.Parse rejects negatives and anything over 65535. Values above 250 are
 				// sent, but the slider cannot show them and keeps its old position.
 				mRightClickTime = UInt16.Parse(txtRightClickTime.Text, System.Globalization.NumberStyles.Number);
 				SendDataUInt16((byte)InputCommand.WRITE_releaseCenterTimeI, BitConverter.GetBytes(mRightClickTime));
+				txtRightClickTime.ForeColor = Color.Blue;
 				DisplayTrackBarsAgain();
 			}
 			catch
@@ -627,9 +626,9 @@ namespace welmeTix
 		{
 			try
 			{
-				txtDoubleClickArea.ForeColor = Color.Blue;
 				mDoubleClickArea = Single.Parse(txtDoubleClickArea.Text, System.Globalization.NumberStyles.Number);
 				SendDataSingle((byte)InputCommand.WRITE_dbclickCenterAreaf, BitConverter.GetBytes(mDoubleClickArea));
+				txtDoubleClickArea.ForeColor = Color.Blue;
 				DisplayTrackBarsAgain();
 			}
 			catch
@@ -642,9 +641,9 @@ namespace welmeTix
 		{
 			try
 			{
-				txtDoubleClickTime.ForeColor = Color.Blue;
 				mDoubleClickTime = UInt16.Parse(txtDoubleClickTime.Text, System.Globalization.NumberStyles.Number);
 				SendDataUInt16((byte)InputCommand.WRITE_dbclickCenterTimeI, BitConverter.GetBytes(mDoubleClickTime));
+				txtDoubleClickTime.ForeColor = Color.Blue;
 				DisplayTrackBarsAgain();
 			}
 			catch
@@ -737,9 +736,13 @@ namespace welmeTix
 				f = mFilterManualValue * 100000;
 				SetTrackBarInvoke(trackBarFilterManualValue, (int)Math.Round(f));
 			}
-			// The bar only accepts 0..20000. A larger value makes the setter throw, the throw is
+			// As for the filter, the bar is left alone until the device has reported a delay. The
+			// bar only accepts 0..20000. A larger value makes the setter throw, the throw is
 			// swallowed, and the bar keeps its old position.
-			SetTrackBarInvoke(trackBarForcedDelay, (int)mForcedDelay);
+			if (gbForcedDelay.Enabled)
+			{
+				SetTrackBarInvoke(trackBarForcedDelay, (int)mForcedDelay);
+			}
 			
 		}
 
@@ -768,7 +771,7 @@ namespace welmeTix
 			{				
 				// These values reach the device only through the sliders' ValueChanged handlers,
 				// which DisplayTrackBarsAgain triggers. A bar already at its target sends nothing.
-				// The filter value is skipped while the filter group is disabled.
+				// The filter and delay values are skipped while their groups are disabled.
 				mRightClickArea =  0.004f;
 				mRightClickTime =  100;
 				mDoubleClickArea = 0.004f;
@@ -815,9 +818,9 @@ namespace welmeTix
 		{
 			try
 			{
-				txtWheelSpeed.ForeColor = Color.Blue;
 				mWheelSpeed = UInt16.Parse(txtWheelSpeed.Text, System.Globalization.NumberStyles.Number);
 				SendDataUInt16((byte)InputCommand.WRITE_wheelSpeed, BitConverter.GetBytes(mWheelSpeed));
+				txtWheelSpeed.ForeColor = Color.Blue;
 				DisplayTrackBarsAgain();
 			}
 			catch
@@ -849,9 +852,9 @@ namespace welmeTix
 		{
 			try
 			{
-				txtFilterManualValue.ForeColor = Color.Blue;
 				mFilterManualValue = Single.Parse(txtFilterManualValue.Text, System.Globalization.NumberStyles.Number);
 				SendDataSingle((byte)InputCommand.WRITE_filterManualValue, BitConverter.GetBytes(mFilterManualValue));
+				txtFilterManualValue.ForeColor = Color.Blue;
 				DisplayTrackBarsAgain();
 			}
 			catch
