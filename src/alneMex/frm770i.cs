@@ -1124,7 +1124,7 @@ namespace alneMex
 		/// </summary>
 		private void btnSaveNow_Click(object sender, System.EventArgs e)
 		{
-			elnoNo SaveFlashData = hgUSB.FindData( 0xE0,18 );
+			hgData SaveFlashData = hgUSB.FindData( 0xE0,18 );
 			SaveFlashData.SetDataUser( 0.0 );
 		}
 
@@ -1137,13 +1137,13 @@ namespace alneMex
 			{
 				if ( MessageBox.Show( "You did not save data into the FLASH.\r\nDo You want to save data into the FLASH now? ", "Write Flash?", MessageBoxButtons.YesNo, MessageBoxIcon.Question)== DialogResult.Yes )
 				{
-					elnoNo SaveFlashData = hgUSB.FindData( 0xE0,18 );
+					hgData SaveFlashData = hgUSB.FindData( 0xE0,18 );
 					SaveFlashData.SetDataUser( 0.0 );
 				}
 			}
 			// Sent after the optional save, so a confirmed save is requested before the reset
 			// command.
-			elnoNo ResetData = hgUSB.FindData( 0xE0,16 );
+			hgData ResetData = hgUSB.FindData( 0xE0,16 );
 			ResetData.SetDataUser( 0.0 );
 		}
 
@@ -1153,7 +1153,7 @@ namespace alneMex
 		/// </summary>
 		private void btnUSB_Click(object sender, System.EventArgs e)
 		{
-			elnoNo USBReceiver = hgUSB.FindData( 0xF0,0x91 );
+			hgData USBReceiver = hgUSB.FindData( 0xF0,0x91 );
 			if ( USBReceiver.Data == 0 )
 				USBReceiver.SetDataUser( 1.0 );
 			else
@@ -1171,7 +1171,7 @@ namespace alneMex
 			{
 				if ( MessageBox.Show( "You did not save data into the FLASH.\r\nDo You want to save data into the FLASH now? ", "Write Flash?", MessageBoxButtons.YesNo, MessageBoxIcon.Question)== DialogResult.Yes )
 				{
-					elnoNo SaveFlashData = hgUSB.FindData( 0xE0,18 );
+					hgData SaveFlashData = hgUSB.FindData( 0xE0,18 );
 					SaveFlashData.SetDataUser( 0.0 );
 				}
 			}
@@ -1179,16 +1179,16 @@ namespace alneMex
 		}
 
 		#region Event handlers
-		private void IncommingStartStopHandler(Object sender, elnoNo e)
+		private void IncommingStartStopHandler(Object sender, hgData e)
 		{
 		}
 		/// <summary>
 		/// Handles every reply from hgUSB, not just those for the selected sensor. UI updates go
 		/// through the Invoke helpers.
 		/// </summary>
-		private void IncommingDataHandler(Object sender, elnoNo e)
+		private void IncommingDataHandler(Object sender, hgData e)
 		{
-			elnoNo data1, data2, data3, data4, data5;
+			hgData data1, data2, data3, data4, data5;
 			byte module = e.Module;
 			switch (module)
 			{
@@ -1459,13 +1459,13 @@ namespace alneMex
 		/// </summary>
 		private void btnOff_Click(object sender, System.EventArgs e)
 		{
-			elnoNo data = hgUSB.FindData( CamEventModule, 0x20  );
+			hgData data = hgUSB.FindData( CamEventModule, 0x20  );
 			data.SendRequestStartStop( 0 );
 		}
 
 		private void btnOn_Click(object sender, System.EventArgs e)
 		{
-			elnoNo data = hgUSB.FindData( CamEventModule , 0x20 );
+			hgData data = hgUSB.FindData( CamEventModule , 0x20 );
 			data.SendRequestStartStop( 1 );
 		}
 
@@ -1509,7 +1509,7 @@ namespace alneMex
 		}
 		#region Draw
 		void DrawP1(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x51 );
 			// A fresh copy of the framed template each tick, so the previous frame's gray columns
 			// and selection frame do not carry over.
@@ -1542,7 +1542,7 @@ namespace alneMex
 			pb1.Image = Gp1;
 		}
 		void DrawP2(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x52 );
 			Gp2 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp2 );
@@ -1567,7 +1567,7 @@ namespace alneMex
 			pb2.Image = Gp2;
 		}
 		void DrawP3(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x53 );
 			Gp3 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp3 );
@@ -1592,7 +1592,7 @@ namespace alneMex
 			pb3.Image = Gp3;
 		}
 		void DrawP4(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x54 );
 			Gp4 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp4 );
@@ -1617,7 +1617,7 @@ namespace alneMex
 			pb4.Image = Gp4;
 		}
 		void DrawP5(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x55 );
 			Gp5 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp5 );
@@ -1642,7 +1642,7 @@ namespace alneMex
 			pb5.Image = Gp5;
 		}
 		void DrawP6(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x51 );
 			Gp6 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp6 );
@@ -1668,7 +1668,7 @@ namespace alneMex
 			pb6.Image = Gp6;
 		}
 		void DrawP7(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x52 );
 			Gp7 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp7 );
@@ -1693,7 +1693,7 @@ namespace alneMex
 			pb7.Image = Gp7;
 		}
 		void DrawP8(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x53 );
 			Gp8 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp8 );
@@ -1718,7 +1718,7 @@ namespace alneMex
 			pb8.Image = Gp8;
 		}
 		void DrawP9(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x54 );
 			Gp9 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp9 );
@@ -1743,7 +1743,7 @@ namespace alneMex
 			pb9.Image = Gp9;
 		}
 		void DrawP10(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x55 );
 			Gp10 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp10 );
@@ -1768,7 +1768,7 @@ namespace alneMex
 			pb10.Image = Gp10;
 		}
 		void DrawP11(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x51 );
 			Gp11 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp11 );
@@ -1794,7 +1794,7 @@ namespace alneMex
 			pb11.Image = Gp11;
 		}
 		void DrawP12(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x52 );
 			Gp12 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp12 );
@@ -1819,7 +1819,7 @@ namespace alneMex
 			pb12.Image = Gp12;
 		}
 		void DrawP13(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x53 );
 			Gp13 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp13 );
@@ -1844,7 +1844,7 @@ namespace alneMex
 			pb13.Image = Gp13;
 		}
 		void DrawP14(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x54 );
 			Gp14 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp14 );
@@ -1869,7 +1869,7 @@ namespace alneMex
 			pb14.Image = Gp14;
 		}
 		void DrawP15(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x55 );
 			Gp15 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp15 );
@@ -1894,7 +1894,7 @@ namespace alneMex
 			pb15.Image = Gp15;
 		}
 		void DrawP16(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x51 );
 			Gp16 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp16 );
@@ -1920,7 +1920,7 @@ namespace alneMex
 			pb16.Image = Gp16;
 		}
 		void DrawP17(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x52 );
 			Gp17 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp17 );
@@ -1945,7 +1945,7 @@ namespace alneMex
 			pb17.Image = Gp17;
 		}
 		void DrawP18(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x53 );
 			Gp18 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp18 );
@@ -1970,7 +1970,7 @@ namespace alneMex
 			pb18.Image = Gp18;
 		}
 		void DrawP19(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x54 );
 			Gp19 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp19 );
@@ -1995,7 +1995,7 @@ namespace alneMex
 			pb19.Image = Gp19;
 		}
 		void DrawP20(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x55 );
 			Gp20 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp20 );
@@ -2020,7 +2020,7 @@ namespace alneMex
 			pb20.Image = Gp20;
 		}
 		void DrawP21(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x51 );
 			Gp21 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp21 );
@@ -2046,7 +2046,7 @@ namespace alneMex
 			pb21.Image = Gp21;
 		}
 		void DrawP22(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x52 );
 			Gp22 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp22 );
@@ -2071,7 +2071,7 @@ namespace alneMex
 			pb22.Image = Gp22;
 		}
 		void DrawP23(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x53 );
 			Gp23 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp23 );
@@ -2096,7 +2096,7 @@ namespace alneMex
 			pb23.Image = Gp23;
 		}
 		void DrawP24(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x54 );
 			Gp24 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp24 );
@@ -2121,7 +2121,7 @@ namespace alneMex
 			pb24.Image = Gp24;
 		}
 		void DrawP25(){
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule, 0x55 );
 			Gp25 = ( System.Drawing.Bitmap ) GpMap.Clone ();
 			Graphics g = Graphics.FromImage( Gp25 );
@@ -2151,17 +2151,17 @@ namespace alneMex
 		/// grid column. y = 255 - value, so 0 is at the bottom and 255 at the top.
 		/// </summary>
 		void DrawGraph(){
-			elnoNo data;
+			hgData data;
 			// With no selection (-1), the default case draws sensor 0.
 			int	Index = cmdbxCamera.SelectedIndex;
 			GraphMap.Dispose ();
 			GraphMap = ( System.Drawing.Bitmap ) GridMap.Clone ();
 			Graphics g = Graphics.FromImage( GraphMap );
 			// All four are looked up, but only the one matching Index is drawn.
-			elnoNo data0 = hgUSB.FindData( 0xE5, 0x20 );
-			elnoNo data1 = hgUSB.FindData( 0xE6, 0x20 );
-			elnoNo data2 = hgUSB.FindData( 0xE7, 0x20 );
-			elnoNo data3 = hgUSB.FindData( 0xE8, 0x20 );
+			hgData data0 = hgUSB.FindData( 0xE5, 0x20 );
+			hgData data1 = hgUSB.FindData( 0xE6, 0x20 );
+			hgData data2 = hgUSB.FindData( 0xE7, 0x20 );
+			hgData data3 = hgUSB.FindData( 0xE8, 0x20 );
 
 			switch (Index)
 			{
@@ -2237,7 +2237,7 @@ namespace alneMex
 		{
             Read5Lines = false;
 
-            elnoNo data;
+            hgData data;
 			data = hgUSB.FindData( CamEventModule , 0x50 );
 			data.SendRequestStartStop ( 0 );
 
@@ -2402,7 +2402,7 @@ namespace alneMex
 		private void btnUpdateSetup_Click(object sender, System.EventArgs e)
 		{
 			double dvalue;
-			elnoNo data;
+			hgData data;
 
 			dvalue = GetSetupValueScreen ();
 			data = hgUSB.FindData( CamDataModule , 0x76 );
@@ -2425,7 +2425,7 @@ namespace alneMex
 		/// </summary>
 		private void btn770iFineLinesOn_Click(object sender, System.EventArgs e)
 		{
-			elnoNo data;
+			hgData data;
             data = hgUSB.FindData(CamEventModule, 0x20);
             // Stops the 0x20 curve stream first, so only the five lines run.
             data.SendRequestStartStop(0);
@@ -2448,7 +2448,7 @@ namespace alneMex
 		private void btn770iFineLinesOff_Click(object sender, System.EventArgs e)
 		{
             Read5Lines = false;
-            elnoNo data;
+            hgData data;
             data = hgUSB.FindData(CamEventModule, 0x50);
             data.SendRequestStartStop(0);
         }
@@ -2459,7 +2459,7 @@ namespace alneMex
 		/// </summary>
 		private void cbAutoSetup_CheckedChanged(object sender, System.EventArgs e)
 		{
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamDataModule , 0x77 );
 			if ( cbAutoSetup.Checked == true )
 				data.SetDataUser ( 1.0);
@@ -2473,7 +2473,7 @@ namespace alneMex
 		/// </summary>
 		private void btnAutoSetup_Click(object sender, System.EventArgs e)
 		{
-			elnoNo data;
+			hgData data;
 			data = hgUSB.FindData( CamEventModule , 0x56 );
 			data.SendRequestStartStop ( 1 );
 			hgUSB.SendRequest ( CamDataModule, 0x76 );
@@ -2544,7 +2544,7 @@ namespace alneMex
 			//
 			// All Stop
 			//
-			elnoNo data = hgUSB.FindData( 0xE5, 0x50  );
+			hgData data = hgUSB.FindData( 0xE5, 0x50  );
 			data.SendRequestStartStop( 0 );
 			data = hgUSB.FindData( 0xE6 , 0x50 );
 			data.SendRequestStartStop( 0 );
@@ -2572,7 +2572,7 @@ namespace alneMex
 		/// </summary>
 		private void frm770i_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
-			elnoNo data = hgUSB.FindData( 0xE5, 0x50  );
+			hgData data = hgUSB.FindData( 0xE5, 0x50  );
 			data.SendRequestStartStop( 0 );
 			data = hgUSB.FindData( 0xE6 , 0x50 );
 			data.SendRequestStartStop( 0 );

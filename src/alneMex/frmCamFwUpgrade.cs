@@ -290,7 +290,7 @@ private void btnSendAll_Click(object sender, EventArgs e)
             {
                 if (IsDoubleValue(dataGridView1[4, i].Value.ToString()))
                 {
-                    elnoNo Data = hgUSB.FindData(Module, Mode);
+                    hgData Data = hgUSB.FindData(Module, Mode);
                     Data.SetDataUser(double.Parse(dataGridView1[4, i].Value.ToString(), System.Globalization.NumberStyles.Float));
                     // If no reply with this module and mode arrives, the value is written once
                     // more.
@@ -331,7 +331,7 @@ private void btnSaveFile_Click(object sender, EventArgs e)
         string str = "DataBank_";
 
         str += "Model(";
-        elnoNo Data = hgUSB.FindData(MAIN_MODULE_INDEX, 0x42);
+        hgData Data = hgUSB.FindData(MAIN_MODULE_INDEX, 0x42);
         if (Data.Status == DataStatusType.Received) { str += Data.Data.ToString(); }
         else { str += "Not_Found"; }
         str += ")_";
@@ -615,7 +615,7 @@ private bool WaitForReceiving(byte Module, byte Mode)
     return Result;
 }
 //---------------------------------------------------------------------------
-private void SetDataField(elnoNo Data)
+private void SetDataField(hgData Data)
 {
     int nRowCount = dataGridView1.RowCount;
     byte Module;
@@ -649,7 +649,7 @@ private void SetDataField(elnoNo Data)
         }
     }
 }
-private void IncommingDataHandler(object sender, elnoNo Data)
+private void IncommingDataHandler(object sender, hgData Data)
 {
     // The last module and mode are recorded before the status check. WaitForReceiving therefore
     // counts any reply with this pair as an answer, even one not marked Received.

@@ -99,7 +99,7 @@ namespace alneMex
 
             hgUSB.SendRequest(module, frmSetiCameraSetup.ModeCamImageWidth);
             hgUSB.SendRequest(module, frmSetiCameraSetup.ModeCamImageHeight);
-            elnoNo data = hgUSB.FindData((byte)(module - 0x10), frmSetiCameraSetup.ModeCamImageValue);
+            hgData data = hgUSB.FindData((byte)(module - 0x10), frmSetiCameraSetup.ModeCamImageValue);
             data.SendRequestStartStop(1);
         }
 
@@ -107,7 +107,7 @@ namespace alneMex
         {
             if (CameraModule != 0)
             {
-                elnoNo data = hgUSB.FindData((byte)(CameraModule - 0x10), frmSetiCameraSetup.ModeCamImageValue);
+                hgData data = hgUSB.FindData((byte)(CameraModule - 0x10), frmSetiCameraSetup.ModeCamImageValue);
                 data.SendRequestStartStop(0);
             }
         }
@@ -127,7 +127,7 @@ namespace alneMex
         /// <summary>
         /// Runs on the port's thread: stores the size and the rows; timer1 draws them.
         /// </summary>
-        private void IncommingDataHandler(object sender, elnoNo e)
+        private void IncommingDataHandler(object sender, hgData e)
         {
             if (CameraModule == 0 || e.Status != DataStatusType.Received)
             {

@@ -76,7 +76,7 @@ namespace alneMex
         /// Only reports received from the controller are shown; the local echo of a write (status
         /// RequestSent) is not. The assembled LongData is ASCII text, NUL padding removed.
         /// </summary>
-        private void IncommingDataHandler(object sender, elnoNo e)
+        private void IncommingDataHandler(object sender, hgData e)
         {
             if (e.Status != DataStatusType.Received)
             {
@@ -93,7 +93,7 @@ namespace alneMex
             }
         }
 
-        private static string LongDataText(elnoNo e)
+        private static string LongDataText(hgData e)
         {
             string str = System.Text.Encoding.ASCII.GetString(e.LongData, 0, e.LongDataLen);
             return str.Replace("\0", "") + "\r\n";

@@ -11,7 +11,7 @@ namespace alneMex
         /// <summary>
         /// 들어온 데이터를 화면에 뿌림
         /// </summary>
-        private void IncommingDataHandler(Object sender, elnoNo e)
+        private void IncommingDataHandler(Object sender, hgData e)
         {
             // Entry point for every frame this screen displays. Set_dataGridView2 sees each frame
             // first, and when it returns true nothing below runs, so a module and mode pair it

@@ -14,13 +14,13 @@ namespace alneMex
         /// </summary>
         private void btnSaveNow_Click(object sender, System.EventArgs e)
         {
-            elnoNo D = hgUSB.FindData(224, 18);
+            hgData D = hgUSB.FindData(224, 18);
             D.SetDataUser(0.0);
         }
 
         private void btnReset_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             // Offers this same write when hgUSB reports unsaved changes, before the reset at (224,
             // 16) is sent.
             if (hgUSB.NeedToWriteFlash == true)
@@ -48,7 +48,7 @@ namespace alneMex
         /// </summary>
         private void btnUSB_Click(object sender, EventArgs e)
         {
-            elnoNo D = hgUSB.FindData(240, 145);
+            hgData D = hgUSB.FindData(240, 145);
             if (D.Data == 0)
                 D.SetDataUser(1);
             else
@@ -61,7 +61,7 @@ namespace alneMex
         /// </summary>
         private void btnPixelStart_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             D = hgUSB.FindData(229, 48);
             D.SendRequestStartStop(1);
             D = hgUSB.FindData(230, 48);
@@ -96,7 +96,7 @@ namespace alneMex
 
         private void btnPixelStop_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             D = hgUSB.FindData(229, 48);
             D.SendRequestStartStop(0);
             D = hgUSB.FindData(230, 48);
@@ -298,7 +298,7 @@ namespace alneMex
                     mstrAngle = "Not Selected";
                     break;
                 }
-                elnoNo D = hgUSB.FindData(CamEventModule, 48);
+                hgData D = hgUSB.FindData(CamEventModule, 48);
                 // The first two doubles in the sample buffer are read as two pixel candidates; the
                 // swap below that orders them is done only when at least 16 bytes arrived.
                 double Da = System.BitConverter.ToDouble(D.LongData, 0);
@@ -505,7 +505,7 @@ namespace alneMex
 
             // After the coefficients, item 88 and item 91 are written with 0 on all four camera
             // modules, and then the flash save below runs.
-            elnoNo D = hgUSB.FindData(245, 88);
+            hgData D = hgUSB.FindData(245, 88);
             D.SetDataUser(0);
             D = hgUSB.FindData(246, 88);
             D.SetDataUser(0);
@@ -734,7 +734,7 @@ namespace alneMex
         /// </summary>
         private void btnLMG6_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             try
             {
                 // Items 101 to 106 take the LM sixth-degree coefficients from the highest power
@@ -752,7 +752,7 @@ namespace alneMex
 
         private void btnLMG5_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             try
             {
                 D = hgUSB.FindData(CamDataModule, 102);
@@ -768,7 +768,7 @@ namespace alneMex
 
         private void btnLMG4_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             try
             {
                 D = hgUSB.FindData(CamDataModule, 103);
@@ -784,7 +784,7 @@ namespace alneMex
 
         private void btnLMG3_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             try
             {
                 D = hgUSB.FindData(CamDataModule, 104);
@@ -800,7 +800,7 @@ namespace alneMex
 
         private void btnLMG2_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             try
             {
                 D = hgUSB.FindData(CamDataModule, 105);
@@ -816,7 +816,7 @@ namespace alneMex
 
         private void btnLMG1_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             try
             {
                 D = hgUSB.FindData(CamDataModule, 106);
@@ -832,7 +832,7 @@ namespace alneMex
 
         private void btnLPG6_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             try
             {
                 D = hgUSB.FindData(CamDataModule, 107);
@@ -848,7 +848,7 @@ namespace alneMex
 
         private void btnLPG5_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             try
             {
                 D = hgUSB.FindData(CamDataModule, 108);
@@ -864,7 +864,7 @@ namespace alneMex
 
         private void btnLPG4_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             try
             {
                 D = hgUSB.FindData(CamDataModule, 109);
@@ -880,7 +880,7 @@ namespace alneMex
 
         private void btnLPG3_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             try
             {
                 D = hgUSB.FindData(CamDataModule, 110);
@@ -896,7 +896,7 @@ namespace alneMex
 
         private void btnLPG2_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             try
             {
                 D = hgUSB.FindData(CamDataModule, 111);
@@ -912,7 +912,7 @@ namespace alneMex
 
         private void btnLPG1_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             try
             {
                 D = hgUSB.FindData(CamDataModule, 112);
@@ -928,7 +928,7 @@ namespace alneMex
 
         private void btnMa_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             try
             {
                 // Items 95 to 97 hold the LM cubic coefficients a, b and c, and items 98 to 100
@@ -946,7 +946,7 @@ namespace alneMex
 
         private void btnMb_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             try
             {
                 D = hgUSB.FindData(CamDataModule, 96);
@@ -962,7 +962,7 @@ namespace alneMex
 
         private void btnMc_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             try
             {
                 D = hgUSB.FindData(CamDataModule, 97);
@@ -978,7 +978,7 @@ namespace alneMex
 
         private void btnPa_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             try
             {
                 D = hgUSB.FindData(CamDataModule, 98);
@@ -994,7 +994,7 @@ namespace alneMex
 
         private void btnPb_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             try
             {
                 D = hgUSB.FindData(CamDataModule, 99);
@@ -1010,7 +1010,7 @@ namespace alneMex
 
         private void btnPc_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             try
             {
                 D = hgUSB.FindData(CamDataModule, 100);
@@ -1026,7 +1026,7 @@ namespace alneMex
 
         private void btnMk_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             try
             {
                 // Item 92 holds the pixel at angle 0, item 93 the pixel at 45, and item 94 the
@@ -1044,7 +1044,7 @@ namespace alneMex
 
         private void btnCnPixel_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             try
             {
                 D = hgUSB.FindData(CamDataModule, 93);
@@ -1060,7 +1060,7 @@ namespace alneMex
 
         private void btnPk_Click(object sender, System.EventArgs e)
         {
-            elnoNo D;
+            hgData D;
             try
             {
                 D = hgUSB.FindData(CamDataModule, 94);

@@ -60,7 +60,7 @@ namespace alneMex
 
         private void btnDistortionState_Click(object sender, EventArgs e)
         {
-            elnoNo data;
+            hgData data;
             try
             {
                 data = this.hgUSB.FindData(this.MainDataModule, 0x9d);
@@ -226,7 +226,7 @@ namespace alneMex
         {
         }
 
-        private bool Set_dataGridView2(elnoNo data)
+        private bool Set_dataGridView2(hgData data)
         {
             bool result = false;
             try
@@ -350,7 +350,7 @@ namespace alneMex
         {
             try
             {
-                elnoNo data;
+                hgData data;
                 int rowIndex = 0;
                 int columnIndex = 0;
                 // Stop streaming on all four camera modules first, so that at most one module is
@@ -433,7 +433,7 @@ namespace alneMex
         {
             try
             {
-                elnoNo data;
+                hgData data;
                 Keys keyCode = e.KeyCode;
                 switch (keyCode)
                 {

@@ -339,7 +339,7 @@ namespace alneMex
         /// module, the same value held in MainDataModule. The 0xE1 to 0xE4 cases are listed, but no
         /// module currently triggers any action here.
         /// </summary>
-        private void IncommingStartStopHandler(object sender, elnoNo e)
+        private void IncommingStartStopHandler(object sender, hgData e)
         {
             switch (e.Module)
             {

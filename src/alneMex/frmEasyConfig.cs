@@ -327,7 +327,7 @@ namespace alneMex
 		/// </summary>
 		private void btnSaveNow_Click(object sender, EventArgs e)
 		{
-			elnoNo pData= hgUSB.FindData(0xE0, 0x12);
+			hgData pData= hgUSB.FindData(0xE0, 0x12);
 			pData.SetDataUser(0);
 		}
 		/// <summary>
@@ -339,11 +339,11 @@ namespace alneMex
 			{
 				if(MessageBox.Show("You did not save data into the FLASH.\r\nDo You want to save data into the FLASH now? ", "Write Flash?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				{
-					elnoNo pData= hgUSB.FindData(0xE0, 0x12); 
+					hgData pData= hgUSB.FindData(0xE0, 0x12); 
 					pData.SetDataUser(0);  
 				}
 			}
-			elnoNo pData1= hgUSB.FindData(0xE0, 0x10);
+			hgData pData1= hgUSB.FindData(0xE0, 0x10);
 			pData1.SetDataUser(0);
 		}
 		/// <summary>
@@ -355,7 +355,7 @@ namespace alneMex
 			{
 				if(MessageBox.Show("You did not save data into the FLASH.\r\nDo You want to save data into the FLASH now? ", "Write Flash?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				{					
-					elnoNo pData= hgUSB.FindData(0xE0, 0x12);
+					hgData pData= hgUSB.FindData(0xE0, 0x12);
 					pData.SetDataUser(0);
 				}
 			}
@@ -415,7 +415,7 @@ namespace alneMex
 		/// goes through the Set*Invoke helpers. Only module 0xF0 is handled. e.Mode selects the
 		/// setting and matches the modes requested in btnRead_Click.
 		/// </summary>
-		private void IncommingDataHandler(object sender, elnoNo e)
+		private void IncommingDataHandler(object sender, hgData e)
 		{		
 			double d = e.Data;
 			TrackBar pTrb;
@@ -777,7 +777,7 @@ namespace alneMex
 		/// </summary>
 		private void btnDefault_Click(object sender, EventArgs e)
 		{
-			elnoNo pData;
+			hgData pData;
 			pData = hgUSB.FindData(0xF0, 133);	// TouchMode
 			pData.SetDataUser(0);
 			pData = hgUSB.FindData(0xF0, 136);	// Right Click Area
@@ -862,19 +862,19 @@ namespace alneMex
 		{
 			// The hex modes in the click handlers are the decimal cases of IncommingDataHandler.
 			// For example, 0x85 = 133, 0x8A = 138, 0xB1 = 177, 0xB7 = 183 and 0xFB = 251.
-			elnoNo pData = hgUSB.FindData(0xF0, 0x85);	// touch mode
+			hgData pData = hgUSB.FindData(0xF0, 0x85);	// touch mode
 			pData.SetDataUser(0);
 		}
 
 		private void radioButtonWheel_Click(object sender, EventArgs e)
 		{
-			elnoNo pData = hgUSB.FindData(0xF0, 0x85);	// touch mode
+			hgData pData = hgUSB.FindData(0xF0, 0x85);	// touch mode
 			pData.SetDataUser(1);
 		}
 
 		private void radioButtonRightClick_Click(object sender, EventArgs e)
 		{
-			elnoNo pData = hgUSB.FindData(0xF0, 0x85);	// touch mode
+			hgData pData = hgUSB.FindData(0xF0, 0x85);	// touch mode
 			pData.SetDataUser(2);
 		}
 
@@ -885,7 +885,7 @@ namespace alneMex
 		/// </summary>
 		private void trackBarDoubleClickArea_MouseCaptureChanged(object sender, EventArgs e)
 		{
-			elnoNo pData = hgUSB.FindData(0xF0, 0x8A);	// double click area
+			hgData pData = hgUSB.FindData(0xF0, 0x8A);	// double click area
 			double v = trackBarDoubleClickArea.Value;
 			// Inverse of the * 1000 on receive: slider 6 becomes 0.006.
 			double d = v*0.001;
@@ -896,21 +896,21 @@ namespace alneMex
 
 		private void trackBarDoubleClickTime_MouseCaptureChanged(object sender, EventArgs e)
 		{
-			elnoNo pData = hgUSB.FindData(0xF0, 0x8B);	// double click time
+			hgData pData = hgUSB.FindData(0xF0, 0x8B);	// double click time
 			double v = trackBarDoubleClickTime.Value;
 			pData.SetDataUser(v);
 		}
 
 		private void trackBarWI_MouseCaptureChanged(object sender, EventArgs e)
 		{
-			elnoNo pData = hgUSB.FindData(0xF0, 0x8C);	// wheel insensibility
+			hgData pData = hgUSB.FindData(0xF0, 0x8C);	// wheel insensibility
 			double v = trackBarWI.Value;
 			pData.SetDataUser(v);
 		}
 
 		private void trackBarRightClickArea_MouseCaptureChanged(object sender, EventArgs e)
 		{
-			elnoNo pData = hgUSB.FindData(0xF0, 0x88);	// right click area
+			hgData pData = hgUSB.FindData(0xF0, 0x88);	// right click area
 			double v = trackBarRightClickArea.Value;
 			double d = v*0.001;
 			pData.SetDataUser(d);
@@ -918,14 +918,14 @@ namespace alneMex
 
 		private void trackBarRightClickTime_MouseCaptureChanged(object sender, EventArgs e)
 		{
-			elnoNo pData = hgUSB.FindData(0xF0, 0x89);	// right click time
+			hgData pData = hgUSB.FindData(0xF0, 0x89);	// right click time
 			double v = trackBarRightClickTime.Value;
 			pData.SetDataUser(v);
 		}
 
 		private void trackBarCoordinateFilter_MouseCaptureChanged(object sender, EventArgs e)
 		{
-			elnoNo pData = hgUSB.FindData(0xF0, 0x8E);	// coordinate filter
+			hgData pData = hgUSB.FindData(0xF0, 0x8E);	// coordinate filter
 			double v = trackBarCoordinateFilter.Value;
 			// Inverse of the * 100000 on receive: slider 10 becomes 0.0001.
 			v = v*0.00001;
@@ -934,7 +934,7 @@ namespace alneMex
 
 		private void trackBarForcedDelay_MouseCaptureChanged(object sender, EventArgs e)
 		{
-			elnoNo pData = hgUSB.FindData(0xF0, 0x8F);	// forced delay
+			hgData pData = hgUSB.FindData(0xF0, 0x8F);	// forced delay
 			double v = trackBarForcedDelay.Value;
 			pData.SetDataUser(v);
 		}
@@ -945,7 +945,7 @@ namespace alneMex
 		/// </summary>
 		private void checkBoxUSB_Click(object sender, EventArgs e)
 		{
-			elnoNo pData= hgUSB.FindData(0xF0, 0x91);
+			hgData pData= hgUSB.FindData(0xF0, 0x91);
 			if(pData.Data == 0)		// off
 				pData.SetDataUser(1);
 			else					// on
@@ -953,7 +953,7 @@ namespace alneMex
 		}
 		private void checkBoxSerial_Click(object sender, EventArgs e)
 		{
-			elnoNo pData= hgUSB.FindData(0xF0, 0x90);
+			hgData pData= hgUSB.FindData(0xF0, 0x90);
 			if(pData.Data == 0)		// off
 				pData.SetDataUser(1);
 			else					// on
@@ -962,7 +962,7 @@ namespace alneMex
 
 		private void checkBoxBuzzer_Click(object sender, EventArgs e)
 		{
-			elnoNo pData= hgUSB.FindData(0xF0, 0x92);
+			hgData pData= hgUSB.FindData(0xF0, 0x92);
 			if(pData.Data == 0)		// off
 				pData.SetDataUser(1);
 			else					// on
@@ -971,7 +971,7 @@ namespace alneMex
 
 		private void checkBoxForcedFilter_Click(object sender, EventArgs e)
 		{
-			elnoNo pData= hgUSB.FindData(0xF0, 0x8D);
+			hgData pData= hgUSB.FindData(0xF0, 0x8D);
 			if(pData.Data == 0)		// off
 				pData.SetDataUser(1);
 			else					// on
@@ -980,7 +980,7 @@ namespace alneMex
 
 		private void checkBoxAutoFilter_Click(object sender, EventArgs e)
 		{
-			elnoNo pData= hgUSB.FindData(0xF0, 0xAD);
+			hgData pData= hgUSB.FindData(0xF0, 0xAD);
 			if(pData.Data == 0)		// off
 				pData.SetDataUser(1);
 			else					// on
@@ -992,19 +992,19 @@ namespace alneMex
 		/// </summary>
 		private void radioButtonTouch_Click(object sender, EventArgs e)
 		{
-			elnoNo pData = hgUSB.FindData(0xF0, 0xB2);
+			hgData pData = hgUSB.FindData(0xF0, 0xB2);
 			pData.SetDataUser(0);
 		}
 
 		private void radioButtonMouse_Click(object sender, EventArgs e)
 		{
-			elnoNo pData = hgUSB.FindData(0xF0, 0xB2);
+			hgData pData = hgUSB.FindData(0xF0, 0xB2);
 			pData.SetDataUser(1);
 		}
 
 		private void checkBoxNailtop_Click(object sender, EventArgs e)
 		{
-			elnoNo pData= hgUSB.FindData(0xF0, 0xB7);
+			hgData pData= hgUSB.FindData(0xF0, 0xB7);
 			if(pData.Data == 0)		// off
 				pData.SetDataUser(1);
 			else					// on
@@ -1019,7 +1019,7 @@ namespace alneMex
 		/// </summary>
 		private void trackBarInsensibilityFirst_Scroll(object sender, EventArgs e)
 		{
-			elnoNo pData = hgUSB.FindData(0xF0, 0xB5);	// first insensibility
+			hgData pData = hgUSB.FindData(0xF0, 0xB5);	// first insensibility
 			double first = trackBarInsensibilityFirst.Value;
 			double keep = trackBarInsensibilityKeep.Value;
 			bool bMod = false;
@@ -1045,7 +1045,7 @@ namespace alneMex
 		/// </summary>
 		private void trackBarInsensibilityKeep_Scroll(object sender, EventArgs e)
 		{
-			elnoNo pData = hgUSB.FindData(0xF0, 0xB6);	// keep insensibility
+			hgData pData = hgUSB.FindData(0xF0, 0xB6);	// keep insensibility
 			double keep = trackBarInsensibilityKeep.Value;
 			double first = trackBarInsensibilityFirst.Value;
 			bool bMod = false;
@@ -1071,7 +1071,7 @@ namespace alneMex
 		/// </summary>
 		private void btnWriteModeConfig_Click(object sender, EventArgs e)
 		{
-			elnoNo pData;
+			hgData pData;
 			pData = hgUSB.FindData(0xF0, 133);	// TouchMode "0"
 			pData.SetDataUser(0);
 			pData = hgUSB.FindData(0xF0, 136);	// Right Click Area  "6"
@@ -1119,25 +1119,25 @@ namespace alneMex
 
 		private void radioButtonXP_Click(object sender, EventArgs e)
 		{
-			elnoNo pData= hgUSB.FindData(0xF0, 0xB1);
+			hgData pData= hgUSB.FindData(0xF0, 0xB1);
 			pData.SetDataUser(0);
 		}
 
 		private void radioButtonVista_Click(object sender, EventArgs e)
 		{
-			elnoNo pData= hgUSB.FindData(0xF0, 0xB1);
+			hgData pData= hgUSB.FindData(0xF0, 0xB1);
 			pData.SetDataUser(1);
 		}
 
 		private void radioButtonWin7_Click(object sender, EventArgs e)
 		{
-			elnoNo pData= hgUSB.FindData(0xF0, 0xB1);
+			hgData pData= hgUSB.FindData(0xF0, 0xB1);
 			pData.SetDataUser(2);
 		}
 
 		private void checkBoxWheelDirection_Click(object sender, EventArgs e)
 		{
-			elnoNo pData= hgUSB.FindData(0xF0, 0x70);
+			hgData pData= hgUSB.FindData(0xF0, 0x70);
 			if(pData.Data == 0)		// off
 				pData.SetDataUser(1);
 			else					// on
@@ -1166,7 +1166,7 @@ namespace alneMex
 		private void KeyProcess(KeyEventArgs e)
 		{
 			try{
-			elnoNo pData;
+			hgData pData;
 			switch(e.KeyCode)
 			{
 				case Keys.Escape:
@@ -1206,7 +1206,7 @@ namespace alneMex
 
 		private void checkBoxForcedMultiTouch_Click(object sender, EventArgs e)
 		{
-			elnoNo pData= hgUSB.FindData(0xF0, 0x73);
+			hgData pData= hgUSB.FindData(0xF0, 0x73);
 			if(pData.Data == 0)		// off
 				pData.SetDataUser(1);
 			else					// on
@@ -1215,7 +1215,7 @@ namespace alneMex
 
 		private void checkBoxFlipX_Click(object sender, EventArgs e)
 		{
-			elnoNo pData= hgUSB.FindData(0xF0, 0xAE);
+			hgData pData= hgUSB.FindData(0xF0, 0xAE);
 			if(pData.Data == 0)		// off
 				pData.SetDataUser(1);
 			else					// on
@@ -1224,7 +1224,7 @@ namespace alneMex
 
 		private void checkBoxFlipY_Click(object sender, EventArgs e)
 		{
-			elnoNo pData= hgUSB.FindData(0xF0, 0xAF);
+			hgData pData= hgUSB.FindData(0xF0, 0xAF);
 			if(pData.Data == 0)		// off
 				pData.SetDataUser(1);
 			else					// on
@@ -1233,7 +1233,7 @@ namespace alneMex
 
 		private void checkBoxRotate_Click(object sender, EventArgs e)
 		{
-			elnoNo pData= hgUSB.FindData(0xF0, 0xB0);
+			hgData pData= hgUSB.FindData(0xF0, 0xB0);
 			if(pData.Data == 0)		// off
 				pData.SetDataUser(1);
 			else					// on
@@ -1248,13 +1248,13 @@ namespace alneMex
 
 		private void radioButtonCal4Point_Click(object sender, EventArgs e)
 		{
-			elnoNo pData= hgUSB.FindData(0xF0, 0xB8);
+			hgData pData= hgUSB.FindData(0xF0, 0xB8);
 			pData.SetDataUser(0);	// 4 point
 		}
 
 		private void radioButtonCal9Point_Click(object sender, EventArgs e)
 		{
-			elnoNo pData= hgUSB.FindData(0xF0, 0xB8);
+			hgData pData= hgUSB.FindData(0xF0, 0xB8);
 			pData.SetDataUser(1);	// 9 point
 		}
 		
@@ -1266,7 +1266,7 @@ namespace alneMex
 		/// </summary>
 		private void checkBoxBootAutoSetting_Click(object sender, EventArgs e)
 		{
-			elnoNo pData = hgUSB.FindData(0xf0,0x29);
+			hgData pData = hgUSB.FindData(0xf0,0x29);
 			checkBoxBootAutoSetting.Checked = !checkBoxBootAutoSetting.Checked;
 			if(checkBoxBootAutoSetting.Checked)
 				pData.SetDataUser(1);
@@ -1288,7 +1288,7 @@ namespace alneMex
 		{
 			try
 			{
-			elnoNo pData= hgUSB.FindData(0xF0, 0x2A);
+			hgData pData= hgUSB.FindData(0xF0, 0x2A);
 			pData.SetDataUser(System.Double.Parse(this.txtThresholdSettingTime.Text));	
 			}catch
 			{
@@ -1299,18 +1299,18 @@ namespace alneMex
 		}
 		private void radioButtonSetAuto_Click(object sender, EventArgs e)
 		{
-			elnoNo pData= hgUSB.FindData(0xF0, 0xFB);
+			hgData pData= hgUSB.FindData(0xF0, 0xFB);
 			pData.SetDataUser(0);	// auto
 		}
 
 		private void radioButtonSetSemiAuto_Click(object sender, EventArgs e)
 		{
-			elnoNo pData= hgUSB.FindData(0xF0, 0xFB);
+			hgData pData= hgUSB.FindData(0xF0, 0xFB);
 			pData.SetDataUser(1);	// semi auto
 		}
 		private void radioButtonSetMenual_Click(object sender, EventArgs e)
 		{
-			elnoNo pData= hgUSB.FindData(0xF0, 0xFB);
+			hgData pData= hgUSB.FindData(0xF0, 0xFB);
 			pData.SetDataUser(2);	// manual
 		}
 		

@@ -138,7 +138,7 @@ namespace alneMex
         /// Green: the controller's value (Received); Blue: the value just sent (RequestSent); Red:
         /// anything else.
         /// </summary>
-        private void IncommingDataHandler(object sender, elnoNo e)
+        private void IncommingDataHandler(object sender, hgData e)
         {
             int i = Array.IndexOf(CamModule, e.Module);
             if (i < 0)
@@ -208,7 +208,7 @@ namespace alneMex
                 SendValue(txtUserPK[i], CamModule[i], MODE_USER_PK);
             }
 
-            elnoNo data = hgUSB.FindData(0xE0, 0x12);
+            hgData data = hgUSB.FindData(0xE0, 0x12);
             data.SetDataUser(0);
         }
 
@@ -217,7 +217,7 @@ namespace alneMex
             try
             {
                 double value = double.Parse(tb.Text, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent);
-                elnoNo data = hgUSB.FindData(module, mode);
+                hgData data = hgUSB.FindData(module, mode);
                 data.SetDataUser(value);
             }
             catch

@@ -248,7 +248,7 @@ namespace alneMex
 
             // All four sensors are set to mid-basis mode 1 for the session, and FormClosing sets
             // them back to 0 on every exit path.
-            elnoNo tempData = hgUSB.FindData(MOD_SENSORLT, SENSOR_MID_BASIS_MODE);
+            hgData tempData = hgUSB.FindData(MOD_SENSORLT, SENSOR_MID_BASIS_MODE);
             tempData.SetDataUser(1);
 
             tempData = hgUSB.FindData(MOD_SENSORRT, SENSOR_MID_BASIS_MODE);
@@ -327,7 +327,7 @@ namespace alneMex
                             // AngleOUT. For a 1600 × 900 active area AngleIN is 29.36°, so an LT
                             // reading of 28.00° gives a shift of 1.36°.
                             MidBasisShiftAngle_LT = AngleIN - Angle_LT;
-                            elnoNo tempData = hgUSB.FindData(MOD_MAIN, MAIN_ShiftAngleLT);
+                            hgData tempData = hgUSB.FindData(MOD_MAIN, MAIN_ShiftAngleLT);
                             // The device takes shift angles in radians. IncommingDataHandler
                             // converts them back to degrees when they are read.
                             tempData.SetDataUser(ToRadian(MidBasisShiftAngle_LT));
@@ -457,7 +457,7 @@ namespace alneMex
                             calibration_rate_y = (LB_y - LT_y) + (LB_y - LT_y) * this.Height / (this.Height - 400) / this.Height * 200d * 2;
                             calibration_rate_y = (double)32767 / calibration_rate_y;
 
-                            elnoNo tempData = hgUSB.FindData(MOD_MAIN, MAIN_TouchRateX);
+                            hgData tempData = hgUSB.FindData(MOD_MAIN, MAIN_TouchRateX);
                             tempData.SetDataUser(calibration_rate_x);
                             tempData = hgUSB.FindData(MOD_MAIN, MAIN_TouchRateY);
                             tempData.SetDataUser(calibration_rate_y);
@@ -612,7 +612,7 @@ namespace alneMex
         {
             try
             {
-                elnoNo tempData = hgUSB.FindData(MOD_MAIN, MAIN_ScreenWidth);
+                hgData tempData = hgUSB.FindData(MOD_MAIN, MAIN_ScreenWidth);
                 Main_Width = tempData.Data;
 
                 tempData = hgUSB.FindData(MOD_MAIN, MAIN_ScreenHeight);
@@ -649,7 +649,7 @@ namespace alneMex
             }
         }
 
-        private void IncommingDataHandler(object sender, elnoNo e)
+        private void IncommingDataHandler(object sender, hgData e)
         {
             LastReceivedMode = e.Mode;
             LastReceivedModule = e.Module;
@@ -1072,8 +1072,8 @@ namespace alneMex
                 g.Clear(Color.Transparent);
 
 
-                elnoNo tempData = hgUSB.FindData(MOD_SENSORLT, SENSOR_REAL_ANGLE);
-                elnoNo tempData1 = hgUSB.FindData(MOD_SENSORLT, SENSOR_REAL_ANGLE_WIDTH);
+                hgData tempData = hgUSB.FindData(MOD_SENSORLT, SENSOR_REAL_ANGLE);
+                hgData tempData1 = hgUSB.FindData(MOD_SENSORLT, SENSOR_REAL_ANGLE_WIDTH);
 
                 double i = 0;
                 double j = 0;
@@ -1344,7 +1344,7 @@ namespace alneMex
         /// </summary>
         private void frmInstallerConfig4CamCheck_FormClosing(object sender, FormClosingEventArgs e)
         {
-            elnoNo tempData = hgUSB.FindData(MOD_SENSORLT, SENSOR_MID_BASIS_MODE);
+            hgData tempData = hgUSB.FindData(MOD_SENSORLT, SENSOR_MID_BASIS_MODE);
             tempData.SetDataUser(0);
 
             tempData = hgUSB.FindData(MOD_SENSORRT, SENSOR_MID_BASIS_MODE);
@@ -1365,7 +1365,7 @@ namespace alneMex
         /// </summary>
         private void lblAuto_Click(object sender, EventArgs e)
         {
-            elnoNo tempData = hgUSB.FindData(MOD_FILTER, FILTER_CALI_AUTO_RUN);
+            hgData tempData = hgUSB.FindData(MOD_FILTER, FILTER_CALI_AUTO_RUN);
             tempData.SetDataUser(1);
 
             ResetToGetAngles();

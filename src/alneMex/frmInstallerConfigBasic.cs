@@ -113,7 +113,7 @@ namespace alneMex
 		}
 
 
-		private void IncommingStartStopHandler(object sender, elnoNo e)
+		private void IncommingStartStopHandler(object sender, hgData e)
 		{
 			switch (e.Module)
 			{
@@ -135,7 +135,7 @@ namespace alneMex
 		/// For example, mode 148 arriving as Received with Data 1445 shows "1445" in green in
 		/// txtHSize.
 		/// </summary>
-		private void IncommingDataHandler(object sender, elnoNo e)
+		private void IncommingDataHandler(object sender, hgData e)
 		{
 			// Only module 0xF0 is shown here. Replies for the 0xF5 to 0xF8 requests sent by Read
 			// and Load fall through to default.
@@ -1048,7 +1048,7 @@ namespace alneMex
 		private void btnSaveNow_Click(object sender, System.EventArgs e)
 		{
 
-			elnoNo data = hgUSB.FindData(0xE0, 18);
+			hgData data = hgUSB.FindData(0xE0, 18);
 			data.SetDataUser(0);
 
 		}
@@ -1059,7 +1059,7 @@ namespace alneMex
 		/// </summary>
 		private void btnReset_Click(object sender, System.EventArgs e)
 		{
-			elnoNo data;
+			hgData data;
 			if (hgUSB.NeedToWriteFlash == true)
 			{
 				// 0xE0/18 is the pair the Flash Write button sends. Every "save into the FLASH"
@@ -1078,7 +1078,7 @@ namespace alneMex
 		{			
 			try
 			{
-				elnoNo data;
+				hgData data;
 				if (hgUSB.NeedToWriteFlash == true)
 				{
 					if (System.Windows.Forms.MessageBox.Show("You did not save data into the FLASH.\r\nDo You want to save data into the FLASH now? ","Write Flash?",System.Windows.Forms.MessageBoxButtons.YesNo ,System.Windows.Forms.MessageBoxIcon.Question) == DialogResult.Yes)
@@ -1122,7 +1122,7 @@ namespace alneMex
 		/// </summary>
 		private void btnUSB_Click(object sender, System.EventArgs e)
 		{
-			elnoNo data = hgUSB.FindData(0xF0, 145);
+			hgData data = hgUSB.FindData(0xF0, 145);
 			if (data.Data == 0)
 			{
 				data.SetDataUser(1);
@@ -1319,7 +1319,7 @@ namespace alneMex
 		{
 			if (IsDoubleValue(txtDistortionState.Text))
 			{
-				elnoNo data = hgUSB.FindData(0xF0, 157);
+				hgData data = hgUSB.FindData(0xF0, 157);
 				data.SetDataUser(Double.Parse(txtDistortionState.Text, System.Globalization.NumberStyles.Number));
 			}
 		}
@@ -1328,7 +1328,7 @@ namespace alneMex
 		{
 			if (IsDoubleValue(txtHSize.Text))
 			{
-				elnoNo data = hgUSB.FindData(0xF0, 148);
+				hgData data = hgUSB.FindData(0xF0, 148);
 				data.SetDataUser(Double.Parse(txtHSize.Text, System.Globalization.NumberStyles.Number));
 			}
 		}
@@ -1337,7 +1337,7 @@ namespace alneMex
 		{
 			if (IsDoubleValue(txtVSize.Text))
 			{
-				elnoNo data = hgUSB.FindData(0xF0, 149);
+				hgData data = hgUSB.FindData(0xF0, 149);
 				data.SetDataUser(Double.Parse(txtVSize.Text, System.Globalization.NumberStyles.Number));
 			}
 		}
@@ -1346,7 +1346,7 @@ namespace alneMex
 		{
 			if (IsDoubleValue(txtPuckSize.Text))
 			{
-				elnoNo data = hgUSB.FindData(0xF0, 156);
+				hgData data = hgUSB.FindData(0xF0, 156);
 				data.SetDataUser(Double.Parse(txtPuckSize.Text, System.Globalization.NumberStyles.Number));
 			}
 		}
@@ -1355,7 +1355,7 @@ namespace alneMex
 		{
 			if (IsDoubleValue(txtHHHTopSize.Text))
 			{
-				elnoNo data = hgUSB.FindData(0xF0, 150);
+				hgData data = hgUSB.FindData(0xF0, 150);
 				data.SetDataUser(Double.Parse(txtHHHTopSize.Text, System.Globalization.NumberStyles.Number));
 			}
 		}
@@ -1364,7 +1364,7 @@ namespace alneMex
 		{
 			if (IsDoubleValue(txtHHHBottomSize.Text))
 			{
-				elnoNo data = hgUSB.FindData(0xF0, 151);
+				hgData data = hgUSB.FindData(0xF0, 151);
 				data.SetDataUser(Double.Parse(txtHHHBottomSize.Text, System.Globalization.NumberStyles.Number));
 			}
 		}
@@ -1373,7 +1373,7 @@ namespace alneMex
 		{
 			if (IsDoubleValue(txtLSpace.Text))
 			{
-				elnoNo data = hgUSB.FindData(0xF0, 152);
+				hgData data = hgUSB.FindData(0xF0, 152);
 				data.SetDataUser(Double.Parse(txtLSpace.Text, System.Globalization.NumberStyles.Number));
 			}
 		}
@@ -1382,7 +1382,7 @@ namespace alneMex
 		{
 			if (IsDoubleValue(txtRSpace.Text))
 			{
-				elnoNo data = hgUSB.FindData(0xF0, 153);
+				hgData data = hgUSB.FindData(0xF0, 153);
 				data.SetDataUser(Double.Parse(txtRSpace.Text, System.Globalization.NumberStyles.Number));
 			}
 		}
@@ -1391,7 +1391,7 @@ namespace alneMex
 		{
 			if (IsDoubleValue(txtBSpace.Text))
 			{
-				elnoNo data = hgUSB.FindData(0xF0, 154);
+				hgData data = hgUSB.FindData(0xF0, 154);
 				data.SetDataUser(Double.Parse(txtBSpace.Text, System.Globalization.NumberStyles.Number));
 			}
 		}
@@ -1400,7 +1400,7 @@ namespace alneMex
 		{
 			if (IsDoubleValue(txtTSpace.Text))
 			{
-				elnoNo data = hgUSB.FindData(0xF0, 155);
+				hgData data = hgUSB.FindData(0xF0, 155);
 				data.SetDataUser(Double.Parse(txtTSpace.Text, System.Globalization.NumberStyles.Number));
 			}
 		}
@@ -1441,7 +1441,7 @@ namespace alneMex
 			string strTemp = "InstallerConfig_";
 			strTemp	+= "Model(";
 			//Model
-			elnoNo data = hgUSB.FindData(0xF0, 66);                				
+			hgData data = hgUSB.FindData(0xF0, 66);                				
 			if (data.Status == DataStatusType.Received)
 			{
 				strTemp += data.Data.ToString();
@@ -1588,7 +1588,7 @@ namespace alneMex
 		{
 			try
 			{
-				elnoNo data;
+				hgData data;
 				switch (e.KeyCode)
 				{
 					// Esc closes without sending 0xE0/16 and without copying the shifts to
@@ -1658,7 +1658,7 @@ namespace alneMex
 		{
 			if (IsDoubleValue(txtTouchSize.Text))
 			{
-				elnoNo data = hgUSB.FindData(0xF0, 158);
+				hgData data = hgUSB.FindData(0xF0, 158);
 				data.SetDataUser(Double.Parse(txtTouchSize.Text, System.Globalization.NumberStyles.Number));
 			}
 		}
@@ -1670,7 +1670,7 @@ namespace alneMex
 		{
 			if (IsDoubleValue(txtTouchSizeOK.Text))
 			{
-				elnoNo data = hgUSB.FindData(0xF0, 159);
+				hgData data = hgUSB.FindData(0xF0, 159);
 				data.SetDataUser(1);
 			}
 		}
@@ -1683,7 +1683,7 @@ namespace alneMex
 
 			if (IsDoubleValue(txtTouchSizeOK.Text))
 			{
-				elnoNo data = hgUSB.FindData(0xF0, 180);
+				hgData data = hgUSB.FindData(0xF0, 180);
 				data.SetDataUser(1);
 			}
 		
@@ -1697,7 +1697,7 @@ namespace alneMex
 		/// </summary>
 		public void btnFactoryInit_Click(object sender, System.EventArgs e)
 		{
-			elnoNo data;
+			hgData data;
 
 			data = hgUSB.FindData(0xF0, 246);
 			data.SetDataUser(0);
@@ -1846,7 +1846,7 @@ namespace alneMex
 		/// </summary>
 		private void btnDefault_In_Click(object sender, System.EventArgs e)
 		{
-			elnoNo data = hgUSB.FindData(0xF0, 148);
+			hgData data = hgUSB.FindData(0xF0, 148);
 			data.SetDataUser(1445);
 
 			data = hgUSB.FindData(0xF0, 149);

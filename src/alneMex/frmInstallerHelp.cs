@@ -103,7 +103,7 @@ namespace alneMex
         /// Records the blocked and received state per camera and leaves painting to the timer tick.
         /// Readings whose Mode is not 0x20 are ignored.
         /// </summary>
-        private void IncommingDataHandler(object sender, elnoNo e)
+        private void IncommingDataHandler(object sender, hgData e)
         {
             // Threshold: any sample below 40.0 in the scanned window marks the camera blocked.
             double num = 40.0;
@@ -115,8 +115,8 @@ namespace alneMex
                         return;
                     }
                     this.CamReceived0 = true;
-                    elnoNo data = this.hgUSB.FindData(0xf5, 80);
-                    elnoNo data2 = this.hgUSB.FindData(0xf5, 0x51);
+                    hgData data = this.hgUSB.FindData(0xf5, 80);
+                    hgData data2 = this.hgUSB.FindData(0xf5, 0x51);
                     // Cleared before each scan, so the result reflects only the latest frame.
                     this.CamCheck0 = false;
                     // Scans strictly between the two bounds read from 0xf5/80 and 0xf5/0x51. For
@@ -138,8 +138,8 @@ namespace alneMex
                         break;
                     }
                     this.CamReceived1 = true;
-                    elnoNo data3 = this.hgUSB.FindData(0xf6, 80);
-                    elnoNo data4 = this.hgUSB.FindData(0xf6, 0x51);
+                    hgData data3 = this.hgUSB.FindData(0xf6, 80);
+                    hgData data4 = this.hgUSB.FindData(0xf6, 0x51);
                     this.CamCheck1 = false;
                     for (int j = ((int)data3.Data) + 1; j <= (((int)data4.Data) - 1); j++)
                     {
@@ -156,8 +156,8 @@ namespace alneMex
                         return;
                     }
                     this.CamReceived2 = true;
-                    elnoNo data5 = this.hgUSB.FindData(0xf7, 80);
-                    elnoNo data6 = this.hgUSB.FindData(0xf7, 0x51);
+                    hgData data5 = this.hgUSB.FindData(0xf7, 80);
+                    hgData data6 = this.hgUSB.FindData(0xf7, 0x51);
                     this.CamCheck2 = false;
                     for (int k = ((int)data5.Data) + 1; k <= (((int)data6.Data) - 1); k++)
                     {
@@ -174,8 +174,8 @@ namespace alneMex
                         break;
                     }
                     this.CamReceived3 = true;
-                    elnoNo data7 = this.hgUSB.FindData(0xf8, 80);
-                    elnoNo data8 = this.hgUSB.FindData(0xf8, 0x51);
+                    hgData data7 = this.hgUSB.FindData(0xf8, 80);
+                    hgData data8 = this.hgUSB.FindData(0xf8, 0x51);
                     this.CamCheck3 = false;
                     for (int m = ((int)data7.Data) + 1; m <= (((int)data8.Data) - 1); m++)
                     {
@@ -192,7 +192,7 @@ namespace alneMex
         /// Only notes that a module reported a stop (StartStop 0). The restart request is sent from
         /// the timer tick.
         /// </summary>
-        private void IncommingStartStopHandler(object sender, elnoNo e)
+        private void IncommingStartStopHandler(object sender, hgData e)
         {
             switch (e.Module)
             {
@@ -310,25 +310,25 @@ namespace alneMex
                 // the window is open. Each flag is cleared after its request.
                 if (this.Stopped0)
                 {
-                    elnoNo data = this.hgUSB.FindData(0xe5, 0x20);
+                    hgData data = this.hgUSB.FindData(0xe5, 0x20);
                     data.SendRequestStartStop(1.0);
                     this.Stopped0 = false;
                 }
                 if (this.Stopped1)
                 {
-                    elnoNo data2 = this.hgUSB.FindData(230, 0x20);
+                    hgData data2 = this.hgUSB.FindData(230, 0x20);
                     data2.SendRequestStartStop(1.0);
                     this.Stopped1 = false;
                 }
                 if (this.Stopped2)
                 {
-                    elnoNo data3 = this.hgUSB.FindData(0xe7, 0x20);
+                    hgData data3 = this.hgUSB.FindData(0xe7, 0x20);
                     data3.SendRequestStartStop(1.0);
                     this.Stopped2 = false;
                 }
                 if (this.Stopped3)
                 {
-                    elnoNo data4 = this.hgUSB.FindData(0xe8, 0x20);
+                    hgData data4 = this.hgUSB.FindData(0xe8, 0x20);
                     data4.SendRequestStartStop(1.0);
                     this.Stopped3 = false;
                 }
@@ -368,10 +368,10 @@ namespace alneMex
             this.hgUSB.SendRequest(0xf7, 0x51);
             this.hgUSB.SendRequest(0xf8, 80);
             this.hgUSB.SendRequest(0xf8, 0x51);
-            elnoNo data = this.hgUSB.FindData(0xe5, 0x20);
-            elnoNo data2 = this.hgUSB.FindData(230, 0x20);
-            elnoNo data3 = this.hgUSB.FindData(0xe7, 0x20);
-            elnoNo data4 = this.hgUSB.FindData(0xe8, 0x20);
+            hgData data = this.hgUSB.FindData(0xe5, 0x20);
+            hgData data2 = this.hgUSB.FindData(230, 0x20);
+            hgData data3 = this.hgUSB.FindData(0xe7, 0x20);
+            hgData data4 = this.hgUSB.FindData(0xe8, 0x20);
             // Starts streaming on all four modules (1.0). The form closing handler sends 0.0 to
             // stop them.
             data.SendRequestStartStop(1.0);

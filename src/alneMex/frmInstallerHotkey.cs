@@ -1021,7 +1021,7 @@ namespace alneMex
         #endregion
 
         #region User Event
-        private void IncommingDataHandler(object sender, elnoNo e)
+        private void IncommingDataHandler(object sender, hgData e)
         {
             // Module 0xE0 events are tried first. Only when that handler declines the packet is it
             // treated as a module 0xF0 parameter reply.
@@ -1030,7 +1030,7 @@ namespace alneMex
                 IncommingDataHandler_Data(sender, e);
             }
         }
-        private bool IncommingDataHandler_Event(object sender, elnoNo e)
+        private bool IncommingDataHandler_Event(object sender, hgData e)
         {
             bool tf = true;
 
@@ -1082,7 +1082,7 @@ namespace alneMex
 
             return tf;
         }
-        private bool IncommingDataHandler_Data(object sender, elnoNo e)
+        private bool IncommingDataHandler_Data(object sender, hgData e)
         {
             bool tf = true;
             // Text colour encodes where a value came from: green is a device reply, blue a request
@@ -1262,7 +1262,7 @@ namespace alneMex
             {
                 if (MessageBox.Show("You did not save data into the FLASH.\r\nDo You want to save data into the FLASH now? ", "Write Flash?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
-                    elnoNo data = hgUSB.FindData(0xE0, 0x12);
+                    hgData data = hgUSB.FindData(0xE0, 0x12);
                     data.SetDataUser(0);
                 }
             }
@@ -1271,7 +1271,7 @@ namespace alneMex
 
         private void btnReset_Click(object sender, EventArgs e)
         {
-            elnoNo data;
+            hgData data;
 
             // The optional flash write is issued before the reset command, so the prompt's save is
             // sent ahead of the reset.
@@ -1293,7 +1293,7 @@ namespace alneMex
         {
             // Writes the device's current settings to flash. Values still red on screen are not
             // included until they have been sent.
-            elnoNo data = hgUSB.FindData(0xE0, 0x12);
+            hgData data = hgUSB.FindData(0xE0, 0x12);
             data.SetDataUser(0);
         }
 
@@ -1336,9 +1336,9 @@ namespace alneMex
 
         private double Convertmax2mm(double value)
         {
-            elnoNo xmax = hgUSB.FindData(0xF0, 0x94);
-            elnoNo offsetx = hgUSB.FindData(0xF0, 0x98);
-            elnoNo offsetrx = hgUSB.FindData(0xF0, 0x99);
+            hgData xmax = hgUSB.FindData(0xF0, 0x94);
+            hgData offsetx = hgUSB.FindData(0xF0, 0x98);
+            hgData offsetrx = hgUSB.FindData(0xF0, 0x99);
             // Raw-to-millimetre scale: value / 32767 times the span xmax - offsetx - offsetrx. For
             // example, with xmax 500 and both offsets 10 the span is 480, so raw 32767 gives 480.0
             // mm, raw 16383.5 gives 240.0 mm and raw 0 gives 0 mm. Every coordinate and margin
@@ -1348,9 +1348,9 @@ namespace alneMex
 
         private double Convertmm2max(double value)
         {
-            elnoNo xmax = hgUSB.FindData(0xF0, 0x94);
-            elnoNo offsetx = hgUSB.FindData(0xF0, 0x98);
-            elnoNo offsetrx = hgUSB.FindData(0xF0, 0x99);
+            hgData xmax = hgUSB.FindData(0xF0, 0x94);
+            hgData offsetx = hgUSB.FindData(0xF0, 0x98);
+            hgData offsetrx = hgUSB.FindData(0xF0, 0x99);
             // Inverse of Convertmax2mm: with a span of 480, 240 mm becomes 16383.5 raw. If the
             // span read from the device is zero, the double division gives Infinity, or NaN for 0
             // mm, and that value is what the caller sends.
@@ -1359,28 +1359,28 @@ namespace alneMex
 
         private double ConvertX2mm(double X)
         {
-            elnoNo resol_x = hgUSB.FindData(0xF0, 0x98);
+            hgData resol_x = hgUSB.FindData(0xF0, 0x98);
             double result = this.Convertmax2mm(X);
             return result;
         }
 
         private double ConvertY2mm(double Y)
         {
-            elnoNo resol_x = hgUSB.FindData(0xF0, 0x9B);
+            hgData resol_x = hgUSB.FindData(0xF0, 0x9B);
             double result = this.Convertmax2mm(Y);
             return result;
         }
 
         private double Convertmm2X(double mm)
         {
-            elnoNo resol_x = hgUSB.FindData(0xF0, 0x98);
+            hgData resol_x = hgUSB.FindData(0xF0, 0x98);
             double result = this.Convertmm2max(mm);
             return result;
         }
 
         private double Convertmm2Y(double mm)
         {
-            elnoNo resol_x = hgUSB.FindData(0xF0, 0x9B);
+            hgData resol_x = hgUSB.FindData(0xF0, 0x9B);
             double result = this.Convertmm2max(mm);
             return result;
         }
@@ -1388,13 +1388,13 @@ namespace alneMex
         private void btnHotkeyStart_Click(object sender, EventArgs e)
         {
             // 1 starts and 0 stops. F7 and F8 call these same handlers.
-            elnoNo data = hgUSB.FindData(0xE0, 0x52);
+            hgData data = hgUSB.FindData(0xE0, 0x52);
             data.SetDataUser(1);
         }
 
         private void btnHotkeyStop_Click(object sender, EventArgs e)
         {
-            elnoNo data = hgUSB.FindData(0xE0, 0x52);
+            hgData data = hgUSB.FindData(0xE0, 0x52);
             data.SetDataUser(0);
         }
 
@@ -1405,7 +1405,7 @@ namespace alneMex
             {
                 // Use, standard and count are sent as plain numbers with no unit conversion.
                 double value = double.Parse(str, System.Globalization.NumberStyles.Number);
-                elnoNo data = hgUSB.FindData(0xF0, 0x10);
+                hgData data = hgUSB.FindData(0xF0, 0x10);
                 data.SetDataUser(value);
             }
         }
@@ -1416,7 +1416,7 @@ namespace alneMex
             if (IsDoubleValue(str) == true)
             {
                 double value = double.Parse(str, System.Globalization.NumberStyles.Number);
-                elnoNo data = hgUSB.FindData(0xF0, 0x11);
+                hgData data = hgUSB.FindData(0xF0, 0x11);
                 data.SetDataUser(value);
             }
 
@@ -1428,7 +1428,7 @@ namespace alneMex
             if (IsDoubleValue(str) == true)
             {
                 double value = double.Parse(str, System.Globalization.NumberStyles.Number);
-                elnoNo data = hgUSB.FindData(0xF0, 0x12);
+                hgData data = hgUSB.FindData(0xF0, 0x12);
                 data.SetDataUser(value);
             }
         }
@@ -1471,7 +1471,7 @@ namespace alneMex
         {
             string str = "";
             double value;
-            elnoNo data;
+            hgData data;
 
             str = txtGP1MarginX.Text;
             if (IsDoubleValue(str) == true)
@@ -1496,7 +1496,7 @@ namespace alneMex
             if (IsDoubleValue(str) == true)
             {
                 double value = double.Parse(str, System.Globalization.NumberStyles.Number);
-                elnoNo data = hgUSB.FindData(0xF0, 0x20);
+                hgData data = hgUSB.FindData(0xF0, 0x20);
                 data.SetDataUser(value);
             }
         }
@@ -1507,7 +1507,7 @@ namespace alneMex
             if (IsDoubleValue(str) == true)
             {
                 double value = double.Parse(str, System.Globalization.NumberStyles.Number);
-                elnoNo data = hgUSB.FindData(0xF0, 0x21);
+                hgData data = hgUSB.FindData(0xF0, 0x21);
                 data.SetDataUser(value);
             }
         }
@@ -1522,7 +1522,7 @@ namespace alneMex
                 if (IsDoubleValue(str) == true)
                 {
                     double value = double.Parse(str, System.Globalization.NumberStyles.Number);
-                    elnoNo data = hgUSB.FindData(0xF0, 0x22);
+                    hgData data = hgUSB.FindData(0xF0, 0x22);
                     data.SetDataUser(value);
                 }
             }
@@ -1567,7 +1567,7 @@ namespace alneMex
         {
             string str = "";
             double value;
-            elnoNo data;
+            hgData data;
 
             str = txtGP2MarginX.Text;
             if (IsDoubleValue(str) == true)
@@ -1620,7 +1620,7 @@ namespace alneMex
 
             if (IsDoubleValue(str) == true)
             {
-                elnoNo data = hgUSB.FindData(0xF0, 0x72);
+                hgData data = hgUSB.FindData(0xF0, 0x72);
                 double value = double.Parse(str, System.Globalization.NumberStyles.Number);
                 // The box is disabled and only filled from device replies, so this acts as a
                 // toggle: a shown 0 sends 1, and any other value sends 0.
@@ -1663,7 +1663,7 @@ namespace alneMex
             bool tf_g1 = true;
             bool tf_g2 = true;
             string str = "";
-            elnoNo data;
+            hgData data;
 
             double g1_use = 0;
             double g1_standard = 0;
@@ -1861,23 +1861,23 @@ namespace alneMex
                 }
 
                 // install complete
-                elnoNo dc = hgUSB.FindData(0xF0, 0x71);
+                hgData dc = hgUSB.FindData(0xF0, 0x71);
                 // Only the install-complete and hotkey-use flags are sent here. The recalculated
                 // coordinates stay in the red boxes until Transmission sends them.
                 dc.SetDataUser(1);
 
                 // hotkey use
-                elnoNo du = hgUSB.FindData(0xF0, 0x72);
+                hgData du = hgUSB.FindData(0xF0, 0x72);
                 du.SetDataUser(1);
             }
             else
             {
                 // install complete
-                elnoNo dc = hgUSB.FindData(0xF0, 0x71);
+                hgData dc = hgUSB.FindData(0xF0, 0x71);
                 dc.SetDataUser(0);
 
                 // hotkey use
-                elnoNo du = hgUSB.FindData(0xF0, 0x72);
+                hgData du = hgUSB.FindData(0xF0, 0x72);
                 du.SetDataUser(0);
                 // msg lists only boxes that failed to parse. A group rejected for use, count or
                 // zero size adds nothing to it, so the box can show just the "Check Data -> "
@@ -1889,7 +1889,7 @@ namespace alneMex
 
         private void btnTransmission_Click(object sender, EventArgs e)
         {
-            elnoNo h_data;
+            hgData h_data;
             string str;
             double value;
 
@@ -2054,7 +2054,7 @@ namespace alneMex
             // The file name has the form
             // InstallerHotkey_Model(m)_Inch(i)_SN(s)_Date(yyMMdd)_Time(HHmm). A field whose value
             // has not been received from the device becomes Not_Found.
-            elnoNo data = hgUSB.FindData(0xF0, 0x42);
+            hgData data = hgUSB.FindData(0xF0, 0x42);
             if (data.Status == DataStatusType.Received)
             {
                 pre_str += data.Data.ToString();
@@ -2343,7 +2343,7 @@ namespace alneMex
 
         private void btnUSB_Click(object sender, EventArgs e)
         {
-            elnoNo data = hgUSB.FindData(0xF0, 0x91);
+            hgData data = hgUSB.FindData(0xF0, 0x91);
             // The toggle is based on the locally held value, which may not yet reflect a reply
             // still in flight.
             if (data.Data == 0.0f)
@@ -2364,7 +2364,7 @@ namespace alneMex
         {
             try
             {
-                elnoNo data;
+                hgData data;
 
                 // KeyPreview is set on the form, so these keys work even while a text box has
                 // focus. Escape and F6 prompt for a flash write just as Close and Reset do.

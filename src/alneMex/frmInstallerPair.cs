@@ -23,7 +23,7 @@ namespace alneMex
             InitializeComponent();
         }
 
-        private void In_MAIN_EVENT(elnoNo e)
+        private void In_MAIN_EVENT(hgData e)
         {
             switch (e.Mode)
             {
@@ -65,7 +65,7 @@ namespace alneMex
             }
         }
 
-        private void IncommingDataHandler(object sender, elnoNo e)
+        private void IncommingDataHandler(object sender, hgData e)
         {
             int RowLen = dataGridView1.RowCount;
             int ColLen = dataGridView1.ColumnCount;
@@ -337,7 +337,7 @@ namespace alneMex
         /// </summary>
         private void checkBoxPair0_Click(object sender, EventArgs e)
         {
-            elnoNo data = hgUSB.FindData(0xE0, 0x18);
+            hgData data = hgUSB.FindData(0xE0, 0x18);
             if (data.Data == 0)
                 data.SetDataUser(1);
             else
@@ -346,7 +346,7 @@ namespace alneMex
 
         private void checkBoxPair1_Click(object sender, EventArgs e)
         {
-            elnoNo data = hgUSB.FindData(0xE0, 0x19);
+            hgData data = hgUSB.FindData(0xE0, 0x19);
             if (data.Data == 0)
                 data.SetDataUser(1);
             else
@@ -355,7 +355,7 @@ namespace alneMex
 
         private void checkBoxPair2_Click(object sender, EventArgs e)
         {
-            elnoNo data = hgUSB.FindData(0xE0, 0x1A);
+            hgData data = hgUSB.FindData(0xE0, 0x1A);
             if (data.Data == 0)
                 data.SetDataUser(1);
             else
@@ -364,7 +364,7 @@ namespace alneMex
 
         private void checkBoxPair3_Click(object sender, EventArgs e)
         {
-            elnoNo data = hgUSB.FindData(0xE0, 0x1B);
+            hgData data = hgUSB.FindData(0xE0, 0x1B);
             if (data.Data == 0)
                 data.SetDataUser(1);
             else
@@ -373,7 +373,7 @@ namespace alneMex
 
         private void checkBoxPair4_Click(object sender, EventArgs e)
         {
-            elnoNo data = hgUSB.FindData(0xE0, 0x1C);
+            hgData data = hgUSB.FindData(0xE0, 0x1C);
             if (data.Data == 0)
                 data.SetDataUser(1);
             else
@@ -382,7 +382,7 @@ namespace alneMex
 
         private void checkBoxPair5_Click(object sender, EventArgs e)
         {
-            elnoNo data = hgUSB.FindData(0xE0, 0x1D);
+            hgData data = hgUSB.FindData(0xE0, 0x1D);
             if (data.Data == 0)
                 data.SetDataUser(1);
             else
@@ -439,7 +439,7 @@ namespace alneMex
         /// </summary>
         private void update_Pair_command(byte pair, byte value)
         {
-            elnoNo data = hgUSB.FindData(0xE0, 0x18);
+            hgData data = hgUSB.FindData(0xE0, 0x18);
 
             if (pair == 0)
                 data = hgUSB.FindData(0xE0, 0x18);
@@ -594,7 +594,7 @@ namespace alneMex
                 }
 
 
-                elnoNo data = hgUSB.FindData(0xF0, mode);
+                hgData data = hgUSB.FindData(0xF0, mode);
                 data.SetDataUser(make_value);
             }
         }
@@ -716,7 +716,7 @@ namespace alneMex
         /// </summary>
         private void btnSaveNow_Click(object sender, EventArgs e)
         {
-            elnoNo data = hgUSB.FindData(0xE0, 0x12);
+            hgData data = hgUSB.FindData(0xE0, 0x12);
             data.SetDataUser(0);
         }
 
@@ -730,13 +730,13 @@ namespace alneMex
             {
                 if (MessageBox.Show("You did not save data into the FLASH.\r\nDo You want to save data into the FLASH now? ", "Write Flash?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    elnoNo data1 = hgUSB.FindData(0xE0, 0x12);
+                    hgData data1 = hgUSB.FindData(0xE0, 0x12);
                     data1.SetDataUser(0);                    
                 }
             }
             
 
-            elnoNo data = hgUSB.FindData(0xE0, 0x10);
+            hgData data = hgUSB.FindData(0xE0, 0x10);
             data.SetDataUser(0);
         }
 
@@ -772,10 +772,10 @@ namespace alneMex
 
             if (flag == true)
             {
-                elnoNo data_temp = hgUSB.FindData(0xF0, 0x91);
+                hgData data_temp = hgUSB.FindData(0xF0, 0x91);
                 data_temp.SetDataUser(1);
 
-                elnoNo data = hgUSB.FindData(0xE0, 0x1E);
+                hgData data = hgUSB.FindData(0xE0, 0x1E);
                 data.SetDataUser(1);
             }
             else
@@ -786,7 +786,7 @@ namespace alneMex
 
         private void btnUSB_Click(object sender, EventArgs e)
         {
-            elnoNo data = hgUSB.FindData(0xF0, 0x91);
+            hgData data = hgUSB.FindData(0xF0, 0x91);
 
             if (data.Data == 0)
                 data.SetDataUser(1);
@@ -922,10 +922,10 @@ namespace alneMex
 
             if (flag == true)
             {
-                elnoNo data_temp = hgUSB.FindData(0xF0, 0x91);
+                hgData data_temp = hgUSB.FindData(0xF0, 0x91);
                 data_temp.SetDataUser(1);
 
-                elnoNo data = hgUSB.FindData(0xE0, 0x11);
+                hgData data = hgUSB.FindData(0xE0, 0x11);
                 data.SetDataUser(1);
             }
             else
@@ -940,7 +940,7 @@ namespace alneMex
         /// </summary>
         private void btnSelectAll_Click(object sender, EventArgs e)
         {
-            elnoNo data;
+            hgData data;
             Byte mode = 0x18;
 
             data = hgUSB.FindData(0xE0, mode);
@@ -1234,7 +1234,7 @@ namespace alneMex
             {
                 for (byte mode = 0xC6; mode < 0xF6; mode++)
                 {
-                    elnoNo data = hgUSB.FindData(0xF0, mode);
+                    hgData data = hgUSB.FindData(0xF0, mode);
                     data.SetDataUser(0);
                 }
                 btnReset_Click(null, null);
@@ -1258,7 +1258,7 @@ namespace alneMex
 
             try
             {
-                elnoNo data;
+                hgData data;
                 switch (e.KeyCode)
                 {
                     case Keys.Escape:
@@ -1283,7 +1283,7 @@ namespace alneMex
                         {
                             if (MessageBox.Show("You did not save data into the FLASH.\r\nDo You want to save data into the FLASH now? ", "Write Flash?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
-                                elnoNo data1 = hgUSB.FindData(0xE0, 0x12);
+                                hgData data1 = hgUSB.FindData(0xE0, 0x12);
                                 data1.SetDataUser(0);
                             }
                         }

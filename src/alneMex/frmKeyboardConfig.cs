@@ -195,7 +195,7 @@ namespace alneMex
 
         //---------------------------------------------------------
         // Incomming Data Event Process
-        private void IncommingDataHandler(object sender, elnoNo e)
+        private void IncommingDataHandler(object sender, hgData e)
         {
             double a;
             byte Module;
@@ -295,7 +295,7 @@ namespace alneMex
 
         private void btnClose_Click(object sender, EventArgs e)
         {
-            elnoNo hgD;
+            hgData hgD;
             // Item (0xE0, 0x12) is the flash write, the same one used by Apply, Flash Write and
             // F5.
             if (hgUSB.NeedToWriteFlash == true)
@@ -321,7 +321,7 @@ namespace alneMex
         /// </summary>
         private void btnReset_Click(object sender, EventArgs e)
         {
-            elnoNo hgD;
+            hgData hgD;
             if (hgUSB.NeedToWriteFlash == true)
             {
                 DialogResult result = MessageBox.Show("You did not save data into the FLASH.\r\n" +
@@ -350,7 +350,7 @@ namespace alneMex
             {
                 bool blApply = true;
                 bool blApply1 = true;
-                elnoNo hgD;
+                hgData hgD;
 
                 double d1;
                 int d2;
@@ -453,7 +453,7 @@ namespace alneMex
         }
         private void btnSaveNow_Click(object sender, EventArgs e)
         {
-            elnoNo hgD;
+            hgData hgD;
             //Data Save
             hgD = hgUSB.FindData(0xE0, 0x12);
             hgD.SetDataUser((double)0);
@@ -484,7 +484,7 @@ namespace alneMex
         {
             try
             {
-                elnoNo hgD;
+                hgData hgD;
                 switch (e.KeyCode)
                 {
                     case Keys.Escape:

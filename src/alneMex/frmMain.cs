@@ -1032,7 +1032,7 @@ namespace alneMex
         /// module 0xF0 or modules 0xF5 to 0xF8 change state; every other module and mode is
         /// ignored.
         /// </summary>
-        private void IncommingDataHandler(object sender, elnoNo e)
+        private void IncommingDataHandler(object sender, hgData e)
         {
             byte module;
             module = e.Module;
@@ -1249,8 +1249,8 @@ namespace alneMex
 
                 if (bIs4Cams)
                 {
-                    elnoNo tmp_elnoNo1 = hgUSB.FindData(0xF0, 0x91);
-                    var cameraData = tmp_elnoNo1.Data;
+                    hgData tmp_hgData1 = hgUSB.FindData(0xF0, 0x91);
+                    var cameraData = tmp_hgData1.Data;
 
                     frmInstallerConfigBasic frmTmp = new frmInstallerConfigBasic(this);
                     // tmpForm tracks the modal dialog currently open so that device removal or
@@ -1274,9 +1274,9 @@ namespace alneMex
                         if (frmTmp2.DialogResult == System.Windows.Forms.DialogResult.OK)
                         {
                             // Installer2를 유도하기 위해 설치
-                            elnoNo tmp_elnoNo = hgUSB.FindData(0xE0, 0x12);
+                            hgData tmp_hgData = hgUSB.FindData(0xE0, 0x12);
                             // Written only when both dialogs end with OK.
-                            tmp_elnoNo.SetDataUser(0);
+                            tmp_hgData.SetDataUser(0);
                         }
 
                     }
@@ -1321,8 +1321,8 @@ namespace alneMex
         private void button1_Click(object sender, EventArgs e)
         {
             // Writes 0 to module 0xEE item 0x00.
-            elnoNo tmp_elnoNo = hgUSB.FindData(0xEE, 0x00);
-            tmp_elnoNo.SetDataUser(0);
+            hgData tmp_hgData = hgUSB.FindData(0xEE, 0x00);
+            tmp_hgData.SetDataUser(0);
         }
 
         /// <summary>
@@ -1462,8 +1462,8 @@ namespace alneMex
         {
             btnDebug_Click(null, null);
 
-            elnoNo tmp_elnoNo = hgUSB.FindData(0xEF, 0x00);
-            tmp_elnoNo.SetDataUser(0);
+            hgData tmp_hgData = hgUSB.FindData(0xEF, 0x00);
+            tmp_hgData.SetDataUser(0);
         }
 
         private void btnImgKeyboard_Click(object sender, EventArgs e)
@@ -1537,8 +1537,8 @@ namespace alneMex
             {
                 // Writes 1 to module 0xE0 item 0x11. Any failure is swallowed and the click does
                 // nothing further.
-                elnoNo tmp_elnoNo = hgUSB.FindData(0xE0, 0x11);
-                tmp_elnoNo.SetDataUser(1);
+                hgData tmp_hgData = hgUSB.FindData(0xE0, 0x11);
+                tmp_hgData.SetDataUser(1);
             }
             catch { }
         }
@@ -1548,8 +1548,8 @@ namespace alneMex
             try
             {
                 // Writes 1 to module 0xE0 item 0x10.
-                elnoNo tmp_elnoNo = hgUSB.FindData(0xE0, 0x10);
-                tmp_elnoNo.SetDataUser(1);
+                hgData tmp_hgData = hgUSB.FindData(0xE0, 0x10);
+                tmp_hgData.SetDataUser(1);
             }
             catch { }
         }
@@ -1585,8 +1585,8 @@ namespace alneMex
             try
             {
                 // Writes 1 to module 0xE0 item 0x15.
-                elnoNo tmp_elnoNo = hgUSB.FindData(0xE0, 0x15);
-                tmp_elnoNo.SetDataUser(1);
+                hgData tmp_hgData = hgUSB.FindData(0xE0, 0x15);
+                tmp_hgData.SetDataUser(1);
             }
             catch { }
         }
@@ -1705,8 +1705,8 @@ namespace alneMex
                 //For Seti Only
                 if (bIsSeti == true)
                 {
-                    elnoNo tmp_elnoNo = hgUSB.FindData(0xF0, 0x79);
-                    tmp_elnoNo.SetDataUser(1);
+                    hgData tmp_hgData = hgUSB.FindData(0xF0, 0x79);
+                    tmp_hgData.SetDataUser(1);
                 }
 
                 if (bIs770i == true)

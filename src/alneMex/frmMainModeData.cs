@@ -399,7 +399,7 @@ namespace alneMex
         /// and shows its value there. The loop stops at the first match. A module/mode pair listed
         /// twice would only ever update the first row, so every pair added in Load must be unique.
         /// </summary>
-        private void IncommingDataHandler(object sender, elnoNo e)
+        private void IncommingDataHandler(object sender, hgData e)
         {
             // RowCount - 1 skips the grid's trailing new-row line. Its cells are null, and
             // Value.ToString() would throw on them, as on a row added there without a module or
@@ -516,7 +516,7 @@ namespace alneMex
                 // Text that does not parse as a number is not sent, and the cell stays red.
                 if (IsDoubleValue(dataGridView1[4, e.RowIndex].Value.ToString()))
                 {
-                    elnoNo d = hgUSB.FindData(start, end);
+                    hgData d = hgUSB.FindData(start, end);
                     // NumberStyles.Number allows a sign, a decimal point and group separators in
                     // the current culture, but not an exponent. "1,234.5" becomes 1234.5, while
                     // "1e3" is rejected.
@@ -825,7 +825,7 @@ namespace alneMex
         /// </summary>
         private void btnSaveNow_Click(object sender, EventArgs e)
         {
-            elnoNo d = hgUSB.FindData(0xE0, 0x12); // UI Check
+            hgData d = hgUSB.FindData(0xE0, 0x12); // UI Check
             d.SetDataUser(0);
         }
 
@@ -838,12 +838,12 @@ namespace alneMex
                 if (MessageBox.Show("You did not save data into the FLASH.\r\nDo You want to save data into the FLASH now? ", "Write Flash?",
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
-                    elnoNo d = hgUSB.FindData(0xE0, 0x12); // UI Check
+                    hgData d = hgUSB.FindData(0xE0, 0x12); // UI Check
                     d.SetDataUser(0);
                 }
             }
             // Sent whatever the user answered above.
-            elnoNo dd = hgUSB.FindData(0xE0, 0x10); // UI Check
+            hgData dd = hgUSB.FindData(0xE0, 0x10); // UI Check
             dd.SetDataUser(0);
         }
 
@@ -855,7 +855,7 @@ namespace alneMex
                 if (MessageBox.Show("You did not save data into the FLASH.\r\nDo You want to save data into the FLASH now? ", "Write Flash?",
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
-                    elnoNo d = hgUSB.FindData(0xE0, 0x12); // UI Check
+                    hgData d = hgUSB.FindData(0xE0, 0x12); // UI Check
                     d.SetDataUser(0);
                 }
             }
@@ -916,7 +916,7 @@ namespace alneMex
             try
             {
                 string s = null, tmp;
-                elnoNo dataRoad;
+                hgData dataRoad;
                 string FileName_Header = "DataBank_";
                 tmp = FileName_Header;
 
@@ -1021,7 +1021,7 @@ namespace alneMex
                 byte end = Hex2Byte(dataGridView1[3, i].Value.ToString());
                 if (IsDoubleValue(dataGridView1[4, i].Value.ToString()))
                 {
-                    elnoNo d = hgUSB.FindData(start, end);
+                    hgData d = hgUSB.FindData(start, end);
                     d.SetDataUser(Double.Parse(dataGridView1[4, i].Value.ToString(), System.Globalization.NumberStyles.Number));
                 }
                 else
@@ -1065,7 +1065,7 @@ namespace alneMex
             if (MessageBox.Show("Do you want to go into DFU Mode? ", "DFU Mode?",
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {
-                elnoNo d = hgUSB.FindData(0xE0, 0x14); // UI Check
+                hgData d = hgUSB.FindData(0xE0, 0x14); // UI Check
                 d.SetDataUser(93884318);
             }
         }
@@ -1101,7 +1101,7 @@ namespace alneMex
         {
             try
             {
-                elnoNo d;
+                hgData d;
                 switch (e.KeyCode)
                 {
                     case Keys.Escape:

@@ -188,7 +188,7 @@ namespace alneMex
         /// Updates the first row whose module and mode hex equal the reply's. Green means received,
         /// blue means the request was sent, and red covers any other status.
         /// </summary>
-        private void IncommingDataHandler(object sender, elnoNo e)
+        private void IncommingDataHandler(object sender, hgData e)
         {
             int rows = this.dataGridView1.RowCount;
             for (int i = 0; i < rows - 1; i++)
@@ -294,7 +294,7 @@ namespace alneMex
         {
             try
             {
-                elnoNo aa;
+                hgData aa;
                 double dTemp;
                 String strTemp;
                 strTemp = txtSerailNumTotal.Text;
@@ -356,7 +356,7 @@ namespace alneMex
                 byte Mode = Hex2Byte(dataGridView1[3, e.RowIndex].Value.ToString());
                 if (IsDoubleValue(dataGridView1[4, e.RowIndex].Value.ToString()) == true)
                 {
-                    elnoNo h = hgUSB.FindData(Module, Mode);
+                    hgData h = hgUSB.FindData(Module, Mode);
                     h.SetDataUser(double.Parse(dataGridView1[4, e.RowIndex].Value.ToString(), System.Globalization.NumberStyles.Number));
                 }
             }
@@ -369,7 +369,7 @@ namespace alneMex
         {
             if (MessageBox.Show("Do you want to go into Data Initialize Mode? ", "DFU Mode?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                elnoNo d = hgUSB.FindData(0xE0, 22);
+                hgData d = hgUSB.FindData(0xE0, 22);
                 d.SetDataUser(9.0);
             }
         }
@@ -379,7 +379,7 @@ namespace alneMex
         /// </summary>
         private void btnDataInit2_Click(object sender, EventArgs e)
         {
-            elnoNo d = hgUSB.FindData(0xE0, 22);
+            hgData d = hgUSB.FindData(0xE0, 22);
             d.SetDataUser(3.0);
         }
 
@@ -395,7 +395,7 @@ namespace alneMex
         {
             try
             {
-                elnoNo d;
+                hgData d;
                 switch (e.KeyCode)
                 {
                     case Keys.Escape:
@@ -503,12 +503,12 @@ namespace alneMex
                 }
                 if (MessageBox.Show("4. Flash Write", txtTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    elnoNo d = hgUSB.FindData(0xE0, 18);
+                    hgData d = hgUSB.FindData(0xE0, 18);
                     d.SetDataUser(0);
                 }
                 if (MessageBox.Show("5. Reset", txtTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    elnoNo d = hgUSB.FindData(0xE0, 16);
+                    hgData d = hgUSB.FindData(0xE0, 16);
                     d.SetDataUser(0);
                 }
                 if (MessageBox.Show("6. System Check", txtTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -544,7 +544,7 @@ namespace alneMex
         {
             try
             {
-                elnoNo aa;
+                hgData aa;
                 double dTemp;
                 String strTemp;
                 strTemp = txtSerailNumTotal.Text;

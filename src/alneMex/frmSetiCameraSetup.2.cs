@@ -13,7 +13,7 @@ namespace alneMex
 				/// then Mode. An image packet (0x61/0x62) from 0xE5–0xE8 therefore also reaches the
 				/// second switch, but only Modes 0x20–0x22 act there.
 				/// </summary>
-				private void IncommingDataHandler(System.Object sender, elnoNo e)
+				private void IncommingDataHandler(System.Object sender, hgData e)
 				{
 						ushort cycle_data;
 						int iclum;

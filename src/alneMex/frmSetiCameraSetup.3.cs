@@ -587,7 +587,7 @@ namespace alneMex
 
 		private void btnSaveNow_Click(object sender, System.EventArgs e)
 		{
-			elnoNo hgD = hgUSB.FindData(0xe0,0x12);
+			hgData hgD = hgUSB.FindData(0xe0,0x12);
 			hgD.SetDataUser(0);
 		}
 
@@ -599,18 +599,18 @@ namespace alneMex
 				// could discard unsaved settings.
 				if (MessageBox.Show("You did not save data into the FLASH.\r\nDo You want to save data into the FLASH now? ", "Write Flash?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				{
-					elnoNo hgD0 = hgUSB.FindData(0xe0, 0x12);
+					hgData hgD0 = hgUSB.FindData(0xe0, 0x12);
 					hgD0.SetDataUser(0);
 				}
 			}
 
-			elnoNo hgD = hgUSB.FindData(0xe0, 0x10); // reset
+			hgData hgD = hgUSB.FindData(0xe0, 0x10); // reset
 			hgD.SetDataUser(0);
 		}
 
 		private void btnUSB_Click(object sender, System.EventArgs e)
 		{
-			elnoNo hgD = hgUSB.FindData(0xf0, 0x91); // USB or Serial
+			hgData hgD = hgUSB.FindData(0xf0, 0x91); // USB or Serial
 			// Only 0 switches to 1. Any nonzero value, not just 1, switches back to 0.
 			if (hgD.Data == 0)
 			{
@@ -647,7 +647,7 @@ namespace alneMex
 				{
 					if (MessageBox.Show("You did not save data into the FLASH.\r\nDo You want to save data into the FLASH now? ", "Write Flash?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 					{
-						elnoNo hgD0 = hgUSB.FindData(0xe0, 0x12);
+						hgData hgD0 = hgUSB.FindData(0xe0, 0x12);
 						hgD0.SetDataUser(0);
 					}
 				}
@@ -688,7 +688,7 @@ namespace alneMex
                 // passes through 0 rather than jumping from one code to another.
                 if (Cross_data != 0)
                 {
-                    elnoNo hgD = hgUSB.FindData(0xf0, 0x78); // Cross
+                    hgData hgD = hgUSB.FindData(0xf0, 0x78); // Cross
                     hgD.SetDataUser(0);
 
                     hgD = hgUSB.FindData(0xf0, 0x78); // Cross
@@ -696,7 +696,7 @@ namespace alneMex
                 }
                 else
                 {
-                    elnoNo hgD = hgUSB.FindData(0xf0, 0x78); // Cross
+                    hgData hgD = hgUSB.FindData(0xf0, 0x78); // Cross
                     hgD.SetDataUser(1);
                 }
             }
@@ -711,7 +711,7 @@ namespace alneMex
             {
                 if (Cross_data != 0)
                 {
-                    elnoNo hgD = hgUSB.FindData(0xf0, 0x78); // Cross
+                    hgData hgD = hgUSB.FindData(0xf0, 0x78); // Cross
                     hgD.SetDataUser(0);
 
                     hgD = hgUSB.FindData(0xf0, 0x78); // Cross
@@ -719,7 +719,7 @@ namespace alneMex
                 }
                 else
                 {
-                    elnoNo hgD = hgUSB.FindData(0xf0, 0x78); // Cross
+                    hgData hgD = hgUSB.FindData(0xf0, 0x78); // Cross
                     hgD.SetDataUser(2);
                 }
             }
@@ -734,7 +734,7 @@ namespace alneMex
             {
                 if (Cross_data != 0)
                 {
-                    elnoNo hgD = hgUSB.FindData(0xf0, 0x78); // Cross
+                    hgData hgD = hgUSB.FindData(0xf0, 0x78); // Cross
                     hgD.SetDataUser(0);
 
                     hgD = hgUSB.FindData(0xf0, 0x78); // Cross
@@ -742,7 +742,7 @@ namespace alneMex
                 }
                 else
                 {
-                    elnoNo hgD = hgUSB.FindData(0xf0, 0x78); // Cross
+                    hgData hgD = hgUSB.FindData(0xf0, 0x78); // Cross
                     hgD.SetDataUser(4);
                 }
             }
@@ -758,7 +758,7 @@ namespace alneMex
             {
                 if (Cross_data != 0)
                 {
-                    elnoNo hgD = hgUSB.FindData(0xf0, 0x78); // Cross
+                    hgData hgD = hgUSB.FindData(0xf0, 0x78); // Cross
                     hgD.SetDataUser(0);
 
                     hgD = hgUSB.FindData(0xf0, 0x78); // Cross
@@ -766,7 +766,7 @@ namespace alneMex
                 }
                 else
                 {
-                    elnoNo hgD = hgUSB.FindData(0xf0, 0x78); // Cross
+                    hgData hgD = hgUSB.FindData(0xf0, 0x78); // Cross
                     hgD.SetDataUser(3);
                 }
             }

@@ -95,9 +95,9 @@ namespace alneMex
             {
                 this.btnFd.BackColor = Color.Transparent;
             }
-            elnoNo data = this.hgUSB.FindData(0xe5, 0x20);
-            elnoNo data2 = this.hgUSB.FindData(0xe5, 0x21);
-            elnoNo data3 = this.hgUSB.FindData(0xe5, 0x22);
+            hgData data = this.hgUSB.FindData(0xe5, 0x20);
+            hgData data2 = this.hgUSB.FindData(0xe5, 0x21);
+            hgData data3 = this.hgUSB.FindData(0xe5, 0x22);
             if (this.bLT)
             {
                 if (this.bDf)
@@ -272,15 +272,15 @@ namespace alneMex
                 }
                 if (id != 0)
                 {
-                    elnoNo data4 = this.hgUSB.FindData(id, 160);
+                    hgData data4 = this.hgUSB.FindData(id, 160);
                     data4.SendRequest();
-                    elnoNo data5 = this.hgUSB.FindData(id, 0xa1);
+                    hgData data5 = this.hgUSB.FindData(id, 0xa1);
                     data5.SendRequest();
-                    elnoNo data6 = this.hgUSB.FindData(id, 80);
+                    hgData data6 = this.hgUSB.FindData(id, 80);
                     data6.SendRequest();
-                    elnoNo data7 = this.hgUSB.FindData(id, 0x51);
+                    hgData data7 = this.hgUSB.FindData(id, 0x51);
                     data7.SendRequest();
-                    elnoNo data8 = this.hgUSB.FindData(id, 0x52);
+                    hgData data8 = this.hgUSB.FindData(id, 0x52);
                     data8.SendRequest();
                     this.hgUSB.SendRequest(id, (byte)0x92);
                     this.hgUSB.SendRequest(id, (byte)0x93);
@@ -328,7 +328,7 @@ namespace alneMex
         /// pixel that is not lower than the lowest found so far. Example: with tmpTotalPixel 0x596
         /// (1430) the scan starts at 715.
         /// </summary>
-        private void LRTB_GetMinAuto(elnoNo tmpDF, elnoNo tmpCT, elnoNo tmpMin, ushort tmpTotalPixel)
+        private void LRTB_GetMinAuto(hgData tmpDF, hgData tmpCT, hgData tmpMin, ushort tmpTotalPixel)
         {
             bool flag;
             byte num = 0xff;
@@ -374,7 +374,7 @@ namespace alneMex
         /// to find the right edge and stores that pixel as the maximum. The last pixel
         /// (tmpTotalPixel - 1) is never examined.
         /// </summary>
-        private void LRTB_GetMaxAuto(elnoNo tmpDF, elnoNo tmpCT, elnoNo tmpMax, ushort tmpTotalPixel)
+        private void LRTB_GetMaxAuto(hgData tmpDF, hgData tmpCT, hgData tmpMax, ushort tmpTotalPixel)
         {
             bool flag;
             byte num = 0xff;
@@ -416,7 +416,7 @@ namespace alneMex
         /// the new maximum. Example: with a maximum of 900, DF below CT from 900 down to 850, and
         /// not below at 849, the new maximum is 847.
         /// </summary>
-        private void LRTB_GetMaxAuto_Cut(elnoNo tmpDF, elnoNo tmpCT, elnoNo tmpMin, elnoNo tmpMax)
+        private void LRTB_GetMaxAuto_Cut(hgData tmpDF, hgData tmpCT, hgData tmpMin, hgData tmpMax)
         {
             bool flag;
             ushort num = 0;
@@ -465,72 +465,72 @@ namespace alneMex
         private void btnLTMin_Click(object sender, EventArgs e)
         {
             ushort tmpTotalPixel = 0x596;
-            elnoNo data = this.hgUSB.FindData(0xe5, 0x20);
-            elnoNo data2 = this.hgUSB.FindData(0xe5, 0x21);
-            elnoNo tmpMin = this.hgUSB.FindData(0xf5, 80);
+            hgData data = this.hgUSB.FindData(0xe5, 0x20);
+            hgData data2 = this.hgUSB.FindData(0xe5, 0x21);
+            hgData tmpMin = this.hgUSB.FindData(0xf5, 80);
             this.LRTB_GetMinAuto(data, data2, tmpMin, tmpTotalPixel);
         }
 
         private void btnLTMax_Click(object sender, EventArgs e)
         {
             ushort tmpTotalPixel = 0x596;
-            elnoNo data = this.hgUSB.FindData(0xe5, 0x20);
-            elnoNo data2 = this.hgUSB.FindData(0xe5, 0x21);
-            elnoNo tmpMax = this.hgUSB.FindData(0xf5, 0x51);
+            hgData data = this.hgUSB.FindData(0xe5, 0x20);
+            hgData data2 = this.hgUSB.FindData(0xe5, 0x21);
+            hgData tmpMax = this.hgUSB.FindData(0xf5, 0x51);
             this.LRTB_GetMaxAuto(data, data2, tmpMax, tmpTotalPixel);
         }
 
         private void btnRTMin_Click(object sender, EventArgs e)
         {
             ushort tmpTotalPixel = 0x596;
-            elnoNo data = this.hgUSB.FindData(0xe6, 0x20);
-            elnoNo data2 = this.hgUSB.FindData(0xe6, 0x21);
-            elnoNo tmpMin = this.hgUSB.FindData(0xf6, 80);
+            hgData data = this.hgUSB.FindData(0xe6, 0x20);
+            hgData data2 = this.hgUSB.FindData(0xe6, 0x21);
+            hgData tmpMin = this.hgUSB.FindData(0xf6, 80);
             this.LRTB_GetMinAuto(data, data2, tmpMin, tmpTotalPixel);
         }
 
         private void btnRTMax_Click(object sender, EventArgs e)
         {
             ushort tmpTotalPixel = 0x596;
-            elnoNo data = this.hgUSB.FindData(230, 0x20);
-            elnoNo data2 = this.hgUSB.FindData(230, 0x21);
-            elnoNo tmpMax = this.hgUSB.FindData(0xf6, 0x51);
+            hgData data = this.hgUSB.FindData(230, 0x20);
+            hgData data2 = this.hgUSB.FindData(230, 0x21);
+            hgData tmpMax = this.hgUSB.FindData(0xf6, 0x51);
             this.LRTB_GetMaxAuto(data, data2, tmpMax, tmpTotalPixel);
         }
 
         private void btnRBMin_Click(object sender, EventArgs e)
         {
             ushort tmpTotalPixel = 0x596;
-            elnoNo data = this.hgUSB.FindData(0xe7, 0x20);
-            elnoNo data2 = this.hgUSB.FindData(0xe7, 0x21);
-            elnoNo tmpMin = this.hgUSB.FindData(0xf7, 80);
+            hgData data = this.hgUSB.FindData(0xe7, 0x20);
+            hgData data2 = this.hgUSB.FindData(0xe7, 0x21);
+            hgData tmpMin = this.hgUSB.FindData(0xf7, 80);
             this.LRTB_GetMinAuto(data, data2, tmpMin, tmpTotalPixel);
         }
 
         private void btnRBMax_Click(object sender, EventArgs e)
         {
             ushort tmpTotalPixel = 0x596;
-            elnoNo data = this.hgUSB.FindData(0xe7, 0x20);
-            elnoNo data2 = this.hgUSB.FindData(0xe7, 0x21);
-            elnoNo tmpMax = this.hgUSB.FindData(0xf7, 0x51);
+            hgData data = this.hgUSB.FindData(0xe7, 0x20);
+            hgData data2 = this.hgUSB.FindData(0xe7, 0x21);
+            hgData tmpMax = this.hgUSB.FindData(0xf7, 0x51);
             this.LRTB_GetMaxAuto(data, data2, tmpMax, tmpTotalPixel);
         }
 
         private void btnLBMin_Click(object sender, EventArgs e)
         {
             ushort tmpTotalPixel = 0x596;
-            elnoNo data = this.hgUSB.FindData(0xe8, 0x20);
-            elnoNo data2 = this.hgUSB.FindData(0xe8, 0x21);
-            elnoNo tmpMin = this.hgUSB.FindData(0xf8, 80);
+            hgData data = this.hgUSB.FindData(0xe8, 0x20);
+            hgData data2 = this.hgUSB.FindData(0xe8, 0x21);
+            hgData tmpMin = this.hgUSB.FindData(0xf8, 80);
             this.LRTB_GetMinAuto(data, data2, tmpMin, tmpTotalPixel);
         }
 
         private void btnLBMax_Click(object sender, EventArgs e)
         {
             ushort tmpTotalPixel = 0x596;
-            elnoNo data = this.hgUSB.FindData(0xe8, 0x20);
-            elnoNo data2 = this.hgUSB.FindData(0xe8, 0x21);
-            elnoNo tmpMax = this.hgUSB.FindData(0xf8, 0x51);
+            hgData data = this.hgUSB.FindData(0xe8, 0x20);
+            hgData data2 = this.hgUSB.FindData(0xe8, 0x21);
+            hgData tmpMax = this.hgUSB.FindData(0xf8, 0x51);
             this.LRTB_GetMaxAuto(data, data2, tmpMax, tmpTotalPixel);
         }
 
@@ -727,8 +727,8 @@ namespace alneMex
                 }
                 if (id != 0)
                 {
-                    elnoNo data = this.hgUSB.FindData(id, 80);
-                    elnoNo data2 = this.hgUSB.FindData(id, 0x51);
+                    hgData data = this.hgUSB.FindData(id, 80);
+                    hgData data2 = this.hgUSB.FindData(id, 0x51);
                     // A label that holds text which is not a number makes double.Parse throw.
                     // There is no catch here, so the exception reaches the event handler.
                     data.SetDataUser(double.Parse(this.lblMin.Text, NumberStyles.Number));
@@ -833,8 +833,8 @@ namespace alneMex
                 }
                 if (id != 0)
                 {
-                    elnoNo data = this.hgUSB.FindData(id, 80);
-                    elnoNo data2 = this.hgUSB.FindData(id, 0x51);
+                    hgData data = this.hgUSB.FindData(id, 80);
+                    hgData data2 = this.hgUSB.FindData(id, 0x51);
                     data.SetDataUser(double.Parse(this.lblMin.Text, NumberStyles.Number));
                     data2.SetDataUser(double.Parse(this.lblMax.Text, NumberStyles.Number));
                 }
@@ -971,10 +971,10 @@ namespace alneMex
                     }
                     if (id != 0)
                     {
-                        elnoNo tmpDF = this.hgUSB.FindData(num2, 0x20);
-                        elnoNo tmpCT = this.hgUSB.FindData(num2, 0x21);
-                        elnoNo tmpMin = this.hgUSB.FindData(id, 80);
-                        elnoNo tmpMax = this.hgUSB.FindData(id, 0x51);
+                        hgData tmpDF = this.hgUSB.FindData(num2, 0x20);
+                        hgData tmpCT = this.hgUSB.FindData(num2, 0x21);
+                        hgData tmpMin = this.hgUSB.FindData(id, 80);
+                        hgData tmpMax = this.hgUSB.FindData(id, 0x51);
                         this.LRTB_GetMaxAuto_Cut(tmpDF, tmpCT, tmpMin, tmpMax);
                     }
                 }
@@ -1120,7 +1120,7 @@ namespace alneMex
         {
             string prefix = "Waveform_";
             string filterName = prefix + "Model(";
-            elnoNo data = this.hgUSB.FindData(240, 0x42);
+            hgData data = this.hgUSB.FindData(240, 0x42);
             if (data.Status == DataStatusType.Received)
             {
                 filterName = (string) (filterName + data.Data.ToString());
@@ -1178,22 +1178,22 @@ namespace alneMex
                 // every earlier "Not_Found" file counts as a duplicate.
                 if (!this.CompareSN(prefix, str))
                 {
-                    elnoNo tmpCam0_DF = this.hgUSB.FindData(0xe5, 0x20);
-                    elnoNo tmpCam0_CT = this.hgUSB.FindData(0xe5, 0x21);
-                    elnoNo tmpCam0_FD = this.hgUSB.FindData(0xe5, 0x22);
-                    elnoNo tmpCam1_DF = this.hgUSB.FindData(230, 0x20);
-                    elnoNo tmpCam1_CT = this.hgUSB.FindData(230, 0x21);
-                    elnoNo tmpCam1_FD = this.hgUSB.FindData(230, 0x22);
-                    elnoNo tmpCam2_DF = this.hgUSB.FindData(0xe7, 0x20);
-                    elnoNo tmpCam2_CT = this.hgUSB.FindData(0xe7, 0x21);
-                    elnoNo tmpCam2_FD = this.hgUSB.FindData(0xe7, 0x22);
-                    elnoNo tmpCam3_DF = this.hgUSB.FindData(0xe8, 0x20);
-                    elnoNo tmpCam3_CT = this.hgUSB.FindData(0xe8, 0x21);
-                    elnoNo tmpCam3_FD = this.hgUSB.FindData(0xe8, 0x22);
-                    elnoNo tmpCam0_OnTime = this.hgUSB.FindData(0xf5, 160);
-                    elnoNo tmpCam1_OnTime = this.hgUSB.FindData(0xf6, 160);
-                    elnoNo tmpCam2_OnTime = this.hgUSB.FindData(0xf7, 160);
-                    elnoNo tmpCam3_OnTime = this.hgUSB.FindData(0xf8, 160);
+                    hgData tmpCam0_DF = this.hgUSB.FindData(0xe5, 0x20);
+                    hgData tmpCam0_CT = this.hgUSB.FindData(0xe5, 0x21);
+                    hgData tmpCam0_FD = this.hgUSB.FindData(0xe5, 0x22);
+                    hgData tmpCam1_DF = this.hgUSB.FindData(230, 0x20);
+                    hgData tmpCam1_CT = this.hgUSB.FindData(230, 0x21);
+                    hgData tmpCam1_FD = this.hgUSB.FindData(230, 0x22);
+                    hgData tmpCam2_DF = this.hgUSB.FindData(0xe7, 0x20);
+                    hgData tmpCam2_CT = this.hgUSB.FindData(0xe7, 0x21);
+                    hgData tmpCam2_FD = this.hgUSB.FindData(0xe7, 0x22);
+                    hgData tmpCam3_DF = this.hgUSB.FindData(0xe8, 0x20);
+                    hgData tmpCam3_CT = this.hgUSB.FindData(0xe8, 0x21);
+                    hgData tmpCam3_FD = this.hgUSB.FindData(0xe8, 0x22);
+                    hgData tmpCam0_OnTime = this.hgUSB.FindData(0xf5, 160);
+                    hgData tmpCam1_OnTime = this.hgUSB.FindData(0xf6, 160);
+                    hgData tmpCam2_OnTime = this.hgUSB.FindData(0xf7, 160);
+                    hgData tmpCam3_OnTime = this.hgUSB.FindData(0xf8, 160);
 
                     using (StreamWriter writer = new StreamWriter(fileName))
                     {
@@ -1283,7 +1283,7 @@ namespace alneMex
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            elnoNo data = this.hgUSB.FindData(0xf5, 0x52);
+            hgData data = this.hgUSB.FindData(0xf5, 0x52);
             data.SetDataUser(75.0);
             data = this.hgUSB.FindData(0xf6, 0x52);
             data.SetDataUser(75.0);
@@ -1307,7 +1307,7 @@ namespace alneMex
         /// </summary>
         private void btnFocusConfig_Click(object sender, EventArgs e)
         {
-            elnoNo data = this.hgUSB.FindData(0xf5, 160);
+            hgData data = this.hgUSB.FindData(0xf5, 160);
             data.SetDataUser(40.0);
             data = this.hgUSB.FindData(0xf6, 160);
             data.SetDataUser(40.0);

@@ -13,7 +13,7 @@ namespace alneMex
             // the window stays open.
             try
             {
-                elnoNo hd;
+                hgData hd;
                 switch (e.KeyCode)
                 {
                     case Keys.Escape:
@@ -60,13 +60,13 @@ namespace alneMex
 
         private void btnAutoAngleSetupStart_Click(object sender, EventArgs e)
         {
-            elnoNo hd = hgUSB.FindData(0xE0, 5);//AutoAngleSetup_START, 5 Module 224
+            hgData hd = hgUSB.FindData(0xE0, 5);//AutoAngleSetup_START, 5 Module 224
             hd.SetDataUser(1);
         }
 
         private void btnAutoAngleSetupStop_Click(object sender, EventArgs e)
         {
-            elnoNo hd = hgUSB.FindData(0xE0, 5);//AutoAngleSetup_START, 5 Module 224
+            hgData hd = hgUSB.FindData(0xE0, 5);//AutoAngleSetup_START, 5 Module 224
             hd.SetDataUser(0);
         }
 
@@ -104,14 +104,14 @@ namespace alneMex
                 // 10 and 11, and the third change sends 11.
                 if (XStart_temp_cnt > 1)
                 {
-                    elnoNo hd = hgUSB.FindData(GetCameraDataModule(), 148);
+                    hgData hd = hgUSB.FindData(GetCameraDataModule(), 148);
                     hd.SetDataUser(XStart_temp);
                     XStart_temp_cnt = 0;
                 }
                 else
                 {
                     SetNumericUpDownInvoke(numXStart, numXStart.Value, Color.Red);
-                    elnoNo hd = hgUSB.FindData(GetCameraDataModule(), 148);
+                    hgData hd = hgUSB.FindData(GetCameraDataModule(), 148);
                     XStart_temp = (double)numXStart.Value;
                     XStart_temp_cnt++;
 
@@ -146,14 +146,14 @@ namespace alneMex
                 // Same save-and-send cycle as XStart, using item 149, YStart_temp and YStart_bool.
                 if (YStart_temp_cnt > 1)
                 {
-                    elnoNo hd = hgUSB.FindData(GetCameraDataModule(), 149);
+                    hgData hd = hgUSB.FindData(GetCameraDataModule(), 149);
                     hd.SetDataUser(YStart_temp);
                     YStart_temp_cnt = 0;
                 }
                 else
                 {
                     SetNumericUpDownInvoke(numYStart, numYStart.Value, Color.Red);
-                    elnoNo hd = hgUSB.FindData(GetCameraDataModule(), 149);
+                    hgData hd = hgUSB.FindData(GetCameraDataModule(), 149);
                     YStart_temp = (double)numYStart.Value;
                     YStart_temp_cnt++;
 
@@ -185,7 +185,7 @@ namespace alneMex
             if (CheckOnlyOneCamera())
             {
                 SetNumericUpDownInvoke(numHBLANK, numHBLANK.Value, Color.Red);
-                elnoNo hd = hgUSB.FindData(GetCameraDataModule(), 152);
+                hgData hd = hgUSB.FindData(GetCameraDataModule(), 152);
                 hd.SetDataUser((double)numHBLANK.Value);
             }
             else
@@ -209,7 +209,7 @@ namespace alneMex
             if (CheckOnlyOneCamera())
             {
                 SetNumericUpDownInvoke(numVBLANK, numVBLANK.Value, Color.Red);
-                elnoNo hd = hgUSB.FindData(GetCameraDataModule(), 153);
+                hgData hd = hgUSB.FindData(GetCameraDataModule(), 153);
                 hd.SetDataUser((double)numVBLANK.Value);
             }
             else
@@ -234,7 +234,7 @@ namespace alneMex
             if (CheckOnlyOneCamera())
             {
                 SetNumericUpDownInvoke(numXRESOL, numXRESOL.Value, Color.Red);
-                elnoNo hd = hgUSB.FindData(GetCameraDataModule(), 150);
+                hgData hd = hgUSB.FindData(GetCameraDataModule(), 150);
                 hd.SetDataUser((double)numXRESOL.Value);
             }
             else
@@ -259,7 +259,7 @@ namespace alneMex
             if (CheckOnlyOneCamera())
             {
                 SetNumericUpDownInvoke(numYRESOL, numYRESOL.Value, Color.Red);
-                elnoNo hd = hgUSB.FindData(GetCameraDataModule(), 151);
+                hgData hd = hgUSB.FindData(GetCameraDataModule(), 151);
                 hd.SetDataUser((double)numYRESOL.Value);
             }
             else
@@ -283,13 +283,13 @@ namespace alneMex
                 // Same save-and-send cycle as XStart, using item 147, GAIN_temp and GAIN_bool.
                 if (GAIN_temp_cnt > 1)
                 {
-                    elnoNo hd = hgUSB.FindData(GetCameraDataModule(), 147);
+                    hgData hd = hgUSB.FindData(GetCameraDataModule(), 147);
                     hd.SetDataUser(GAIN_temp);
                     GAIN_temp_cnt = 0;
                 }else
                 {
                     SetNumericUpDownInvoke(numGAIN, numGAIN.Value, Color.Red);
-                    elnoNo hd = hgUSB.FindData(GetCameraDataModule(), 147);
+                    hgData hd = hgUSB.FindData(GetCameraDataModule(), 147);
                     GAIN_temp = (double)numGAIN.Value;
                     GAIN_temp_cnt++;
                     if (GAIN_bool == false) { return; }
@@ -318,14 +318,14 @@ namespace alneMex
                 // Same save-and-send cycle as XStart, using item 146, EXP_temp and EXP_bool.
                 if (EXP_temp_cnt > 1)
                 {
-                    elnoNo hd = hgUSB.FindData(GetCameraDataModule(), 146);
+                    hgData hd = hgUSB.FindData(GetCameraDataModule(), 146);
                     hd.SetDataUser(EXP_temp);
                     EXP_temp_cnt = 0;
                 }
                 else
                 {
                     SetNumericUpDownInvoke(numEXPO, numEXPO.Value, Color.Red);
-                    elnoNo hd = hgUSB.FindData(GetCameraDataModule(), 146);
+                    hgData hd = hgUSB.FindData(GetCameraDataModule(), 146);
                     EXP_temp = (double)numEXPO.Value;
                     EXP_temp_cnt++;
                     if (EXP_bool == false) { return; }
@@ -363,7 +363,7 @@ namespace alneMex
             if (CheckOnlyOneCamera())
             {
                 SetNumericUpDownInvoke(numCtRate, numCtRate.Value, Color.Red);
-                elnoNo hd = hgUSB.FindData(GetCameraDataModule(), 82);
+                hgData hd = hgUSB.FindData(GetCameraDataModule(), 82);
                 hd.SetDataUser((double)numCtRate.Value);
             }
             else
@@ -389,14 +389,14 @@ namespace alneMex
             // 0xF5 to 0xF8.
             if (bLT && ShowCameraImage && CheckOnlyOneCamera())
             {
-                elnoNo hd1 = hgUSB.FindData(0xE5, 97);
+                hgData hd1 = hgUSB.FindData(0xE5, 97);
                 hd1.SendRequestStartStop(1);
                 hd1 = hgUSB.FindData(0xE5, 98);
                 hd1.SendRequestStartStop(1);
             }
             else
             {
-                elnoNo hd1 = hgUSB.FindData(0xE5, 97);
+                hgData hd1 = hgUSB.FindData(0xE5, 97);
                 hd1.SendRequestStartStop(0);
                 hd1 = hgUSB.FindData(0xE5, 98);
                 hd1.SendRequestStartStop(0);
@@ -404,14 +404,14 @@ namespace alneMex
 
             if (bRT && ShowCameraImage && CheckOnlyOneCamera())
             {
-                elnoNo hd2 = hgUSB.FindData(0xE6, 97);
+                hgData hd2 = hgUSB.FindData(0xE6, 97);
                 hd2.SendRequestStartStop(1);
                 hd2 = hgUSB.FindData(0xE6, 98);
                 hd2.SendRequestStartStop(1);
             }
             else
             {
-                elnoNo hd2 = hgUSB.FindData(0xE6, 97);
+                hgData hd2 = hgUSB.FindData(0xE6, 97);
                 hd2.SendRequestStartStop(0);
                 hd2 = hgUSB.FindData(0xE6, 98);
                 hd2.SendRequestStartStop(0);
@@ -419,14 +419,14 @@ namespace alneMex
 
             if (bRB && ShowCameraImage && CheckOnlyOneCamera())
             {
-                elnoNo hd3 = hgUSB.FindData(0xE7, 97);
+                hgData hd3 = hgUSB.FindData(0xE7, 97);
                 hd3.SendRequestStartStop(1);
                 hd3 = hgUSB.FindData(0xE7, 98);
                 hd3.SendRequestStartStop(1);
             }
             else
             {
-                elnoNo hd3 = hgUSB.FindData(0xE7, 97);
+                hgData hd3 = hgUSB.FindData(0xE7, 97);
                 hd3.SendRequestStartStop(0);
                 hd3 = hgUSB.FindData(0xE7, 98);
                 hd3.SendRequestStartStop(0);
@@ -434,14 +434,14 @@ namespace alneMex
 
             if (bLB && ShowCameraImage && CheckOnlyOneCamera())
             {
-                elnoNo hd4 = hgUSB.FindData(0xE8, 97);
+                hgData hd4 = hgUSB.FindData(0xE8, 97);
                 hd4.SendRequestStartStop(1);
                 hd4 = hgUSB.FindData(0xE8, 98);
                 hd4.SendRequestStartStop(1);
             }
             else
             {
-                elnoNo hd4 = hgUSB.FindData(0xE8, 97);
+                hgData hd4 = hgUSB.FindData(0xE8, 97);
                 hd4.SendRequestStartStop(0);
                 hd4 = hgUSB.FindData(0xE8, 98);
                 hd4.SendRequestStartStop(0);
@@ -485,7 +485,7 @@ namespace alneMex
                 // ends a running cross test before the window goes away.
                 if (rbWaveModeCross.Checked == true && Cross_data!=0)
                 {
-                    elnoNo hd = hgUSB.FindData(0xF0, 120);	
+                    hgData hd = hgUSB.FindData(0xF0, 120);	
                     hd.SetDataUser(0);
                 }
                 timer1.Enabled = false;
@@ -551,26 +551,26 @@ namespace alneMex
 
         private void btnAutoWave_Click(object sender, EventArgs e)
         {
-            elnoNo hd = hgUSB.FindData(240, 121);
+            hgData hd = hgUSB.FindData(240, 121);
             hd.SetDataUser(1);
         }
         private void CrossTestcomboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
                 // The raw SelectedIndex is sent. When the selection is cleared, SelectedIndex is
                 // -1 and that is sent too.
-                elnoNo hd = hgUSB.FindData(240, 120);
+                hgData hd = hgUSB.FindData(240, 120);
                 hd.SetDataUser(CrossTestcomboBox.SelectedIndex);
         }
 
         private void btnAutoWave_LT_Click(object sender, EventArgs e)
         {
-            elnoNo hd = hgUSB.FindData(240, 122);
+            hgData hd = hgUSB.FindData(240, 122);
             hd.SetDataUser(1);
         }
 
         private void btnAutoWave_RT_Click(object sender, EventArgs e)
         {
-            elnoNo hd = hgUSB.FindData(240, 123);
+            hgData hd = hgUSB.FindData(240, 123);
             hd.SetDataUser(1);
         }
 
@@ -582,7 +582,7 @@ namespace alneMex
             if (CheckOnlyOneCamera())
             {
                 SetNumericUpDownInvoke(numAGC, numAGC.Value, Color.Red);
-                elnoNo hd = hgUSB.FindData(GetCameraDataModule(), 155);
+                hgData hd = hgUSB.FindData(GetCameraDataModule(), 155);
                 hd.SetDataUser((double)numAGC.Value);
             }
             else
@@ -678,7 +678,7 @@ namespace alneMex
             
             if(_s_data >=0)
             { 
-                elnoNo hd = hgUSB.FindData(240, 251);
+                hgData hd = hgUSB.FindData(240, 251);
                 hd.SetDataUser(_s_data);
             }
         }
@@ -689,7 +689,7 @@ namespace alneMex
             // is non-zero.
             if (rbWaveModeWave.Checked == true && Cross_data!=0)
             {
-                elnoNo hd = hgUSB.FindData(240, 120);
+                hgData hd = hgUSB.FindData(240, 120);
                 hd.SetDataUser(0);
             }
         }
@@ -707,14 +707,14 @@ namespace alneMex
             {
                 if (Cross_data != 0)
                 {
-                    elnoNo hd = hgUSB.FindData(240, 120);
+                    hgData hd = hgUSB.FindData(240, 120);
                     hd.SetDataUser(0);
                     hd = hgUSB.FindData(240, 120);
                     hd.SetDataUser(1);
                 }
                 else
                 {
-                    elnoNo hd = hgUSB.FindData(240, 120);
+                    hgData hd = hgUSB.FindData(240, 120);
                     hd.SetDataUser(1);
                 }
             }
@@ -722,14 +722,14 @@ namespace alneMex
             {
                 if (Cross_data != 0)
                 {
-                    elnoNo hd = hgUSB.FindData(240, 120);
+                    hgData hd = hgUSB.FindData(240, 120);
                     hd.SetDataUser(0);
                     hd = hgUSB.FindData(240, 120);
                     hd.SetDataUser(2);
                 }
                 else
                 {
-                    elnoNo hd = hgUSB.FindData(240, 120);
+                    hgData hd = hgUSB.FindData(240, 120);
                     hd.SetDataUser(2);
                 }
             }
@@ -737,14 +737,14 @@ namespace alneMex
             {
                 if (Cross_data != 0)
                 {
-                    elnoNo hd = hgUSB.FindData(240, 120);
+                    hgData hd = hgUSB.FindData(240, 120);
                     hd.SetDataUser(0);
                     hd = hgUSB.FindData(240, 120);
                     hd.SetDataUser(3);
                 }
                 else
                 {
-                    elnoNo hd = hgUSB.FindData(240, 120);
+                    hgData hd = hgUSB.FindData(240, 120);
                     hd.SetDataUser(3);
                 }
             }
@@ -752,14 +752,14 @@ namespace alneMex
             {
                 if (Cross_data != 0)
                 {
-                    elnoNo hd = hgUSB.FindData(240, 120);
+                    hgData hd = hgUSB.FindData(240, 120);
                     hd.SetDataUser(0);
                     hd = hgUSB.FindData(240, 120);
                     hd.SetDataUser(4);
                 }
                 else
                 {
-                    elnoNo hd = hgUSB.FindData(240, 120);
+                    hgData hd = hgUSB.FindData(240, 120);
                     hd.SetDataUser(4);
                 }
             }
@@ -774,7 +774,7 @@ namespace alneMex
             if (CheckOnlyOneCamera())
             {
                 SetNumericUpDownInvoke(numLT_SHIFT_ANGLE, numLT_SHIFT_ANGLE.Value, Color.Red);
-                elnoNo hd = hgUSB.FindData(GetCameraDataModule(), 154);
+                hgData hd = hgUSB.FindData(GetCameraDataModule(), 154);
                 hd.SetDataUser((double)numLT_SHIFT_ANGLE.Value);
             }
             else
@@ -797,7 +797,7 @@ namespace alneMex
             if (CheckOnlyOneCamera())
             {
                 SetNumericUpDownInvoke(numRT_SHIFT_ANGLE, numRT_SHIFT_ANGLE.Value, Color.Red);
-                elnoNo hd = hgUSB.FindData(GetCameraDataModule(), 154);
+                hgData hd = hgUSB.FindData(GetCameraDataModule(), 154);
                 hd.SetDataUser((double)numRT_SHIFT_ANGLE.Value);
             }
             else
@@ -820,7 +820,7 @@ namespace alneMex
             if (CheckOnlyOneCamera())
             {
                 SetNumericUpDownInvoke(numRB_SHIFT_ANGLE, numRB_SHIFT_ANGLE.Value, Color.Red);
-                elnoNo hd = hgUSB.FindData(GetCameraDataModule(), 154);
+                hgData hd = hgUSB.FindData(GetCameraDataModule(), 154);
                 hd.SetDataUser((double)numRB_SHIFT_ANGLE.Value);
             }
             else
@@ -843,7 +843,7 @@ namespace alneMex
             if (CheckOnlyOneCamera())
             {
                 SetNumericUpDownInvoke(numLB_SHIFT_ANGLE, numLB_SHIFT_ANGLE.Value, Color.Red);
-                elnoNo hd = hgUSB.FindData(GetCameraDataModule(), 154);
+                hgData hd = hgUSB.FindData(GetCameraDataModule(), 154);
                 hd.SetDataUser((double)numLB_SHIFT_ANGLE.Value);
             }
             else
@@ -866,7 +866,7 @@ namespace alneMex
         /// </summary>
         private void btnCam_backup_Click(object sender, EventArgs e)
         {
-            elnoNo hd = hgUSB.FindData(0xF0, 126);
+            hgData hd = hgUSB.FindData(0xF0, 126);
             hd.SetDataUser(1);
         }
 
@@ -875,7 +875,7 @@ namespace alneMex
             // Answering No sends nothing.
             if (MessageBox.Show("You did not Restore data into the FLASH.\r\nDo You want to Restore data into the FLASH now? ", "Write Restore Data Flash?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                elnoNo hd = hgUSB.FindData(0xF0, 127);
+                hgData hd = hgUSB.FindData(0xF0, 127);
                 hd.SetDataUser(1);
             }
         }

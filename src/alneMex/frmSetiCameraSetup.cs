@@ -298,17 +298,17 @@ namespace alneMex
         /// </summary>
         public void SaveMinMax()
         {
-            elnoNo HG1 = hgUSB.FindData(245, 80);
-            elnoNo HG2 = hgUSB.FindData(245, 81);
+            hgData HG1 = hgUSB.FindData(245, 80);
+            hgData HG2 = hgUSB.FindData(245, 81);
 
-            elnoNo HG3 = hgUSB.FindData(246, 80);
-            elnoNo HG4 = hgUSB.FindData(246, 81);
+            hgData HG3 = hgUSB.FindData(246, 80);
+            hgData HG4 = hgUSB.FindData(246, 81);
 
-            elnoNo HG5 = hgUSB.FindData(247, 80);
-            elnoNo HG6 = hgUSB.FindData(247, 81);
+            hgData HG5 = hgUSB.FindData(247, 80);
+            hgData HG6 = hgUSB.FindData(247, 81);
 
-            elnoNo HG7 = hgUSB.FindData(248, 80);
-            elnoNo HG8 = hgUSB.FindData(248, 81);
+            hgData HG7 = hgUSB.FindData(248, 80);
+            hgData HG8 = hgUSB.FindData(248, 81);
 
             Cam0Min = HG1.Data;
             Cam1Min = HG3.Data;
@@ -328,17 +328,17 @@ namespace alneMex
         /// </summary>
         public void RestoreMinMax()
         {
-            elnoNo HG1 = hgUSB.FindData(245, 80);
-            elnoNo HG2 = hgUSB.FindData(245, 81);
+            hgData HG1 = hgUSB.FindData(245, 80);
+            hgData HG2 = hgUSB.FindData(245, 81);
 
-            elnoNo HG3 = hgUSB.FindData(246, 80);
-            elnoNo HG4 = hgUSB.FindData(246, 81);
+            hgData HG3 = hgUSB.FindData(246, 80);
+            hgData HG4 = hgUSB.FindData(246, 81);
 
-            elnoNo HG5 = hgUSB.FindData(247, 80);
-            elnoNo HG6 = hgUSB.FindData(247, 81);
+            hgData HG5 = hgUSB.FindData(247, 80);
+            hgData HG6 = hgUSB.FindData(247, 81);
 
-            elnoNo HG7 = hgUSB.FindData(248, 80);
-            elnoNo HG8 = hgUSB.FindData(248, 81);
+            hgData HG7 = hgUSB.FindData(248, 80);
+            hgData HG8 = hgUSB.FindData(248, 81);
 
             HG1.SetDataUser(Cam0Min);
             HG3.SetDataUser(Cam1Min);
@@ -526,7 +526,7 @@ namespace alneMex
         /// 0). A start report never sets a flag here. Modules outside 0xE1..0xE4 and modes other
         /// than 0x20..0x22 are ignored.
         /// </summary>
-        private void IncommingStartStopHandler(object sender, elnoNo e)
+        private void IncommingStartStopHandler(object sender, hgData e)
         {
             byte Module = e.Module;
 

@@ -114,7 +114,7 @@ namespace alneMex
             }
         }
 
-        private void IncommingDataHandler(object sender, elnoNo e)
+        private void IncommingDataHandler(object sender, hgData e)
         {
             int i = Array.IndexOf(SensorModule, e.Module);
             if (i < 0 || e.Mode != SENSOR_REAL_ANGLE || e.Status != DataStatusType.Received)

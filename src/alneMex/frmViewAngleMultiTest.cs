@@ -148,7 +148,7 @@ namespace alneMex
         /// Mode 50 replies from the per-camera modules carry an angle reading in degrees, which is
         /// used only while correction runs.
         /// </summary>
-        private void IncommingDataHandler(object sender, elnoNo e)
+        private void IncommingDataHandler(object sender, hgData e)
         {
             if (e.Module == (byte)hgAxUSB.m_MODULE.SYSTEM_MODULE_Config_UartTest)
             {
@@ -265,7 +265,7 @@ namespace alneMex
                             b_LT_Shift = true;
                             // The new offset is written through SetDataUser into the UartTest
                             // shadow entry of the same corner.
-                            elnoNo send = hgUSB.FindData((byte)hgAxUSB.m_MODULE.SYSTEM_MODULE_Config_UartTest, (byte)hgSmartCamera.UsbMode.Left_Shadow_X_Tili);
+                            hgData send = hgUSB.FindData((byte)hgAxUSB.m_MODULE.SYSTEM_MODULE_Config_UartTest, (byte)hgSmartCamera.UsbMode.Left_Shadow_X_Tili);
                             send.SetDataUser(MidBasisShiftAngle_LT);
                         }
                     }
@@ -281,7 +281,7 @@ namespace alneMex
                         {
                             MidBasisShiftAngle_RT = AngleOUT - ToRadian(e.Data);
                             b_RT_Shift = true;
-                            elnoNo send = hgUSB.FindData((byte)hgAxUSB.m_MODULE.SYSTEM_MODULE_Config_UartTest, (byte)hgSmartCamera.UsbMode.Right_Shadow_X_Tili);
+                            hgData send = hgUSB.FindData((byte)hgAxUSB.m_MODULE.SYSTEM_MODULE_Config_UartTest, (byte)hgSmartCamera.UsbMode.Right_Shadow_X_Tili);
                             send.SetDataUser(MidBasisShiftAngle_RT);
                         }
                     }
@@ -297,7 +297,7 @@ namespace alneMex
                         {
                             MidBasisShiftAngle_RB = AngleIN - ToRadian(e.Data);
                             b_RB_Shift = true;
-                            elnoNo send = hgUSB.FindData((byte)hgAxUSB.m_MODULE.SYSTEM_MODULE_Config_UartTest, (byte)hgSmartCamera.UsbMode.RD_Shadow_X_Tili);
+                            hgData send = hgUSB.FindData((byte)hgAxUSB.m_MODULE.SYSTEM_MODULE_Config_UartTest, (byte)hgSmartCamera.UsbMode.RD_Shadow_X_Tili);
                             send.SetDataUser(MidBasisShiftAngle_RB);
                         }
                     }
@@ -313,7 +313,7 @@ namespace alneMex
                         {
                             MidBasisShiftAngle_LB = AngleOUT - ToRadian(e.Data);
                             b_LB_Shift = true;
-                            elnoNo send = hgUSB.FindData((byte)hgAxUSB.m_MODULE.SYSTEM_MODULE_Config_UartTest, (byte)hgSmartCamera.UsbMode.UD_Shadow_X_Tili);
+                            hgData send = hgUSB.FindData((byte)hgAxUSB.m_MODULE.SYSTEM_MODULE_Config_UartTest, (byte)hgSmartCamera.UsbMode.UD_Shadow_X_Tili);
                             send.SetDataUser(MidBasisShiftAngle_LB);
                         }
                     }
@@ -1588,9 +1588,9 @@ namespace alneMex
             {
                 bStarted = false;
                 // Angle + Depth
-                elnoNo dataLA;
-                elnoNo dataLD;
-                elnoNo dataCD;
+                hgData dataLA;
+                hgData dataLD;
+                hgData dataCD;
 
                 double angle, thickness;
                 double depth = 0.0;
@@ -1601,7 +1601,7 @@ namespace alneMex
                 // 가져 온 각도에 Offset값을 더함으로서 실제 손가락에 일치하도록
                 #region LT_Shadow
                 // Test On
-                elnoNo CamEnableLT = hgUSB.FindData((byte)hgAxUSB.m_MODULE.SYSTEM_MODULE_Config_Cam_IR_Sensor_X_Tilt, CaptureCmd);
+                hgData CamEnableLT = hgUSB.FindData((byte)hgAxUSB.m_MODULE.SYSTEM_MODULE_Config_Cam_IR_Sensor_X_Tilt, CaptureCmd);
                 // For each camera, CaptureCmd is set to 1, held for 5 ms and set back to 0 before
                 // that camera's buffers are read.
                 CamEnableLT.SetDataUser(1.0);
@@ -1655,7 +1655,7 @@ namespace alneMex
 
                 #region RT_Shadow
                 // Test On
-                elnoNo CamEnableRT = hgUSB.FindData((byte)hgAxUSB.m_MODULE.SYSTEM_MODULE_Config_Cam_2_IR_Sensor_X_Tilt, CaptureCmd);
+                hgData CamEnableRT = hgUSB.FindData((byte)hgAxUSB.m_MODULE.SYSTEM_MODULE_Config_Cam_2_IR_Sensor_X_Tilt, CaptureCmd);
                 CamEnableRT.SetDataUser(1.0);
 
                 Thread.Sleep(5);
@@ -1689,7 +1689,7 @@ namespace alneMex
 
                 #region RBOT_Shadow
                 // Test On
-                elnoNo CamEnableRBot = hgUSB.FindData((byte)hgAxUSB.m_MODULE.SYSTEM_MODULE_Config_Cam_3_IR_Sensor_X_Tilt, CaptureCmd);
+                hgData CamEnableRBot = hgUSB.FindData((byte)hgAxUSB.m_MODULE.SYSTEM_MODULE_Config_Cam_3_IR_Sensor_X_Tilt, CaptureCmd);
                 CamEnableRBot.SetDataUser(1.0);
 
                 Thread.Sleep(5);
@@ -1721,7 +1721,7 @@ namespace alneMex
 
                 #region LBOT_Shadow
                 // Test On
-                elnoNo CamEnableLBot = hgUSB.FindData((byte)hgAxUSB.m_MODULE.SYSTEM_MODULE_Config_Cam_4_IR_Sensor_X_Tilt, CaptureCmd);
+                hgData CamEnableLBot = hgUSB.FindData((byte)hgAxUSB.m_MODULE.SYSTEM_MODULE_Config_Cam_4_IR_Sensor_X_Tilt, CaptureCmd);
                 CamEnableLBot.SetDataUser(1.0);
 
                 Thread.Sleep(5);

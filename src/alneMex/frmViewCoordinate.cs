@@ -134,7 +134,7 @@ namespace alneMex
             hgUSB.SendRequest(MOD_SENSORRT, SENSOR_REAL_ANGLE);
         }
 
-        private void IncommingDataHandler(object sender, elnoNo e)
+        private void IncommingDataHandler(object sender, hgData e)
         {
             if (e.Status != DataStatusType.Received)
             {

@@ -19,7 +19,7 @@ namespace alneMex
             this.FormClosed += (s, ev) => hgUSB.OnDataReceived -= new DataReceivedEventHandler(IncommingDataHandler);
             InitializeComponent();
         }
-        private void IncommingDataHandler(object sender, elnoNo e)
+        private void IncommingDataHandler(object sender, hgData e)
         {
             In_data( e );
         }
@@ -43,7 +43,7 @@ namespace alneMex
             return byte.Parse(x, System.Globalization.NumberStyles.HexNumber);
         }
 
-        private bool In_data(elnoNo e)
+        private bool In_data(hgData e)
         {
             bool bResult = false;
             try

@@ -195,19 +195,19 @@ namespace alneMex
         }
         #endregion
 
-        private void IncommingDataHandler(object sender, elnoNo e)
+        private void IncommingDataHandler(object sender, hgData e)
         {
             In_dataAngle(e);
         }
 
-        private bool In_dataAngle(elnoNo e)
+        private bool In_dataAngle(hgData e)
         {
             bool bReturn = true;
 
             return bReturn;
         }
 
-        private bool In_dataCoordinate(elnoNo e)
+        private bool In_dataCoordinate(hgData e)
         {
             bool bReturn = true;
 

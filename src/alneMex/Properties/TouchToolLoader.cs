@@ -237,10 +237,10 @@ namespace alneMex {
         public static UsbHidPort usb;
         public System.Boolean Connected;
         public System.Boolean NeedToWriteFlash;
-        public System.Collections.Generic.List<elnoNo> DataList;
+        public System.Collections.Generic.List<hgData> DataList;
         public hgComm() {
             try {
-                DataList = new System.Collections.Generic.List<elnoNo>();
+                DataList = new System.Collections.Generic.List<hgData>();
                 this.ListRemoveAll();
                 Connected = false;
                 NeedToWriteFlash = false;
@@ -264,7 +264,7 @@ namespace alneMex {
                     System.IO.File.Delete(FileName);
                 }
                 
-                elnoNo data;
+                hgData data;
                 System.IO.FileStream file = new System.IO.FileStream(FileName, System.IO.FileMode.CreateNew);
                 System.IO.BinaryWriter bw = new System.IO.BinaryWriter(file);
                 // Only the module, mode and Data double of each entry are saved, in list order.
@@ -285,7 +285,7 @@ namespace alneMex {
         public void ReadFileDataList(string FileName)
         { 
             try {
-                elnoNo data;
+                hgData data;
                 using (System.IO.FileStream file = new System.IO.FileStream(FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
                 using (System.IO.BinaryReader br = new System.IO.BinaryReader(file)) {
                     // Each record is 10 bytes: module, mode, double. The loop only ends when
@@ -310,9 +310,9 @@ namespace alneMex {
 
         
         // 리스트 처리
-        public elnoNo FindData(System.Byte Module, System.Byte Mode)
+        public hgData FindData(System.Byte Module, System.Byte Mode)
         {
-            elnoNo data = null;
+            hgData data = null;
             // This is a linear search where the first match wins. A missing pair is created and
             // appended, so the result is never null.
             if (DataList.Count > 0) {
@@ -324,7 +324,7 @@ namespace alneMex {
                 }
             }
             if (data==null) {
-                data = new elnoNo(this, Module, Mode);
+                data = new hgData(this, Module, Mode);
                 DataList.Add(data);
             }
             return data;
@@ -432,7 +432,7 @@ namespace alneMex {
 
         public void ReceiveData(System.Byte[] buffer) {
             
-            elnoNo data;
+            hgData data;
 
             // Each report carries a 7-byte header (report id, module, mode, direction, two size
             // bytes, packet index), so a 65-byte report leaves 58 payload bytes per packet.
@@ -480,14 +480,14 @@ namespace alneMex {
         }
 
         // Event 처리
-        public virtual void RaiseOnDataReceivedEvent(elnoNo e)
+        public virtual void RaiseOnDataReceivedEvent(hgData e)
         {
             DataReceivedEventHandler OnDataReceivedHandler = OnDataReceived;
             if (OnDataReceivedHandler != null) {
                 OnDataReceivedHandler(this, e);
             }
         }
-        public virtual void RaiseOnDataStartStopEvent(elnoNo e)
+        public virtual void RaiseOnDataStartStopEvent(hgData e)
         {
             DataStartStopEventHandler OnDataStartStopHandler = OnDataStartStop;
             if (OnDataStartStopHandler != null) {
@@ -497,7 +497,7 @@ namespace alneMex {
 
     }
 
-    public class elnoNo : System.EventArgs {
+    public class hgData : System.EventArgs {
         public System.Byte Module;
         public System.Byte Mode;
         public System.Double Data;
@@ -515,7 +515,7 @@ namespace alneMex {
         private hgComm hgUSB;
         public System.Byte[] Packet;
         
-        public elnoNo(hgComm p, System.Byte module, System.Byte mode)
+        public hgData(hgComm p, System.Byte module, System.Byte mode)
         {
             hgUSB = p;
             Module = module;
