@@ -270,7 +270,7 @@ namespace alneMex
             {
                 // A sample counts as the mask (the reference pixel) when its distance lies within
                 // 0.1 of PuckCornerLength_LP. If several match, the last one in the list wins.
-                dx = (double)LP[i].mm - this.PuckCornerLength_LP;
+                dx = LP[i].mm - this.PuckCornerLength_LP;
                 if (dx>-0.1 && dx<0.1)   // it is mask
                 {
                     LP_Mask = LP[i].pixel;
@@ -280,7 +280,7 @@ namespace alneMex
                 // pixel) is radians per pixel; for example, 0.6 rad over 300 pixels gives 0.002.
                 if (LP[i].rad_y > MaxAngleLP)
                 {
-                    MaxAngleLP = (double)LP[i].rad_y;
+                    MaxAngleLP = LP[i].rad_y;
                     PixelLPatMaxAngle = LP[i].pixel;
                 }
             }
@@ -288,7 +288,7 @@ namespace alneMex
             // here, or for LM, RP or RM below, and sets already computed for earlier sensors stay
             // updated.
             if(LPmaskflag)
-                D_DPP_LP = (double)MaxAngleLP / (PixelLPatMaxAngle - LP_Mask);
+                D_DPP_LP = MaxAngleLP / (PixelLPatMaxAngle - LP_Mask);
             else
                 return -1;
             for (i = 0; i < 8; i++)
@@ -316,7 +316,7 @@ namespace alneMex
 
             for (i = 0; i < LM.Count; i++)
             {
-                dx = (double)LM[i].mm - this.PuckCornerLength_LM;
+                dx = LM[i].mm - this.PuckCornerLength_LM;
                 if (dx > -0.1 && dx < 0.1)   // it is mask
                 {
                     LM_Mask = LM[i].pixel;
@@ -331,7 +331,7 @@ namespace alneMex
                 }
             }
             if(LMmaskflag)
-                D_DPP_LM = ((double)MinAngleLM * (-1)) / (LM_Mask - PixelLMatMinAngle);
+                D_DPP_LM = (MinAngleLM * (-1)) / (LM_Mask - PixelLMatMinAngle);
             else
                 return -1;
             for (i = 0; i < 8; i++)
@@ -352,7 +352,7 @@ namespace alneMex
 
             for (i = 0; i < RP.Count; i++)
             {
-                dx = (double)RP[i].mm - this.PuckCornerLength_RP;
+                dx = RP[i].mm - this.PuckCornerLength_RP;
                 if (dx > -0.1 && dx < 0.1)   // it is mask
                 {
                     RP_Mask = RP[i].pixel;
@@ -360,12 +360,12 @@ namespace alneMex
                 }
                 if (RP[i].rad_y > MaxAngleRP)
                 {
-                    MaxAngleRP = (double)RP[i].rad_y;
+                    MaxAngleRP = RP[i].rad_y;
                     PixelRPatMaxAngle = RP[i].pixel;
                 }
             }
             if(RPmaskflag)
-                D_DPP_RP = (double)MaxAngleRP / (PixelRPatMaxAngle - RP_Mask);
+                D_DPP_RP = MaxAngleRP / (PixelRPatMaxAngle - RP_Mask);
             else
                 return -1;
             for (i = 0; i < 8; i++)
@@ -386,7 +386,7 @@ namespace alneMex
 
             for (i = 0; i < RM.Count; i++)
             {
-                dx = (double)RM[i].mm - this.PuckCornerLength_RM;
+                dx = RM[i].mm - this.PuckCornerLength_RM;
                 if (dx > -0.1 && dx < 0.1)   // it is mask
                 {
                     RM_Mask = RM[i].pixel;
@@ -399,7 +399,7 @@ namespace alneMex
                 }
             }
             if(RMmaskflag)
-                D_DPP_RM = ((double)MinAngleRM * (-1)) / (RM_Mask - PixelRMatMinAngle);
+                D_DPP_RM = (MinAngleRM * (-1)) / (RM_Mask - PixelRMatMinAngle);
             else
                 return -1;
             for (i = 0; i < 8; i++)
@@ -542,7 +542,7 @@ namespace alneMex
             // Radians per pixel from the 0-to-45 degree span. For example, 0.7854 rad / (900 -
             // 500) pixels = 0.0019635.
             if(LPmaskflag)
-                D_DPP_LP = DegreeToRadian(45) / ((double)PixelLPatMaxAngle - (double)CenterPixelLP);
+                D_DPP_LP = DegreeToRadian(45) / (PixelLPatMaxAngle - CenterPixelLP);
             else
                 return -1;
             for (i = 0; i < 8; i++)
@@ -582,7 +582,7 @@ namespace alneMex
             // 45 degrees over (center - pixel at -45), which stays positive when the -45 pixel is
             // lower than the center.
             if(LMmaskflag)
-                D_DPP_LM = DegreeToRadian(45) / ((double)CenterPixelLM - (double)MinAngleLM);
+                D_DPP_LM = DegreeToRadian(45) / (CenterPixelLM - MinAngleLM);
             else
                 return -1;
             for (i = 0; i < 8; i++)
@@ -920,7 +920,7 @@ namespace alneMex
             // For example, 45 degrees at pixel 820 and 0 degrees at pixel 400 give 0.7854/420 =
             // 0.00187 rad per pixel.
             if(RPmaskflag)
-                D_DPP_RP = DegreeToRadian(45) / ((double)PixelRPatMaxAngle - (double)CenterPixelRP);
+                D_DPP_RP = DegreeToRadian(45) / (PixelRPatMaxAngle - CenterPixelRP);
             else
                 return -1;
             for (i = 0; i < 8; i++)
@@ -956,7 +956,7 @@ namespace alneMex
             }
             // RM, like LM, is scaled from the -45 degree side.
             if(RMmaskflag)
-                D_DPP_RM = DegreeToRadian(45) / ((double)CenterPixelRM - (double)MinAngleRM);
+                D_DPP_RM = DegreeToRadian(45) / (CenterPixelRM - MinAngleRM);
             else
                 return -1;
             for (i = 0; i < 8; i++)

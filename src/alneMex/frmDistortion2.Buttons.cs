@@ -223,27 +223,27 @@ namespace alneMex
             // Requests items 92 through 112 of the selected camera. These cover the Mk, CnPixel
             // and Pk values and every cubic and sixth-degree coefficient that the senders below
             // write.
-            hgUSB.SendRequest((byte)CamDataModule, 92);
-            hgUSB.SendRequest((byte)CamDataModule, 93);
-            hgUSB.SendRequest((byte)CamDataModule, 94);
-            hgUSB.SendRequest((byte)CamDataModule, 95);
-            hgUSB.SendRequest((byte)CamDataModule, 96);
-            hgUSB.SendRequest((byte)CamDataModule, 97);
-            hgUSB.SendRequest((byte)CamDataModule, 98);
-            hgUSB.SendRequest((byte)CamDataModule, 99);
-            hgUSB.SendRequest((byte)CamDataModule, 100);
-            hgUSB.SendRequest((byte)CamDataModule, 101);
-            hgUSB.SendRequest((byte)CamDataModule, 102);
-            hgUSB.SendRequest((byte)CamDataModule, 103);
-            hgUSB.SendRequest((byte)CamDataModule, 104);
-            hgUSB.SendRequest((byte)CamDataModule, 105);
-            hgUSB.SendRequest((byte)CamDataModule, 106);
-            hgUSB.SendRequest((byte)CamDataModule, 107);
-            hgUSB.SendRequest((byte)CamDataModule, 108);
-            hgUSB.SendRequest((byte)CamDataModule, 109);
-            hgUSB.SendRequest((byte)CamDataModule, 110);
-            hgUSB.SendRequest((byte)CamDataModule, 111);
-            hgUSB.SendRequest((byte)CamDataModule, 112);
+            hgUSB.SendRequest(CamDataModule, 92);
+            hgUSB.SendRequest(CamDataModule, 93);
+            hgUSB.SendRequest(CamDataModule, 94);
+            hgUSB.SendRequest(CamDataModule, 95);
+            hgUSB.SendRequest(CamDataModule, 96);
+            hgUSB.SendRequest(CamDataModule, 97);
+            hgUSB.SendRequest(CamDataModule, 98);
+            hgUSB.SendRequest(CamDataModule, 99);
+            hgUSB.SendRequest(CamDataModule, 100);
+            hgUSB.SendRequest(CamDataModule, 101);
+            hgUSB.SendRequest(CamDataModule, 102);
+            hgUSB.SendRequest(CamDataModule, 103);
+            hgUSB.SendRequest(CamDataModule, 104);
+            hgUSB.SendRequest(CamDataModule, 105);
+            hgUSB.SendRequest(CamDataModule, 106);
+            hgUSB.SendRequest(CamDataModule, 107);
+            hgUSB.SendRequest(CamDataModule, 108);
+            hgUSB.SendRequest(CamDataModule, 109);
+            hgUSB.SendRequest(CamDataModule, 110);
+            hgUSB.SendRequest(CamDataModule, 111);
+            hgUSB.SendRequest(CamDataModule, 112);
 
             enable_dataGridView2(false);
         }

@@ -301,19 +301,19 @@ namespace alneMex
                 if (double.TryParse(strTemp, out dTemp))
                 {
                     aa = hgUSB.FindData(0xF0, 0x41);
-                    aa.SetDataUser((double)dTemp);
+                    aa.SetDataUser(dTemp);
 
                     aa = hgUSB.FindData(0xF5, 0x41);
-                    aa.SetDataUser((double)dTemp);
+                    aa.SetDataUser(dTemp);
 
                     aa = hgUSB.FindData(0xF6, 0x41);
-                    aa.SetDataUser((double)dTemp);
+                    aa.SetDataUser(dTemp);
 
                     aa = hgUSB.FindData(0xF7, 0x41);
-                    aa.SetDataUser((double)dTemp);
+                    aa.SetDataUser(dTemp);
 
                     aa = hgUSB.FindData(0xF8, 0x41);
-                    aa.SetDataUser((double)dTemp);
+                    aa.SetDataUser(dTemp);
                 }
 
             }
@@ -552,31 +552,31 @@ namespace alneMex
                 if (double.TryParse(strTemp, out dTemp))
                 {
                     aa = hgUSB.FindData(0xF0, 0x41);
-                    aa.SetDataUser((double)dTemp);
+                    aa.SetDataUser(dTemp);
                 }
 
                 if (double.TryParse(strTemp.Trim() + "1", out dTemp))
                 {
                     aa = hgUSB.FindData(0xF5, 0x41);
-                    aa.SetDataUser((double)dTemp);
+                    aa.SetDataUser(dTemp);
                 }
 
                 if (double.TryParse(strTemp.Trim() + "2", out dTemp))
                 {
                     aa = hgUSB.FindData(0xF6, 0x41);
-                    aa.SetDataUser((double)dTemp);
+                    aa.SetDataUser(dTemp);
                 }
 
                 if (double.TryParse(strTemp.Trim() + "3", out dTemp))
                 {
                     aa = hgUSB.FindData(0xF7, 0x41);
-                    aa.SetDataUser((double)dTemp);
+                    aa.SetDataUser(dTemp);
                 }
 
                 if (double.TryParse(strTemp.Trim() + "4", out dTemp))
                 {
                     aa = hgUSB.FindData(0xF8, 0x41);
-                    aa.SetDataUser((double)dTemp);
+                    aa.SetDataUser(dTemp);
                 }
 
             }

@@ -180,14 +180,13 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bLT) {
 														if (e.Status == DataStatusType.Received) {
-																// The double cast suggests Data is not already
-																// double. Decimal conversion of a double outside
+																// Decimal conversion of a double outside
 																// Decimal's range throws OverflowException.
 																// SetNumericUpDownInvoke's handling of values beyond
 																// the control's range is not shown here.
-																SetNumericUpDownInvoke(numCtRate, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numCtRate, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numCtRate, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numCtRate, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -201,10 +200,10 @@ namespace alneMex
 																// on every matching packet, including ones that skip
 																// the update. A RequestSent echo always updates.
 																if (EXP_temp_cnt <= 1) {
-																		SetNumericUpDownInvoke(numEXPO, (Decimal)(double)e.Data, Color.Green);
+																		SetNumericUpDownInvoke(numEXPO, (Decimal)e.Data, Color.Green);
 																}
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numEXPO, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numEXPO, (Decimal)e.Data, Color.Blue);
 														}
 														// Both lines run for either status, so a matching
 														// packet always sets the flag and clears the
@@ -221,10 +220,10 @@ namespace alneMex
 																// Same counter gate as exposure, using
 																// GAIN_temp_cnt.
 																if (GAIN_temp_cnt <= 1) {
-																		SetNumericUpDownInvoke(numGAIN, (Decimal)(double)e.Data, Color.Green);
+																		SetNumericUpDownInvoke(numGAIN, (Decimal)e.Data, Color.Green);
 																}
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numGAIN, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numGAIN, (Decimal)e.Data, Color.Blue);
 														}
 														GAIN_bool = true;
 														GAIN_temp_cnt = 0;
@@ -237,10 +236,10 @@ namespace alneMex
 														if (e.Status == DataStatusType.Received) {
 																// Same counter gate, using XStart_temp_cnt.
 																if (XStart_temp_cnt <= 1) {
-																		SetNumericUpDownInvoke(numXStart, (Decimal)(double)e.Data, Color.Green);
+																		SetNumericUpDownInvoke(numXStart, (Decimal)e.Data, Color.Green);
 																}
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numXStart, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numXStart, (Decimal)e.Data, Color.Blue);
 														}
 														XStart_bool = true;
 														XStart_temp_cnt = 0;
@@ -253,10 +252,10 @@ namespace alneMex
 														if (e.Status == DataStatusType.Received) {
 																// Same counter gate, using YStart_temp_cnt.
 																if (YStart_temp_cnt <= 1) {
-																		SetNumericUpDownInvoke(numYStart, (Decimal)(double)e.Data, Color.Green);
+																		SetNumericUpDownInvoke(numYStart, (Decimal)e.Data, Color.Green);
 																}
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numYStart, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numYStart, (Decimal)e.Data, Color.Blue);
 														}
 														YStart_bool = true;
 														YStart_temp_cnt = 0;
@@ -269,9 +268,9 @@ namespace alneMex
 														if (e.Status == DataStatusType.Received) {
 																// Resolution, blanking, AGC and contrast rate have
 																// no counter gate. Every confirmed value is shown.
-																SetNumericUpDownInvoke(numXRESOL, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numXRESOL, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numXRESOL, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numXRESOL, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -280,9 +279,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bLT) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numYRESOL, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numYRESOL, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numYRESOL, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numYRESOL, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -291,9 +290,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bLT) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numHBLANK, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numHBLANK, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numHBLANK, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numHBLANK, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -302,9 +301,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bLT) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numVBLANK, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numVBLANK, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numVBLANK, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numVBLANK, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -313,9 +312,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bLT) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numAGC, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numAGC, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numAGC, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numAGC, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -327,9 +326,9 @@ namespace alneMex
 																// Each camera has its own shift-angle control. Even
 																// so, the write is still gated on this camera being
 																// the only one selected.
-																SetNumericUpDownInvoke(numLT_SHIFT_ANGLE, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numLT_SHIFT_ANGLE, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numLT_SHIFT_ANGLE, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numLT_SHIFT_ANGLE, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -365,9 +364,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bRT) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numCtRate, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numCtRate, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numCtRate, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numCtRate, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -377,10 +376,10 @@ namespace alneMex
 												if (bRT) {
 														if (e.Status == DataStatusType.Received) {
 																if (EXP_temp_cnt <= 1) {
-																		SetNumericUpDownInvoke(numEXPO, (Decimal)(double)e.Data, Color.Green);
+																		SetNumericUpDownInvoke(numEXPO, (Decimal)e.Data, Color.Green);
 																}
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numEXPO, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numEXPO, (Decimal)e.Data, Color.Blue);
 														}
 														EXP_bool = true;
 														EXP_temp_cnt = 0;
@@ -392,10 +391,10 @@ namespace alneMex
 												if (bRT) {
 														if (e.Status == DataStatusType.Received) {
 																if (GAIN_temp_cnt <= 1) {
-																		SetNumericUpDownInvoke(numGAIN, (Decimal)(double)e.Data, Color.Green);
+																		SetNumericUpDownInvoke(numGAIN, (Decimal)e.Data, Color.Green);
 																}
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numGAIN, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numGAIN, (Decimal)e.Data, Color.Blue);
 														}
 														GAIN_bool = true;
 														GAIN_temp_cnt = 0;
@@ -408,10 +407,10 @@ namespace alneMex
 												if (bRT) {
 														if (e.Status == DataStatusType.Received) {
 																if (XStart_temp_cnt <= 1) {
-																		SetNumericUpDownInvoke(numXStart, (Decimal)(double)e.Data, Color.Green);
+																		SetNumericUpDownInvoke(numXStart, (Decimal)e.Data, Color.Green);
 																}
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numXStart, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numXStart, (Decimal)e.Data, Color.Blue);
 														}
 														XStart_bool = true;
 														XStart_temp_cnt = 0;
@@ -423,10 +422,10 @@ namespace alneMex
 												if (bRT) {
 														if (e.Status == DataStatusType.Received) {
 																if (YStart_temp_cnt <= 1) {
-																		SetNumericUpDownInvoke(numYStart, (Decimal)(double)e.Data, Color.Green);
+																		SetNumericUpDownInvoke(numYStart, (Decimal)e.Data, Color.Green);
 																}
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numYStart, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numYStart, (Decimal)e.Data, Color.Blue);
 														}
 														YStart_bool = true;
 														YStart_temp_cnt = 0;
@@ -437,9 +436,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bRT) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numXRESOL, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numXRESOL, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numXRESOL, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numXRESOL, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -448,9 +447,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bRT) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numYRESOL, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numYRESOL, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numYRESOL, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numYRESOL, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -459,9 +458,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bRT) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numHBLANK, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numHBLANK, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numHBLANK, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numHBLANK, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -470,9 +469,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bRT) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numVBLANK, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numVBLANK, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numVBLANK, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numVBLANK, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -481,9 +480,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bRT) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numAGC, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numAGC, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numAGC, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numAGC, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -492,9 +491,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bRT) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numRT_SHIFT_ANGLE, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numRT_SHIFT_ANGLE, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numRT_SHIFT_ANGLE, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numRT_SHIFT_ANGLE, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -530,9 +529,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bRB) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numCtRate, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numCtRate, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numCtRate, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numCtRate, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -542,10 +541,10 @@ namespace alneMex
 												if (bRB) {
 														if (e.Status == DataStatusType.Received) {
 																if (EXP_temp_cnt <= 1) {
-																		SetNumericUpDownInvoke(numEXPO, (Decimal)(double)e.Data, Color.Green);
+																		SetNumericUpDownInvoke(numEXPO, (Decimal)e.Data, Color.Green);
 																}
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numEXPO, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numEXPO, (Decimal)e.Data, Color.Blue);
 														}
 														EXP_bool = true;
 														EXP_temp_cnt = 0;
@@ -557,10 +556,10 @@ namespace alneMex
 												if (bRB) {
 														if (e.Status == DataStatusType.Received) {
 																if (GAIN_temp_cnt <= 1) {
-																		SetNumericUpDownInvoke(numGAIN, (Decimal)(double)e.Data, Color.Green);
+																		SetNumericUpDownInvoke(numGAIN, (Decimal)e.Data, Color.Green);
 																}
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numGAIN, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numGAIN, (Decimal)e.Data, Color.Blue);
 														}
 														GAIN_bool = true;
 														GAIN_temp_cnt = 0;
@@ -573,10 +572,10 @@ namespace alneMex
 												if (bRB) {
 														if (e.Status == DataStatusType.Received) {
 																if (XStart_temp_cnt <= 1) {
-																		SetNumericUpDownInvoke(numXStart, (Decimal)(double)e.Data, Color.Green);
+																		SetNumericUpDownInvoke(numXStart, (Decimal)e.Data, Color.Green);
 																}
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numXStart, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numXStart, (Decimal)e.Data, Color.Blue);
 														}
 														XStart_bool = true;
 														XStart_temp_cnt = 0;
@@ -588,10 +587,10 @@ namespace alneMex
 												if (bRB) {
 														if (e.Status == DataStatusType.Received) {
 																if (YStart_temp_cnt <= 1) {
-																		SetNumericUpDownInvoke(numYStart, (Decimal)(double)e.Data, Color.Green);
+																		SetNumericUpDownInvoke(numYStart, (Decimal)e.Data, Color.Green);
 																}
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numYStart, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numYStart, (Decimal)e.Data, Color.Blue);
 														}
 														YStart_bool = true;
 														YStart_temp_cnt = 0;
@@ -602,9 +601,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bRB) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numXRESOL, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numXRESOL, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numXRESOL, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numXRESOL, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -613,9 +612,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bRB) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numYRESOL, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numYRESOL, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numYRESOL, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numYRESOL, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -624,9 +623,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bRB) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numHBLANK, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numHBLANK, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numHBLANK, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numHBLANK, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -635,9 +634,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bRB) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numVBLANK, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numVBLANK, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numVBLANK, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numVBLANK, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -646,9 +645,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bRB) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numAGC, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numAGC, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numAGC, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numAGC, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -657,9 +656,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bRB) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numRB_SHIFT_ANGLE, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numRB_SHIFT_ANGLE, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numRB_SHIFT_ANGLE, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numRB_SHIFT_ANGLE, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -694,9 +693,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bLB) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numCtRate, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numCtRate, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numCtRate, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numCtRate, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -707,10 +706,10 @@ namespace alneMex
 												if (bLB) {
 														if (e.Status == DataStatusType.Received) {
 																if (EXP_temp_cnt <= 1) {
-																		SetNumericUpDownInvoke(numEXPO, (Decimal)(double)e.Data, Color.Green);
+																		SetNumericUpDownInvoke(numEXPO, (Decimal)e.Data, Color.Green);
 																}
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numEXPO, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numEXPO, (Decimal)e.Data, Color.Blue);
 														}
 														EXP_bool = true;
 														EXP_temp_cnt = 0;
@@ -722,10 +721,10 @@ namespace alneMex
 												if (bLB) {
 														if (e.Status == DataStatusType.Received) {
 																if (GAIN_temp_cnt <= 1) {
-																		SetNumericUpDownInvoke(numGAIN, (Decimal)(double)e.Data, Color.Green);
+																		SetNumericUpDownInvoke(numGAIN, (Decimal)e.Data, Color.Green);
 																}
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numGAIN, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numGAIN, (Decimal)e.Data, Color.Blue);
 														}
 														// The order is reversed from the other cameras, but
 														// both assignments still run together, so the result
@@ -741,10 +740,10 @@ namespace alneMex
 												if (bLB) {
 														if (e.Status == DataStatusType.Received) {
 																if (XStart_temp_cnt <= 1) {
-																		SetNumericUpDownInvoke(numXStart, (Decimal)(double)e.Data, Color.Green);
+																		SetNumericUpDownInvoke(numXStart, (Decimal)e.Data, Color.Green);
 																}
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numXStart, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numXStart, (Decimal)e.Data, Color.Blue);
 														}
 														XStart_bool = true;
 														XStart_temp_cnt = 0;
@@ -756,10 +755,10 @@ namespace alneMex
 												if (bLB) {
 														if (e.Status == DataStatusType.Received) {
 																if (YStart_temp_cnt <= 1) {
-																		SetNumericUpDownInvoke(numYStart, (Decimal)(double)e.Data, Color.Green);
+																		SetNumericUpDownInvoke(numYStart, (Decimal)e.Data, Color.Green);
 																}
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numYStart, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numYStart, (Decimal)e.Data, Color.Blue);
 														}
 														YStart_bool = true;
 														YStart_temp_cnt = 0;
@@ -770,9 +769,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bLB) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numXRESOL, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numXRESOL, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numXRESOL, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numXRESOL, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -781,9 +780,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bLB) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numYRESOL, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numYRESOL, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numYRESOL, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numYRESOL, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -792,9 +791,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bLB) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numHBLANK, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numHBLANK, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numHBLANK, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numHBLANK, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -803,9 +802,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bLB) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numVBLANK, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numVBLANK, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numVBLANK, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numVBLANK, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -814,9 +813,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bLB) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numAGC, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numAGC, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numAGC, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numAGC, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}
@@ -825,9 +824,9 @@ namespace alneMex
 										if (CheckOnlyOneCamera()) {
 												if (bLB) {
 														if (e.Status == DataStatusType.Received) {
-																SetNumericUpDownInvoke(numLB_SHIFT_ANGLE, (Decimal)(double)e.Data, Color.Green);
+																SetNumericUpDownInvoke(numLB_SHIFT_ANGLE, (Decimal)e.Data, Color.Green);
 														} else if (e.Status == DataStatusType.RequestSent) {
-																SetNumericUpDownInvoke(numLB_SHIFT_ANGLE, (Decimal)(double)e.Data, Color.Blue);
+																SetNumericUpDownInvoke(numLB_SHIFT_ANGLE, (Decimal)e.Data, Color.Blue);
 														}
 												}
 										}

@@ -349,9 +349,7 @@ namespace alneMex
                     {
                         if (num > tmpDF.LongData[index])
                         {
-                            // The cast to byte keeps only the low 8 bits. Comparisons are
-                            // therefore only correct while the LongData values stay within 0..255.
-                            num = (byte)tmpDF.LongData[index];
+                            num = tmpDF.LongData[index];
                             num2 = index;
                             flag = true;
                         }
@@ -391,7 +389,7 @@ namespace alneMex
                     {
                         if (num > tmpDF.LongData[index])
                         {
-                            num = (byte)tmpDF.LongData[index];
+                            num = tmpDF.LongData[index];
                             num2 = index;
                             flag = true;
                         }
@@ -1123,23 +1121,23 @@ namespace alneMex
             hgData data = this.hgUSB.FindData(240, 0x42);
             if (data.Status == DataStatusType.Received)
             {
-                filterName = (string) (filterName + data.Data.ToString());
+                filterName = filterName + data.Data.ToString();
             }
             else
             {
-                filterName = (string) (filterName + "Not_Found");
+                filterName = filterName + "Not_Found";
             }
-            filterName = (string) (filterName + ")_Inch(");
+            filterName = filterName + ")_Inch(";
             data = this.hgUSB.FindData(240, 0x9e);
             if (data.Status == DataStatusType.Received)
             {
-                filterName = (string) (filterName + data.Data.ToString());
+                filterName = filterName + data.Data.ToString();
             }
             else
             {
-                filterName = (string) (filterName + "Not_Found");
+                filterName = filterName + "Not_Found";
             }
-            filterName = (string) (filterName + ")_");
+            filterName = filterName + ")_";
             data = this.hgUSB.FindData(240, 0x41);
             string str = "SN(";
             if (data.Status == DataStatusType.Received)
@@ -1150,14 +1148,14 @@ namespace alneMex
             {
                 str = (string) (str + "Not_Found");
             }
-            filterName = (string) (filterName + str);
-            filterName = (string) (filterName + ")_");
+            filterName = filterName + str;
+            filterName = filterName + ")_";
             // Date and time are read separately, so a save made right at midnight can mix two
             // different days.
-            filterName = (string) (filterName + "Date(" + DateTime.Now.ToString("yyMMdd"));
-            filterName = (string) (filterName + ")_");
-            filterName = (string) (filterName + "Time(" + DateTime.Now.ToString("HHmm"));
-            filterName = (string) (filterName + ")");
+            filterName = filterName + "Date(" + DateTime.Now.ToString("yyMMdd");
+            filterName = filterName + ")_";
+            filterName = filterName + "Time(" + DateTime.Now.ToString("HHmm");
+            filterName = filterName + ")";
             // Every corner with DF and CT is requested so the file has fresh traces. FD is left as
             // it was, so its columns may be stale or "0".
             this.bLT = true;

@@ -556,7 +556,7 @@ namespace alneMex
 
                 // Set Screen V_Width, V_Height
                 v_width = 1.0;
-                v_height = (double)diff_h / (double)diff_w;
+                v_height = diff_h / diff_w;
                 v_ratio = (double)800 / v_width;
 
                 // Set Parameters
@@ -803,13 +803,13 @@ namespace alneMex
             {
                 SolidBrush gray = new SolidBrush(Color.FromArgb(100, Color.LightGray));
                 Pen p = new Pen(Color.Black);
-                PointF pfp1 = new PointF((float)((double)x1 * v_ratio), (float)((double)y1 * v_ratio));
-                PointF pfp2 = new PointF((float)((double)x2 * v_ratio), (float)((double)y2 * v_ratio));
-                PointF pfp3 = new PointF((float)((double)x3 * v_ratio), (float)((double)y3 * v_ratio));
+                PointF pfp1 = new PointF((float)(x1 * v_ratio), (float)(y1 * v_ratio));
+                PointF pfp2 = new PointF((float)(x2 * v_ratio), (float)(y2 * v_ratio));
+                PointF pfp3 = new PointF((float)(x3 * v_ratio), (float)(y3 * v_ratio));
                 PointF[] pfp = { pfp1, pfp2, pfp3 };
                 g.FillPolygon(gray, pfp);
-                g.DrawLine(p, (float)((double)x1 * v_ratio), (float)((double)y1 * v_ratio), (float)((double)x2 * v_ratio), (float)((double)y2 * v_ratio));
-                g.DrawLine(p, (float)((double)x1 * v_ratio), (float)((double)y1 * v_ratio), (float)((double)x3 * v_ratio), (float)((double)y3 * v_ratio));
+                g.DrawLine(p, (float)(x1 * v_ratio), (float)(y1 * v_ratio), (float)(x2 * v_ratio), (float)(y2 * v_ratio));
+                g.DrawLine(p, (float)(x1 * v_ratio), (float)(y1 * v_ratio), (float)(x3 * v_ratio), (float)(y3 * v_ratio));
             }
             catch
             {
@@ -1101,7 +1101,7 @@ namespace alneMex
                             A = Math.Tan(ToRadian(90.0 - c4.Shadows[h].Angle));
                             B = Math.Tan(ToRadian(c3.Shadows[i].Angle));
                             PossibleFingers[PossibleFingerDetectIndex].x = v_width / (A / B + 1.0);
-                            PossibleFingers[PossibleFingerDetectIndex].y = -1.0 * (PossibleFingers[PossibleFingerDetectIndex].x * A - (double)v_height);
+                            PossibleFingers[PossibleFingerDetectIndex].y = -1.0 * (PossibleFingers[PossibleFingerDetectIndex].x * A - v_height);
                             PossibleFingers[PossibleFingerDetectIndex].c4_index = h;
                             PossibleFingers[PossibleFingerDetectIndex].c3_index = i;
                             if (c1.CheckInRange(PossibleFingers[PossibleFingerDetectIndex].x, PossibleFingers[PossibleFingerDetectIndex].y) &&

@@ -80,9 +80,9 @@ namespace alneMex {
                 // LongData is not written.
                 for (System.Int32 i = 0; i < DataList.Count; i++) {
                     data=DataList[i];
-                    bw.Write((System.Byte)data.Module);
-                    bw.Write((System.Byte)data.Mode);
-                    bw.Write((System.Double)data.Data);
+                    bw.Write(data.Module);
+                    bw.Write(data.Mode);
+                    bw.Write(data.Data);
                 }
                 bw.Close();
                 file.Close();
@@ -268,7 +268,7 @@ namespace alneMex {
                 data.Status = DataStatusType.Error;
             }
             else {
-                System.Int32 DataStartIndexOfReceiveBuffer = (System.Int32)7;
+                System.Int32 DataStartIndexOfReceiveBuffer = 7;
 
                 // The payload holds at most one packet's worth, so only the last packet is
                 // shorter. With 58-byte packets and a 100-byte total, index 0 copies 58 bytes and
@@ -276,7 +276,7 @@ namespace alneMex {
                 if ((ReceiveSizeToSend - (ReceivePacketIndex * SendPacketSize)) > SendPacketSize) {
                     data.SetDataMicom(ReceiveModule, ReceiveMode, ReceiveSizeToSend,
                                         ReceivePacketIndex, SendPacketSize,
-                                        buffer, (System.Byte)DataStartIndexOfReceiveBuffer, (System.Byte)SendPacketSize);
+                                        buffer, (System.Byte)DataStartIndexOfReceiveBuffer, SendPacketSize);
                 }
                 else {
                     data.SetDataMicom(ReceiveModule, ReceiveMode, ReceiveSizeToSend,
@@ -353,7 +353,7 @@ namespace alneMex {
                     // of the same size overwrites the previous contents in place.
                     if (DataTotalSize != LongDataLen) {
                         LongData = new System.Byte[DataTotalSize];
-                        Packet = new System.Byte[(System.Int32)(7 + DataTotalSize)];
+                        Packet = new System.Byte[7 + DataTotalSize];
                     }
                     LongDataLen = DataTotalSize;
                     for (System.Int32 i = 0; i < bufferLength; i++) {

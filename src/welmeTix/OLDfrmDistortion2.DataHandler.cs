@@ -138,7 +138,7 @@ namespace welmeTix
             {
                 switch (args.data[1])
                 {
-                    case (byte)USB_COMMAND.usb_cmd_electric_focus_FA_LShiftAngle:
+                    case USB_COMMAND.usb_cmd_electric_focus_FA_LShiftAngle:
                         {
                             // ToSingle reads the four bytes in the machine's byte order, which is
                             // little-endian on Windows x86 and x64. The device must send floats in
@@ -149,7 +149,7 @@ namespace welmeTix
 
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_electric_focus_FA_RShiftAngle:
+                    case USB_COMMAND.usb_cmd_electric_focus_FA_RShiftAngle:
                         {
                             mRShift = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtRShiftAngle, mRShift.ToString(), Color.Green);
@@ -157,7 +157,7 @@ namespace welmeTix
 
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_electric_focus_FA_LShiftPixel:
+                    case USB_COMMAND.usb_cmd_electric_focus_FA_LShiftPixel:
                         {
                             mLShiftPixel = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtLShiftPixel, mLShiftPixel.ToString(), Color.Green);
@@ -165,7 +165,7 @@ namespace welmeTix
 
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_electric_focus_FA_RShiftPixel:
+                    case USB_COMMAND.usb_cmd_electric_focus_FA_RShiftPixel:
                         {
                             mRShiftPixel = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtRShiftPixel, mRShiftPixel.ToString(), Color.Green);
@@ -173,26 +173,26 @@ namespace welmeTix
 
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_electric_focus_FA_LensPixelBasis:
+                    case USB_COMMAND.usb_cmd_electric_focus_FA_LensPixelBasis:
                         {
                             mLLensPixelBasis = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtLLensPixelBasis, mLLensPixelBasis.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_electric_focus_FA_RLensPixelBasis:
+                    case USB_COMMAND.usb_cmd_electric_focus_FA_RLensPixelBasis:
                         {
                             mRLensPixelBasis = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtRLensPixelBasis, mRLensPixelBasis.ToString(), Color.Green);
                             break;
                         }
 
-                    case (byte)USB_COMMAND.usb_cmd_electric_focus_FA_LLensPixel:
+                    case USB_COMMAND.usb_cmd_electric_focus_FA_LLensPixel:
                         {
                             mLLensPixel = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtLLensPixel, mLLensPixel.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_electric_focus_FA_RLensPixel:
+                    case USB_COMMAND.usb_cmd_electric_focus_FA_RLensPixel:
                         {
                             mRLensPixel = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtRLensPixel, mRLensPixel.ToString(), Color.Green);
@@ -203,38 +203,38 @@ namespace welmeTix
                     //--------------------------------
                     // Distortion  DATA
                     //--------------------------------
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_Lcorner:
+                    case USB_COMMAND.usb_cmd_lens_cal_Lcorner:
                         {
                             mLeftUserCorner = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtLUserCorner, mLeftUserCorner.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_Lmk:
+                    case USB_COMMAND.usb_cmd_lens_cal_Lmk:
                         {
                             mLeftUserMK = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtLUserMK, mLeftUserMK.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_Lpk:
+                    case USB_COMMAND.usb_cmd_lens_cal_Lpk:
                         {
                             mLeftUserPK = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtLUserPK, mLeftUserPK.ToString(), Color.Green);
                             break;
                         }
 
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_Rcorner:
+                    case USB_COMMAND.usb_cmd_lens_cal_Rcorner:
                         {
                             mRightUserCorner = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtRUserCorner, mRightUserCorner.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_Rmk:
+                    case USB_COMMAND.usb_cmd_lens_cal_Rmk:
                         {
                             mRightUserMK = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtRUserMK, mRightUserMK.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_Rpk:
+                    case USB_COMMAND.usb_cmd_lens_cal_Rpk:
                         {
                             mRightUserPK = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtRUserPK, mRightUserPK.ToString(), Color.Green);
@@ -244,7 +244,7 @@ namespace welmeTix
                     // The four corner limits are only stored, never shown. Each one sets
                     // mCutEvent_flag, and nothing in this form clears it, so whatever reads the
                     // flag must reset it itself.
-                    case (byte)USB_COMMAND.usb_cmd_Corner_Lmin:
+                    case USB_COMMAND.usb_cmd_Corner_Lmin:
                         {
                             mLMin = BitConverter.ToUInt16(args.data, 3);
 
@@ -254,7 +254,7 @@ namespace welmeTix
                             break;
                         }
 
-                    case (byte)USB_COMMAND.usb_cmd_Corner_Lmax:
+                    case USB_COMMAND.usb_cmd_Corner_Lmax:
                         {
                             mLMax = BitConverter.ToUInt16(args.data, 3);
 
@@ -262,7 +262,7 @@ namespace welmeTix
                             break;
                         }
 
-                    case (byte)USB_COMMAND.usb_cmd_Corner_Rmin:
+                    case USB_COMMAND.usb_cmd_Corner_Rmin:
                         {
                             mRMin = BitConverter.ToUInt16(args.data, 3);
 
@@ -270,34 +270,34 @@ namespace welmeTix
                             break;
                         }
 
-                    case (byte)USB_COMMAND.usb_cmd_Corner_Rmax:
+                    case USB_COMMAND.usb_cmd_Corner_Rmax:
                         {
                             mRMax = BitConverter.ToUInt16(args.data, 3);
 
                             mCutEvent_flag = true;
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_Lens_LMicomFA_Shift:
+                    case USB_COMMAND.usb_cmd_Lens_LMicomFA_Shift:
                         {
                             mLMicomFA_Shift = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtLMicomFA_Shift, mLMicomFA_Shift.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_Lens_RMicomFA_Shift:
+                    case USB_COMMAND.usb_cmd_Lens_RMicomFA_Shift:
                         {
                             mRMicomFA_Shift = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtRMicomFA_Shift, mRMicomFA_Shift.ToString(), Color.Green);
                             break;
                         }
 
-                    case (byte)USB_COMMAND.usb_cmd_Corner_HSize:
+                    case USB_COMMAND.usb_cmd_Corner_HSize:
                         {
                             mHSize = BitConverter.ToUInt16(args.data, 3);
 
                             SetTextInvoke(txtHSize, mHSize.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_Corner_VSize:
+                    case USB_COMMAND.usb_cmd_Corner_VSize:
                         {
                             mVSize = BitConverter.ToUInt16(args.data, 3);
 
@@ -305,7 +305,7 @@ namespace welmeTix
                             break;
                         }
 
-                    case (byte)USB_COMMAND.Corner_Lspace:
+                    case USB_COMMAND.Corner_Lspace:
                         {
                             mLSpace = BitConverter.ToUInt16(args.data, 3);
 
@@ -313,7 +313,7 @@ namespace welmeTix
                             break;
                         }
 
-                    case (byte)USB_COMMAND.Corner_Rspace:
+                    case USB_COMMAND.Corner_Rspace:
                         {
                             mRSpace = BitConverter.ToUInt16(args.data, 3);
 
@@ -321,14 +321,14 @@ namespace welmeTix
                             break;
                         }
 
-                    case (byte)USB_COMMAND.Corner_Bspace:
+                    case USB_COMMAND.Corner_Bspace:
                         {
                             mBSpace = BitConverter.ToUInt16(args.data, 3);
 
                             SetTextInvoke(txtBSpace, mBSpace.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.Corner_Tspace:
+                    case USB_COMMAND.Corner_Tspace:
                         {
                             mTSpace = BitConverter.ToUInt16(args.data, 3);
 
@@ -336,7 +336,7 @@ namespace welmeTix
                             break;
                         }
 
-                    case (byte)USB_COMMAND.usb_cmd_LED_PCB_Focus_enable:
+                    case USB_COMMAND.usb_cmd_LED_PCB_Focus_enable:
                         {
                             mFocusEnable = BitConverter.ToUInt16(args.data, 3);
 
@@ -344,21 +344,21 @@ namespace welmeTix
                             break;
                         }
 
-                    case (byte)USB_COMMAND.usb_cmd_LED_PCB_Focus_distance:
+                    case USB_COMMAND.usb_cmd_LED_PCB_Focus_distance:
                         {
                             mFocusDistance = BitConverter.ToUInt16(args.data, 3);
 
                             SetTextInvoke(txtLEDFocusDistance, mFocusDistance.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_distortioncheck_raw_Lratio:
+                    case USB_COMMAND.usb_cmd_distortioncheck_raw_Lratio:
                         {
                             mLFocusRatio = BitConverter.ToSingle(args.data, 3);
 
                             SetTextInvoke(txtLFocusRatio, mLFocusRatio.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_distortioncheck_raw_Rratio:
+                    case USB_COMMAND.usb_cmd_distortioncheck_raw_Rratio:
                         {
                             mRFocusRatio = BitConverter.ToSingle(args.data, 3);
 
@@ -366,42 +366,42 @@ namespace welmeTix
                             break;
                         }
 
-                    case (byte)USB_COMMAND.usb_cmd_LEFT_MG6:
+                    case USB_COMMAND.usb_cmd_LEFT_MG6:
                         {
                             mLMG6 = BitConverter.ToSingle(args.data, 3);
 
                             SetTextInvoke(txtLMG6, mLMG6.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_LEFT_MG5:
+                    case USB_COMMAND.usb_cmd_LEFT_MG5:
                         {
                             mLMG5 = BitConverter.ToSingle(args.data, 3);
 
                             SetTextInvoke(txtLMG5, mLMG5.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_LEFT_MG4:
+                    case USB_COMMAND.usb_cmd_LEFT_MG4:
                         {
                             mLMG4 = BitConverter.ToSingle(args.data, 3);
 
                             SetTextInvoke(txtLMG4, mLMG4.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_LEFT_MG3:
+                    case USB_COMMAND.usb_cmd_LEFT_MG3:
                         {
                             mLMG3 = BitConverter.ToSingle(args.data, 3);
 
                             SetTextInvoke(txtLMG3, mLMG3.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_LEFT_MG2:
+                    case USB_COMMAND.usb_cmd_LEFT_MG2:
                         {
                             mLMG2 = BitConverter.ToSingle(args.data, 3);
 
                             SetTextInvoke(txtLMG2, mLMG2.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_LEFT_MG1:
+                    case USB_COMMAND.usb_cmd_LEFT_MG1:
                         {
                             mLMG1 = BitConverter.ToSingle(args.data, 3);
 
@@ -409,42 +409,42 @@ namespace welmeTix
                             break;
                         }
 
-                    case (byte)USB_COMMAND.usb_cmd_LEFT_PG6:
+                    case USB_COMMAND.usb_cmd_LEFT_PG6:
                         {
                             mLPG6 = BitConverter.ToSingle(args.data, 3);
 
                             SetTextInvoke(txtLPG6, mLPG6.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_LEFT_PG5:
+                    case USB_COMMAND.usb_cmd_LEFT_PG5:
                         {
                             mLPG5 = BitConverter.ToSingle(args.data, 3);
 
                             SetTextInvoke(txtLPG5, mLPG5.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_LEFT_PG4:
+                    case USB_COMMAND.usb_cmd_LEFT_PG4:
                         {
                             mLPG4 = BitConverter.ToSingle(args.data, 3);
 
                             SetTextInvoke(txtLPG4, mLPG4.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_LEFT_PG3:
+                    case USB_COMMAND.usb_cmd_LEFT_PG3:
                         {
                             mLPG3 = BitConverter.ToSingle(args.data, 3);
 
                             SetTextInvoke(txtLPG3, mLPG3.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_LEFT_PG2:
+                    case USB_COMMAND.usb_cmd_LEFT_PG2:
                         {
                             mLPG2 = BitConverter.ToSingle(args.data, 3);
 
                             SetTextInvoke(txtLPG2, mLPG2.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_LEFT_PG1:
+                    case USB_COMMAND.usb_cmd_LEFT_PG1:
                         {
                             mLPG1 = BitConverter.ToSingle(args.data, 3);
 
@@ -454,84 +454,84 @@ namespace welmeTix
 
 
 
-                    case (byte)USB_COMMAND.usb_cmd_RIGHT_MG6:
+                    case USB_COMMAND.usb_cmd_RIGHT_MG6:
                         {
                             mRMG6 = BitConverter.ToSingle(args.data, 3);
 
                             SetTextInvoke(txtRMG6, mRMG6.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_RIGHT_MG5:
+                    case USB_COMMAND.usb_cmd_RIGHT_MG5:
                         {
                             mRMG5 = BitConverter.ToSingle(args.data, 3);
 
                             SetTextInvoke(txtRMG5, mRMG5.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_RIGHT_MG4:
+                    case USB_COMMAND.usb_cmd_RIGHT_MG4:
                         {
                             mRMG4 = BitConverter.ToSingle(args.data, 3);
 
                             SetTextInvoke(txtRMG4, mRMG4.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_RIGHT_MG3:
+                    case USB_COMMAND.usb_cmd_RIGHT_MG3:
                         {
                             mRMG3 = BitConverter.ToSingle(args.data, 3);
 
                             SetTextInvoke(txtRMG3, mRMG3.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_RIGHT_MG2:
+                    case USB_COMMAND.usb_cmd_RIGHT_MG2:
                         {
                             mRMG2 = BitConverter.ToSingle(args.data, 3);
 
                             SetTextInvoke(txtRMG2, mRMG2.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_RIGHT_MG1:
+                    case USB_COMMAND.usb_cmd_RIGHT_MG1:
                         {
                             mRMG1 = BitConverter.ToSingle(args.data, 3);
 
                             SetTextInvoke(txtRMG1, mRMG1.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_RIGHT_PG6:
+                    case USB_COMMAND.usb_cmd_RIGHT_PG6:
                         {
                             mRPG6 = BitConverter.ToSingle(args.data, 3);
 
                             SetTextInvoke(txtRPG6, mRPG6.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_RIGHT_PG5:
+                    case USB_COMMAND.usb_cmd_RIGHT_PG5:
                         {
                             mRPG5 = BitConverter.ToSingle(args.data, 3);
 
                             SetTextInvoke(txtRPG5, mRPG5.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_RIGHT_PG4:
+                    case USB_COMMAND.usb_cmd_RIGHT_PG4:
                         {
                             mRPG4 = BitConverter.ToSingle(args.data, 3);
 
                             SetTextInvoke(txtRPG4, mRPG4.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_RIGHT_PG3:
+                    case USB_COMMAND.usb_cmd_RIGHT_PG3:
                         {
                             mRPG3 = BitConverter.ToSingle(args.data, 3);
 
                             SetTextInvoke(txtRPG3, mRPG3.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_RIGHT_PG2:
+                    case USB_COMMAND.usb_cmd_RIGHT_PG2:
                         {
                             mRPG2 = BitConverter.ToSingle(args.data, 3);
 
                             SetTextInvoke(txtRPG2, mRPG2.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_RIGHT_PG1:
+                    case USB_COMMAND.usb_cmd_RIGHT_PG1:
                         {
                             mRPG1 = BitConverter.ToSingle(args.data, 3);
 
@@ -539,7 +539,7 @@ namespace welmeTix
                             break;
                         }
 
-                    case (byte)USB_COMMAND.usb_cmd_switch_state_Test:
+                    case USB_COMMAND.usb_cmd_switch_state_Test:
                         {
                             // Any non-zero byte counts as ON. Only exactly 0 shows OFF.
                             if (args.data[3] != 0)
@@ -562,13 +562,13 @@ namespace welmeTix
                     // Left Lens
                     //==========================================
 
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_LCnPixel:
+                    case USB_COMMAND.usb_cmd_lens_cal_LCnPixel:
                         {
                             mLCnPixel = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtLCnPixel, mLCnPixel.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_LMX3:
+                    case USB_COMMAND.usb_cmd_lens_cal_LMX3:
                         {
                             // The coefficient numbered 3 is shown in the box lettered "a", 2 in
                             // "b" and 1 in "c". btnLMa, btnLMb and btnLMc send them back using the
@@ -577,43 +577,43 @@ namespace welmeTix
                             SetTextInvoke(txtLMa, mLMX3.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_LMX2:
+                    case USB_COMMAND.usb_cmd_lens_cal_LMX2:
                         {
                             mLMX2 = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtLMb, mLMX2.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_LMX1:
+                    case USB_COMMAND.usb_cmd_lens_cal_LMX1:
                         {
                             mLMX1 = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtLMc, mLMX1.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_LPX3:
+                    case USB_COMMAND.usb_cmd_lens_cal_LPX3:
                         {
                             mLPX3 = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtLPa, mLPX3.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_LPX2:
+                    case USB_COMMAND.usb_cmd_lens_cal_LPX2:
                         {
                             mLPX2 = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtLPb, mLPX2.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_LPX1:
+                    case USB_COMMAND.usb_cmd_lens_cal_LPX1:
                         {
                             mLPX1 = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtLPc, mLPX1.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_LMk:
+                    case USB_COMMAND.usb_cmd_lens_cal_LMk:
                         {
                             mLMk = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtLMk, mLMk.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_LPk:
+                    case USB_COMMAND.usb_cmd_lens_cal_LPk:
                         {
                             mLPk = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtLPk, mLPk.ToString(), Color.Green);
@@ -623,61 +623,61 @@ namespace welmeTix
                     //==========================================
                     // Right Lens
                     //==========================================
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_RCnPixel:
+                    case USB_COMMAND.usb_cmd_lens_cal_RCnPixel:
                         {
                             mRCnPixel = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtRCnPixel, mRCnPixel.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_RMX3:
+                    case USB_COMMAND.usb_cmd_lens_cal_RMX3:
                         {
                             mRMX3 = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtRMa, mRMX3.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_RMX2:
+                    case USB_COMMAND.usb_cmd_lens_cal_RMX2:
                         {
                             mRMX2 = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtRMb, mRMX2.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_RMX1:
+                    case USB_COMMAND.usb_cmd_lens_cal_RMX1:
                         {
                             mRMX1 = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtRMc, mRMX1.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_RPX3:
+                    case USB_COMMAND.usb_cmd_lens_cal_RPX3:
                         {
                             mRPX3 = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtRPa, mRPX3.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_RPX2:
+                    case USB_COMMAND.usb_cmd_lens_cal_RPX2:
                         {
                             mRPX2 = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtRPb, mRPX2.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_RPX1:
+                    case USB_COMMAND.usb_cmd_lens_cal_RPX1:
                         {
                             mRPX1 = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtRPc, mRPX1.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_RMk:
+                    case USB_COMMAND.usb_cmd_lens_cal_RMk:
                         {
                             mRMk = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtRMk, mRMk.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_RPk:
+                    case USB_COMMAND.usb_cmd_lens_cal_RPk:
                         {
                             mRPk = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtRPk, mRPk.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_XY_len:
+                    case USB_COMMAND.usb_cmd_lens_cal_XY_len:
                         {
                             // These lengths are only displayed, not kept in fields. The copy
                             // buttons later read them back from txtLP1, txtLP2, txtRP1 and txtRP2
@@ -691,7 +691,7 @@ namespace welmeTix
                             break;
                         }
 
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_LW_len:
+                    case USB_COMMAND.usb_cmd_lens_cal_LW_len:
                         {
                             // Unlike the XY lengths, both W values are kept in fields as well as
                             // displayed.
@@ -702,7 +702,7 @@ namespace welmeTix
                             SetTextInvoke(txtLW2, mLW2.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_RW_len:
+                    case USB_COMMAND.usb_cmd_lens_cal_RW_len:
                         {
                             mRW1 = BitConverter.ToSingle(args.data, 3);
                             mRW2 = BitConverter.ToSingle(args.data, 7);
@@ -711,7 +711,7 @@ namespace welmeTix
                             SetTextInvoke(txtRW2, mRW2.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_LP_len:
+                    case USB_COMMAND.usb_cmd_lens_cal_LP_len:
                         {
                             float temp1, temp2;
                             temp1 = BitConverter.ToSingle(args.data, 3);
@@ -721,7 +721,7 @@ namespace welmeTix
                             SetTextInvoke(txtLP2, temp2.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_RP_len:
+                    case USB_COMMAND.usb_cmd_lens_cal_RP_len:
                         {
                             float temp1, temp2;
                             temp1 = BitConverter.ToSingle(args.data, 3);
@@ -732,14 +732,14 @@ namespace welmeTix
                             break;
                         }
 
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_LMicomAngle:
+                    case USB_COMMAND.usb_cmd_lens_cal_LMicomAngle:
                         {
                             float fMicom;
                             fMicom = BitConverter.ToSingle(args.data, 3);
                             SetTextInvoke(txtLMicomAngle, fMicom.ToString(), Color.Green);
                             break;
                         }
-                    case (byte)USB_COMMAND.usb_cmd_lens_cal_RMicomAngle:
+                    case USB_COMMAND.usb_cmd_lens_cal_RMicomAngle:
                         {
                             float fMicom;
                             fMicom = BitConverter.ToSingle(args.data, 3);
@@ -749,7 +749,7 @@ namespace welmeTix
 
 
                     // The state is shown as a raw number, with no mapping to text.
-                    case (byte)USB_COMMAND.usb_cmd_distortion_state:
+                    case USB_COMMAND.usb_cmd_distortion_state:
                         {
                             mDistortionState = BitConverter.ToUInt16(args.data, 3);
                             SetTextInvoke(txtDistortionState, mDistortionState.ToString(), Color.Green);

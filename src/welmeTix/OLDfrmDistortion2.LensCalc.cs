@@ -450,7 +450,7 @@ namespace welmeTix {
                 // The positive sweep starts at 0.01 while old points start at the origin, so every
                 // curve is drawn from (0,0).
                 for (x = 0.01; x <= 1.5; x += 0.01) {
-                    y = (double)help.LPa * Math.Pow(x, 3) + (double)help.LPb * Math.Pow(x, 2) + (double)help.LPc * x;
+                    y = help.LPa * Math.Pow(x, 3) + help.LPb * Math.Pow(x, 2) + help.LPc * x;
                     // Y is negated because screen rows grow downward.
                     g.DrawLine(BluePen, (float)oldx * 156.25f + 250, (float)oldy * -156.25f + 250, (float)x * 156.25f + 250, (float)y * -156.25f + 250);
                     oldx = x;
@@ -461,7 +461,7 @@ namespace welmeTix {
                 oldy = 0;
                 // The negative half uses the M coefficients and sweeps from -0.01 down to -1.5.
                 for (x = -0.01; x >= -1.5; x -= 0.01) {
-                    y = (double)help.LMa * Math.Pow(x, 3) + (double)help.LMb * Math.Pow(x, 2) + (double)help.LMc * x;
+                    y = help.LMa * Math.Pow(x, 3) + help.LMb * Math.Pow(x, 2) + help.LMc * x;
                     g.DrawLine(BluePen, (float)oldx * 156.25f + 250, (float)oldy * -156.25f + 250, (float)x * 156.25f + 250, (float)y * -156.25f + 250);
                     oldx = x;
                     oldy = y;
@@ -471,7 +471,7 @@ namespace welmeTix {
                 oldx = 0;
                 oldy = 0;
                 for (x = 0.01; x <= 1.5; x += 0.01) {
-                    y = (double)help.RPa * Math.Pow(x, 3) + (double)help.RPb * Math.Pow(x, 2) + (double)help.RPc * x;
+                    y = help.RPa * Math.Pow(x, 3) + help.RPb * Math.Pow(x, 2) + help.RPc * x;
                     g.DrawLine(BluePen, (float)oldx * 156.25f + 250, (float)oldy * -156.25f + 250, (float)x * 156.25f + 250, (float)y * -156.25f + 250);
                     oldx = x;
                     oldy = y;
@@ -480,7 +480,7 @@ namespace welmeTix {
                 oldx = 0;
                 oldy = 0;
                 for (x = -0.01; x >= -1.5; x -= 0.01) {
-                    y = (double)help.RMa * Math.Pow(x, 3) + (double)help.RMb * Math.Pow(x, 2) + (double)help.RMc * x;
+                    y = help.RMa * Math.Pow(x, 3) + help.RMb * Math.Pow(x, 2) + help.RMc * x;
                     g.DrawLine(BluePen, (float)oldx * 156.25f + 250, (float)oldy * -156.25f + 250, (float)x * 156.25f + 250, (float)y * -156.25f + 250);
                     oldx = x;
                     oldy = y;
@@ -608,7 +608,7 @@ namespace welmeTix {
                 // not at the raw angle.
                 for (int i = 0; i < help.LP.Count; i++) {
                     x = help.LP[i].rad_x;
-                    x2 = (double)help.LPa * Math.Pow(x, 3) + (double)help.LPb * Math.Pow(x, 2) + (double)help.LPc * x;
+                    x2 = help.LPa * Math.Pow(x, 3) + help.LPb * Math.Pow(x, 2) + help.LPc * x;
                     y2 = help.LP6a * Math.Pow(x2, 6) + help.LP6b * Math.Pow(x2, 5) + help.LP6c * Math.Pow(x2, 4) + help.LP6d * Math.Pow(x2, 3) + help.LP6e * Math.Pow(x2, 2) + help.LP6f * Math.Pow(x2, 1);
                     y2 *= 300;
 
@@ -617,7 +617,7 @@ namespace welmeTix {
 
                 for (int i = 0; i < help.LM.Count; i++) {
                     x = help.LM[i].rad_x;
-                    x2 = (double)help.LMa * Math.Pow(x, 3) + (double)help.LMb * Math.Pow(x, 2) + (double)help.LMc * x;
+                    x2 = help.LMa * Math.Pow(x, 3) + help.LMb * Math.Pow(x, 2) + help.LMc * x;
                     y2 = help.LM6a * Math.Pow(x2, 6) + help.LM6b * Math.Pow(x2, 5) + help.LM6c * Math.Pow(x2, 4) + help.LM6d * Math.Pow(x2, 3) + help.LM6e * Math.Pow(x2, 2) + help.LM6f * Math.Pow(x2, 1);
                     y2 *= 300;
 
@@ -628,7 +628,7 @@ namespace welmeTix {
 
                 for (int i = 0; i < help.RP.Count; i++) {
                     x = help.RP[i].rad_x;
-                    x2 = (double)help.RPa * Math.Pow(x, 3) + (double)help.RPb * Math.Pow(x, 2) + (double)help.RPc * x;
+                    x2 = help.RPa * Math.Pow(x, 3) + help.RPb * Math.Pow(x, 2) + help.RPc * x;
                     y2 = help.RP6a * Math.Pow(x2, 6) + help.RP6b * Math.Pow(x2, 5) + help.RP6c * Math.Pow(x2, 4) + help.RP6d * Math.Pow(x2, 3) + help.RP6e * Math.Pow(x2, 2) + help.RP6f * Math.Pow(x2, 1);
                     y2 *= 300;
 
@@ -637,7 +637,7 @@ namespace welmeTix {
 
                 for (int i = 0; i < help.RM.Count; i++) {
                     x = help.RM[i].rad_x;
-                    x2 = (double)help.RMa * Math.Pow(x, 3) + (double)help.RMb * Math.Pow(x, 2) + (double)help.RMc * x;
+                    x2 = help.RMa * Math.Pow(x, 3) + help.RMb * Math.Pow(x, 2) + help.RMc * x;
                     y2 = help.RM6a * Math.Pow(x2, 6) + help.RM6b * Math.Pow(x2, 5) + help.RM6c * Math.Pow(x2, 4) + help.RM6d * Math.Pow(x2, 3) + help.RM6e * Math.Pow(x2, 2) + help.RM6f * Math.Pow(x2, 1);
                     y2 *= 300;
 

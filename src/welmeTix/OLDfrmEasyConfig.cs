@@ -362,7 +362,7 @@ namespace welmeTix
 				// catch below drops it. Commands not listed here are ignored.
 				switch(args.data[1])
 				{
-					case (byte)InputCommand.READ_foreDelayh:
+					case InputCommand.READ_foreDelayh:
 						if (!gbForcedDelay.Enabled)
 						{
 							SetGroupBoxInvoke(gbForcedDelay, true);
@@ -372,7 +372,7 @@ namespace welmeTix
 						mForcedDelay = BitConverter.ToUInt32(args.data, 3);
 						SetTextInvoke(txtForcedDelay, mForcedDelay.ToString(), Color.Green); 
 						break;
-					case  (byte)InputCommand.READ_filterUse:
+					case  InputCommand.READ_filterUse:
 						if (args.data[3] != 0)
 						{
 							mFilterUse = true;
@@ -386,7 +386,7 @@ namespace welmeTix
 						// therefore writes the same value back to the device.
 						checkBoxFilterUse.Checked = mFilterUse;
 						break; 										
-					case  (byte)InputCommand.READ_filterAuto:
+					case  InputCommand.READ_filterAuto:
 						if (args.data[3] != 0)
 						{
 							mFilterAuto = true;
@@ -397,7 +397,7 @@ namespace welmeTix
 						}
 						checkBoxAutoFilterUse.Checked = mFilterAuto;
 						break; 										
-					case (byte)InputCommand.READ_filterManualValue:
+					case InputCommand.READ_filterManualValue:
 						if (!gbCoordinateFilter.Enabled)
 						{
 							SetGroupBoxInvoke(gbCoordinateFilter, true);
@@ -410,10 +410,10 @@ namespace welmeTix
 						// separators.
 						SetTextInvoke(txtFilterManualValue, mFilterManualValue.ToString("n5"), Color.Green);
 						break; 										
-					case (byte)InputCommand.READ_firmVerMain:
+					case InputCommand.READ_firmVerMain:
 						mFirmVerMain = BitConverter.ToUInt32(args.data, 3);
 						break;	
-					case  (byte)InputCommand.READ_SerialCon:
+					case  InputCommand.READ_SerialCon:
 						if (args.data[3] != 0)
 						{
 							mSerial = true;
@@ -424,7 +424,7 @@ namespace welmeTix
 						}
 						checkBoxSerial.Checked = mSerial;
 						break; 					
-					case  (byte)InputCommand.READ_USB:
+					case  InputCommand.READ_USB:
 						if (args.data[3] != 0)
 						{
 							mUSB = true;
@@ -435,7 +435,7 @@ namespace welmeTix
 						}
 						checkBoxUSB.Checked = mUSB;
 						break; 										
-					case  (byte)InputCommand.READ_buzzerEnable:
+					case  InputCommand.READ_buzzerEnable:
 						if (args.data[3] != 0)
 						{
 							mBuzzer = true;
@@ -446,7 +446,7 @@ namespace welmeTix
 						}
 						checkBoxBuzzer.Checked = mBuzzer;
 						break; 	
-					case  (byte)InputCommand.READ_ledEnable:
+					case  InputCommand.READ_ledEnable:
 						if (args.data[3] != 0)
 						{
 							mLED = true;
@@ -457,27 +457,27 @@ namespace welmeTix
 						}
 						checkBoxLED.Checked = mLED;
 						break; 	
-					case (byte)InputCommand.READ_releaseCenterArea:
+					case InputCommand.READ_releaseCenterArea:
 						mRightClickArea = BitConverter.ToSingle(args.data, 3);
 						SetTextInvoke(txtRightClickArea, mRightClickArea.ToString(), Color.Green);
 						break; 										 	
-					case (byte)InputCommand.READ_releaseCenterTime:
+					case InputCommand.READ_releaseCenterTime:
 						mRightClickTime = BitConverter.ToUInt16(args.data, 3);
 						SetTextInvoke(txtRightClickTime, mRightClickTime.ToString(), Color.Green);
 						break; 										
-					case (byte)InputCommand.READ_dbclickCenterArea:
+					case InputCommand.READ_dbclickCenterArea:
 						mDoubleClickArea = BitConverter.ToSingle(args.data, 3);
 						SetTextInvoke(txtDoubleClickArea, mDoubleClickArea.ToString(), Color.Green);
 						break; 										
-					case (byte)InputCommand.READ_dbclickCenterTime:
+					case InputCommand.READ_dbclickCenterTime:
 						mDoubleClickTime = BitConverter.ToUInt16(args.data, 3);
 						SetTextInvoke(txtDoubleClickTime, mDoubleClickTime.ToString(), Color.Green);
 						break; 										
-					case (byte)InputCommand.READ_wheelSpeed:
+					case InputCommand.READ_wheelSpeed:
 						mWheelSpeed = BitConverter.ToUInt16(args.data, 3);
 						SetTextInvoke(txtWheelSpeed, mWheelSpeed.ToString(), Color.Green);
 						break; 										
-					case (byte)InputCommand.READ_2TouchMode:
+					case InputCommand.READ_2TouchMode:
 						m2TouchMode = BitConverter.ToUInt16(args.data, 3);
 						SetRadioButtonInvoke(radioButtonWheel, true);
 						if (m2TouchMode == 1) // wheel
@@ -579,7 +579,7 @@ namespace welmeTix
 		/// </summary>
 		private void btnSaveNow_Click(object sender, System.EventArgs e)
 		{
-			RequestData( (byte)InputCommand.SAVE_SAVE_NOW);
+			RequestData( InputCommand.SAVE_SAVE_NOW);
 		}
 		
 		private void btnRightClickArea_Click(object sender, System.EventArgs e)
@@ -590,7 +590,7 @@ namespace welmeTix
 				// value out of range throws. The stored value, the device and the text's colour
 				// are then left unchanged.
 				mRightClickArea = Single.Parse(txtRightClickArea.Text, System.Globalization.NumberStyles.Number);
-				SendDataSingle((byte)InputCommand.WRITE_releaseCenterAreaf, BitConverter.GetBytes(mRightClickArea));
+				SendDataSingle(InputCommand.WRITE_releaseCenterAreaf, BitConverter.GetBytes(mRightClickArea));
 				txtRightClickArea.ForeColor = Color.Blue;
 				DisplayTrackBarsAgain();
 			}
@@ -607,7 +607,7 @@ namespace welmeTix
 				// UInt16.Parse rejects negatives and anything over 65535. Values above 250 are
 				// sent, but the slider cannot show them and keeps its old position.
 				mRightClickTime = UInt16.Parse(txtRightClickTime.Text, System.Globalization.NumberStyles.Number);
-				SendDataUInt16((byte)InputCommand.WRITE_releaseCenterTimeI, BitConverter.GetBytes(mRightClickTime));
+				SendDataUInt16(InputCommand.WRITE_releaseCenterTimeI, BitConverter.GetBytes(mRightClickTime));
 				txtRightClickTime.ForeColor = Color.Blue;
 				DisplayTrackBarsAgain();
 			}
@@ -627,7 +627,7 @@ namespace welmeTix
 			try
 			{
 				mDoubleClickArea = Single.Parse(txtDoubleClickArea.Text, System.Globalization.NumberStyles.Number);
-				SendDataSingle((byte)InputCommand.WRITE_dbclickCenterAreaf, BitConverter.GetBytes(mDoubleClickArea));
+				SendDataSingle(InputCommand.WRITE_dbclickCenterAreaf, BitConverter.GetBytes(mDoubleClickArea));
 				txtDoubleClickArea.ForeColor = Color.Blue;
 				DisplayTrackBarsAgain();
 			}
@@ -642,7 +642,7 @@ namespace welmeTix
 			try
 			{
 				mDoubleClickTime = UInt16.Parse(txtDoubleClickTime.Text, System.Globalization.NumberStyles.Number);
-				SendDataUInt16((byte)InputCommand.WRITE_dbclickCenterTimeI, BitConverter.GetBytes(mDoubleClickTime));
+				SendDataUInt16(InputCommand.WRITE_dbclickCenterTimeI, BitConverter.GetBytes(mDoubleClickTime));
 				txtDoubleClickTime.ForeColor = Color.Blue;
 				DisplayTrackBarsAgain();
 			}
@@ -653,55 +653,55 @@ namespace welmeTix
 		private void trackBarRCA_ValueChanged(object sender, System.EventArgs e)
 		{
 			// Inverse of the scaling in DisplayTrackBarsAgain: bar value 40 gives 0.004.
-			mRightClickArea = (float)(trackBarRCA.Value/10000f);
+			mRightClickArea = trackBarRCA.Value/10000f;
 			SetTextInvoke(txtRightClickArea, mRightClickArea.ToString(), Color.Red);
-			SendDataSingle((byte)InputCommand.WRITE_releaseCenterAreaf, BitConverter.GetBytes(mRightClickArea));
+			SendDataSingle(InputCommand.WRITE_releaseCenterAreaf, BitConverter.GetBytes(mRightClickArea));
 		}
 
 		private void trackBarRCT_ValueChanged(object sender, System.EventArgs e)
 		{
 			mRightClickTime = (UInt16)(trackBarRCT.Value);
 			SetTextInvoke(txtRightClickTime, mRightClickTime.ToString(), Color.Red);
-			SendDataUInt16((byte)InputCommand.WRITE_releaseCenterTimeI, BitConverter.GetBytes(mRightClickTime));
+			SendDataUInt16(InputCommand.WRITE_releaseCenterTimeI, BitConverter.GetBytes(mRightClickTime));
 		}
 
 		private void trackBarDCA_ValueChanged(object sender, System.EventArgs e)
 		{
-			mDoubleClickArea = (float)(trackBarDCA.Value/10000f);
+			mDoubleClickArea = trackBarDCA.Value/10000f;
 			SetTextInvoke(txtDoubleClickArea, mDoubleClickArea.ToString(), Color.Red);
-			SendDataSingle((byte)InputCommand.WRITE_dbclickCenterAreaf, BitConverter.GetBytes(mDoubleClickArea));
+			SendDataSingle(InputCommand.WRITE_dbclickCenterAreaf, BitConverter.GetBytes(mDoubleClickArea));
 		}
 
 		private void trackBarDCT_ValueChanged(object sender, System.EventArgs e)
 		{
 			mDoubleClickTime = (UInt16)(trackBarDCT.Value);
 			SetTextInvoke(txtDoubleClickTime, mDoubleClickTime.ToString(), Color.Red);
-			SendDataUInt16((byte)InputCommand.WRITE_dbclickCenterTimeI, BitConverter.GetBytes(mDoubleClickTime));
+			SendDataUInt16(InputCommand.WRITE_dbclickCenterTimeI, BitConverter.GetBytes(mDoubleClickTime));
 		}
 
 		private void checkBoxUSB_CheckedChanged(object sender, System.EventArgs e)
 		{
 			mUSB = checkBoxUSB.Checked;
-			SendDataBoolean((byte)InputCommand.WRITE_USB, mUSB);
+			SendDataBoolean(InputCommand.WRITE_USB, mUSB);
 		}
 
 		private void checkBoxBuzzer_CheckedChanged(object sender, System.EventArgs e)
 		{
 			mBuzzer = checkBoxBuzzer.Checked;
-			SendDataBoolean((byte)InputCommand.WRITE_buzzerEnable, mBuzzer);
+			SendDataBoolean(InputCommand.WRITE_buzzerEnable, mBuzzer);
 		}
 
 		private void checkBoxLED_CheckedChanged(object sender, System.EventArgs e)
 		{
 			mLED = checkBoxLED.Checked;
-			SendDataBoolean((byte)InputCommand.WRITE_ledEnable, mLED);
+			SendDataBoolean(InputCommand.WRITE_ledEnable, mLED);
 		}
 
 		private void trackBarWI_ValueChanged(object sender, System.EventArgs e)
 		{
 			mWheelSpeed = (UInt16)(trackBarWI.Value);
 			SetTextInvoke(txtWheelSpeed, mWheelSpeed.ToString(), Color.Red);
-			SendDataUInt16((byte)InputCommand.WRITE_wheelSpeed, BitConverter.GetBytes(mWheelSpeed));
+			SendDataUInt16(InputCommand.WRITE_wheelSpeed, BitConverter.GetBytes(mWheelSpeed));
 		}
 
 		private void frmEasyConfig_Activated(object sender, System.EventArgs e)
@@ -750,22 +750,22 @@ namespace welmeTix
 		{
 			checkBoxSerial.Checked = false;
 			mSerial = checkBoxSerial.Checked;
-			SendDataBoolean((byte)InputCommand.WRITE_SerialCon, mSerial);
+			SendDataBoolean(InputCommand.WRITE_SerialCon, mSerial);
 			checkBoxUSB.Checked = true;
 			mUSB = checkBoxUSB.Checked;
-			SendDataBoolean((byte)InputCommand.WRITE_USB, mUSB);
+			SendDataBoolean(InputCommand.WRITE_USB, mUSB);
 			checkBoxBuzzer.Checked = false;
 			mBuzzer = checkBoxBuzzer.Checked;
-			SendDataBoolean((byte)InputCommand.WRITE_buzzerEnable, mBuzzer);
+			SendDataBoolean(InputCommand.WRITE_buzzerEnable, mBuzzer);
 			checkBoxLED.Checked = false;
 			mLED = checkBoxLED.Checked;
-			SendDataBoolean((byte)InputCommand.WRITE_ledEnable, mLED);
+			SendDataBoolean(InputCommand.WRITE_ledEnable, mLED);
 
 			// Setting Checked on a radio button does not raise Click, so the mode is sent
 			// explicitly here.
 			radioButtonNone.Checked = true;
 			m2TouchMode = 0;
-			SendDataUInt16((byte)InputCommand.WRITE_2TouchMode, BitConverter.GetBytes(m2TouchMode));
+			SendDataUInt16(InputCommand.WRITE_2TouchMode, BitConverter.GetBytes(m2TouchMode));
 
 			try
 			{				
@@ -797,20 +797,20 @@ namespace welmeTix
 		{
 			// Every reply lands in OnDataRecieved, which updates the matching field and control.
 			// Nothing here waits for the answers.
-			RequestData((byte)InputCommand.READ_foreDelayh);
-			RequestData((byte)InputCommand.READ_filterUse);
-			RequestData((byte)InputCommand.READ_filterManualValue);
-			RequestData((byte)InputCommand.READ_SerialCon);
-			RequestData((byte)InputCommand.READ_USB);
-			RequestData((byte)InputCommand.READ_buzzerEnable);
-			RequestData((byte)InputCommand.READ_ledEnable);
-			RequestData((byte)InputCommand.READ_releaseCenterArea);
-			RequestData((byte)InputCommand.READ_releaseCenterTime);
-			RequestData((byte)InputCommand.READ_wheelSpeed);
-			RequestData((byte)InputCommand.READ_dbclickCenterArea);
-			RequestData((byte)InputCommand.READ_dbclickCenterTime);
-			RequestData((byte)InputCommand.READ_2TouchMode);
-			RequestData((byte)InputCommand.READ_filterAuto);
+			RequestData(InputCommand.READ_foreDelayh);
+			RequestData(InputCommand.READ_filterUse);
+			RequestData(InputCommand.READ_filterManualValue);
+			RequestData(InputCommand.READ_SerialCon);
+			RequestData(InputCommand.READ_USB);
+			RequestData(InputCommand.READ_buzzerEnable);
+			RequestData(InputCommand.READ_ledEnable);
+			RequestData(InputCommand.READ_releaseCenterArea);
+			RequestData(InputCommand.READ_releaseCenterTime);
+			RequestData(InputCommand.READ_wheelSpeed);
+			RequestData(InputCommand.READ_dbclickCenterArea);
+			RequestData(InputCommand.READ_dbclickCenterTime);
+			RequestData(InputCommand.READ_2TouchMode);
+			RequestData(InputCommand.READ_filterAuto);
 
 		}
 
@@ -819,7 +819,7 @@ namespace welmeTix
 			try
 			{
 				mWheelSpeed = UInt16.Parse(txtWheelSpeed.Text, System.Globalization.NumberStyles.Number);
-				SendDataUInt16((byte)InputCommand.WRITE_wheelSpeed, BitConverter.GetBytes(mWheelSpeed));
+				SendDataUInt16(InputCommand.WRITE_wheelSpeed, BitConverter.GetBytes(mWheelSpeed));
 				txtWheelSpeed.ForeColor = Color.Blue;
 				DisplayTrackBarsAgain();
 			}
@@ -833,19 +833,19 @@ namespace welmeTix
 			// The radio buttons have AutoCheck off, so a click only sends the mode. The checked
 			// mark changes only when a READ_2TouchMode reply arrives or Default sets it.
 			m2TouchMode = 0;
-			SendDataUInt16((byte)InputCommand.WRITE_2TouchMode, BitConverter.GetBytes(m2TouchMode));
+			SendDataUInt16(InputCommand.WRITE_2TouchMode, BitConverter.GetBytes(m2TouchMode));
 		}
 
 		private void radioButtonWheel_Click(object sender, System.EventArgs e)
 		{
 			m2TouchMode = 1;
-			SendDataUInt16((byte)InputCommand.WRITE_2TouchMode, BitConverter.GetBytes(m2TouchMode));
+			SendDataUInt16(InputCommand.WRITE_2TouchMode, BitConverter.GetBytes(m2TouchMode));
 		}
 
 		private void radioButtonRightClick_Click(object sender, System.EventArgs e)
 		{
 			m2TouchMode = 2;
-			SendDataUInt16((byte)InputCommand.WRITE_2TouchMode, BitConverter.GetBytes(m2TouchMode));
+			SendDataUInt16(InputCommand.WRITE_2TouchMode, BitConverter.GetBytes(m2TouchMode));
 		}
 
 		private void btnFilterManualValue_Click(object sender, System.EventArgs e)
@@ -853,7 +853,7 @@ namespace welmeTix
 			try
 			{
 				mFilterManualValue = Single.Parse(txtFilterManualValue.Text, System.Globalization.NumberStyles.Number);
-				SendDataSingle((byte)InputCommand.WRITE_filterManualValue, BitConverter.GetBytes(mFilterManualValue));
+				SendDataSingle(InputCommand.WRITE_filterManualValue, BitConverter.GetBytes(mFilterManualValue));
 				txtFilterManualValue.ForeColor = Color.Blue;
 				DisplayTrackBarsAgain();
 			}
@@ -865,7 +865,7 @@ namespace welmeTix
 		private void checkBoxFilterUse_CheckedChanged(object sender, System.EventArgs e)
 		{
 			mFilterUse = checkBoxFilterUse.Checked;
-			SendDataBoolean((byte)InputCommand.WRITE_filterUse, mFilterUse);
+			SendDataBoolean(InputCommand.WRITE_filterUse, mFilterUse);
 		}
 
 		private void trackBarFilterManualValue_ValueChanged(object sender, System.EventArgs e)
@@ -873,7 +873,7 @@ namespace welmeTix
 			// Bar value 10 gives 0.0001.
 			mFilterManualValue = (float)(trackBarFilterManualValue.Value)/100000f;
 			SetTextInvoke(txtFilterManualValue, mFilterManualValue.ToString("n5"), Color.Red);
-			SendDataSingle((byte)InputCommand.WRITE_filterManualValue, BitConverter.GetBytes(mFilterManualValue));
+			SendDataSingle(InputCommand.WRITE_filterManualValue, BitConverter.GetBytes(mFilterManualValue));
 		}
 
 		private void trackBarForcedDelay_ValueChanged(object sender, System.EventArgs e)
@@ -881,19 +881,19 @@ namespace welmeTix
 			// The bar's range is 0..20000, so the cast never sees a negative value.
 			mForcedDelay = (UInt32)(trackBarForcedDelay.Value);
 			SetTextInvoke(txtForcedDelay, mForcedDelay.ToString(), Color.Red);
-			SendDataUInt32((byte)InputCommand.WRITE_foreDelayh, BitConverter.GetBytes(mForcedDelay));
+			SendDataUInt32(InputCommand.WRITE_foreDelayh, BitConverter.GetBytes(mForcedDelay));
 		}
 
 		private void checkBoxSerial_CheckedChanged(object sender, System.EventArgs e)
 		{
 			mSerial = checkBoxSerial.Checked;
-			SendDataBoolean((byte)InputCommand.WRITE_SerialCon, mSerial);
+			SendDataBoolean(InputCommand.WRITE_SerialCon, mSerial);
 		}
 
 		private void checkBoxAutoFilterUse_CheckedChanged(object sender, System.EventArgs e)
 		{
 			mFilterAuto = checkBoxAutoFilterUse.Checked;
-			SendDataBoolean((byte)InputCommand.WRITE_filterAuto, mFilterAuto);
+			SendDataBoolean(InputCommand.WRITE_filterAuto, mFilterAuto);
 		}
 
 
