@@ -1359,30 +1359,26 @@ namespace alneMex
 
         private double ConvertX2mm(double X)
         {
-            hgData resol_x = hgUSB.FindData(0xF0, 0x98);
-            double result = this.Convertmax2mm(X);
-            return result;
+            hgUSB.FindData(0xF0, 0x98);
+            return this.Convertmax2mm(X);
         }
 
         private double ConvertY2mm(double Y)
         {
-            hgData resol_x = hgUSB.FindData(0xF0, 0x9B);
-            double result = this.Convertmax2mm(Y);
-            return result;
+            hgUSB.FindData(0xF0, 0x9B);
+            return this.Convertmax2mm(Y);
         }
 
         private double Convertmm2X(double mm)
         {
-            hgData resol_x = hgUSB.FindData(0xF0, 0x98);
-            double result = this.Convertmm2max(mm);
-            return result;
+            hgUSB.FindData(0xF0, 0x98);
+            return this.Convertmm2max(mm);
         }
 
         private double Convertmm2Y(double mm)
         {
-            hgData resol_x = hgUSB.FindData(0xF0, 0x9B);
-            double result = this.Convertmm2max(mm);
-            return result;
+            hgUSB.FindData(0xF0, 0x9B);
+            return this.Convertmm2max(mm);
         }
 
         private void btnHotkeyStart_Click(object sender, EventArgs e)
@@ -1663,7 +1659,6 @@ namespace alneMex
             bool tf_g1 = true;
             bool tf_g2 = true;
             string str = "";
-            hgData data;
 
             double g1_use = 0;
             double g1_standard = 0;

@@ -197,10 +197,8 @@ namespace alneMex
         // Incomming Data Event Process
         private void IncommingDataHandler(object sender, hgData e)
         {
-            double a;
             byte Module;
 
-            a = e.Data;
             Module = e.Module;
 
             switch (Module)

@@ -1249,8 +1249,7 @@ namespace alneMex
 
                 if (bIs4Cams)
                 {
-                    hgData tmp_hgData1 = hgUSB.FindData(0xF0, 0x91);
-                    var cameraData = tmp_hgData1.Data;
+                    hgUSB.FindData(0xF0, 0x91);
 
                     frmInstallerConfigBasic frmTmp = new frmInstallerConfigBasic(this);
                     // tmpForm tracks the modal dialog currently open so that device removal or

@@ -837,7 +837,6 @@ namespace alneMex
 
             for (int i = 0; i < c2.NumOfShadows; i++)
             {
-                double x = 0;
                 // RT readings are measured from the right edge, so 90 minus the reading is the
                 // angle below the top edge.
                 double y1 = Math.Tan((90.0 - c2.Shadows[i].Start) * Math.PI / 180.0) * v_width;
@@ -849,7 +848,6 @@ namespace alneMex
 
             for (int i = 0; i < c3.NumOfShadows; i++)
             {
-                double x = 0;
                 // For RB, tan of the reading times the width is the rise above the bottom edge at
                 // the left side.
                 double y1 = Math.Tan(c3.Shadows[i].Start * Math.PI / 180.0) * v_width;
@@ -1813,9 +1811,6 @@ namespace alneMex
             AngleIN = Math.Atan2(Screen_Height, Screen_Width);
             AngleOUT = Math.PI / 2.0 - AngleIN;
 
-            double deg_enternal = ToAngle(AngleIN);
-            double deg_external = ToAngle(AngleOUT);
-
             // Clearing the four flags lets each camera take one new offset from its next angle
             // reading in IncommingDataHandler.
             b_LT_Shift = false; b_RT_Shift = false; b_LB_Shift = false; b_RB_Shift = false;
@@ -1831,15 +1826,10 @@ namespace alneMex
 
         private void button1_Click(object sender, EventArgs e)
         {
-            double A = ToRadian(-0.1604732621171436300000000000);
-            double B = ToRadian(-1.1893177378828597010000000000);
-            double C = ToRadian(-0.6401437378828589445000000000);
-            double D = ToRadian(1.4150237378828585759000000000);
-
-            MidBasisShiftAngle_LT = A;
-            MidBasisShiftAngle_RT = B;
-            MidBasisShiftAngle_LB = C;
-            MidBasisShiftAngle_RB = D;
+            MidBasisShiftAngle_LT = ToRadian(-0.1604732621171436300000000000);
+            MidBasisShiftAngle_RT = ToRadian(-1.1893177378828597010000000000);
+            MidBasisShiftAngle_LB = ToRadian(-0.6401437378828589445000000000);
+            MidBasisShiftAngle_RB = ToRadian(1.4150237378828585759000000000);
         }
 
         /// <summary>

@@ -202,16 +202,12 @@ namespace alneMex
 
         private bool In_dataAngle(hgData e)
         {
-            bool bReturn = true;
-
-            return bReturn;
+            return true;
         }
 
         private bool In_dataCoordinate(hgData e)
         {
-            bool bReturn = true;
-
-            return bReturn;
+            return true;
         }
 
         /// <summary>

@@ -78,7 +78,7 @@ namespace welmeTix
                     tb.Text = str;
                 }
             }
-            catch (Exception e) { }
+            catch (Exception) { }
         }
 
         /// <summary>
@@ -648,7 +648,7 @@ namespace welmeTix
                         break;
                 }
             }
-            catch (Exception e) { }
+            catch (Exception) { }
         }
 
         /// <summary>

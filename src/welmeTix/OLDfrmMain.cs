@@ -685,14 +685,13 @@ namespace welmeTix
         #region Text helpers
         private void SetTextInvoke(TextBox tb, string str, Color c)
         {
-            Color c2 = c;
             try
             {
                 // Off the UI thread, the same call is posted to the form's thread with the same
                 // arguments. It then takes the direct branch there.
                 if (!tb.InvokeRequired) // 같은 Thread 에서 동작중이면 바로 처리 가능함.
                 {
-                    tb.ForeColor = c2;
+                    tb.ForeColor = c;
                     // Removing ToRed before adding it keeps exactly one subscription, however often
                     // a box is refreshed. Otherwise each keystroke would fire the handler once per
                     // earlier refresh.
