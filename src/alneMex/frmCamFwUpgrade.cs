@@ -43,10 +43,10 @@ namespace alneMex
         const byte CAM2_INDEX = 0xE7;
         const byte CAM3_INDEX = 0xE8;
         /// <summary>
-        /// This is the packet index of the mode byte. Reply status bytes are read at offsets from
-        /// it.
+        /// This is the position of a report's packet index byte, the last header byte. Reply status
+        /// bytes are read at offsets from it.
         /// </summary>
-        const int MODE_POS = 6;
+        const int PACKET_INDEX_POS = 6;
         const byte RES_ACK = 0x00;
         const int CAM_MODEL_BOOT = 7;
         /// <summary>
@@ -672,9 +672,9 @@ private void IncommingDataHandler(object sender, hgData Data)
                             CamInfo pCam = GetCamInfoPtr(Data.Module);
                             if (pCam != null)
                             {
-                                // The ACK/NACK byte follows the mode byte at MODE_POS + 1, which
-                                // is index 7 of the packet.
-                                pCam.ChangeState((Data.Packet[MODE_POS + 1] == RES_ACK) ? CAM_STATE_PREPARE : CAM_STATE_ERROR);
+                                // The ACK/NACK byte follows the packet index byte, at
+                                // PACKET_INDEX_POS + 1, which is index 7 of the packet.
+                                pCam.ChangeState((Data.Packet[PACKET_INDEX_POS + 1] == RES_ACK) ? CAM_STATE_PREPARE : CAM_STATE_ERROR);
                                 if (pCam.m_iState == CAM_STATE_ERROR) { SetTextInvoke(txtHistory, pCam.CamIndexStr() + " : Ready NACK Response" + Environment.NewLine + txtHistory.Text, Color.Navy); }
                             }
                         }
@@ -685,8 +685,8 @@ private void IncommingDataHandler(object sender, hgData Data)
                             if (pCam != null)
                             {
                                 // The write-start reply carries its ACK byte further in, at
-                                // MODE_POS + 11, which is index 17.
-                                pCam.ChangeState((Data.Packet[MODE_POS + 11] == RES_ACK) ? CAM_STATE_STARTED : CAM_STATE_ERROR);
+                                // PACKET_INDEX_POS + 11, which is index 17.
+                                pCam.ChangeState((Data.Packet[PACKET_INDEX_POS + 11] == RES_ACK) ? CAM_STATE_STARTED : CAM_STATE_ERROR);
                                 if (pCam.m_iState == CAM_STATE_ERROR) { SetTextInvoke(txtHistory, pCam.CamIndexStr() + " : Prepare NACK Response" + Environment.NewLine + txtHistory.Text, Color.Navy); }
                             }
                         }
@@ -696,7 +696,7 @@ private void IncommingDataHandler(object sender, hgData Data)
                             CamInfo pCam = GetCamInfoPtr(Data.Module);
                             if (pCam != null)
                             {
-                                pCam.ChangeState((Data.Packet[MODE_POS + 1] == RES_ACK) ? CAM_STATE_DATA : CAM_STATE_ERROR);
+                                pCam.ChangeState((Data.Packet[PACKET_INDEX_POS + 1] == RES_ACK) ? CAM_STATE_DATA : CAM_STATE_ERROR);
                                 // The first data frame is sent as soon as the start request is
                                 // acknowledged.
                                 if (pCam.m_iState == CAM_STATE_DATA) { SendDataFrame(ref pCam); }
@@ -709,7 +709,7 @@ private void IncommingDataHandler(object sender, hgData Data)
                             CamInfo pCam = GetCamInfoPtr(Data.Module);
                             if (pCam != null)
                             {
-                                if (Data.Packet[MODE_POS + 1] == RES_ACK)
+                                if (Data.Packet[PACKET_INDEX_POS + 1] == RES_ACK)
                                 {
                                     // More data is left, so the next frame goes out straight from
                                     // the reply handler. The timer is not involved while frames
@@ -733,7 +733,7 @@ private void IncommingDataHandler(object sender, hgData Data)
                                 // An acknowledged 0x74 deselects the board. Case 3 of the timer
                                 // then moves on to the next selected board, and when none are left
                                 // it finishes the step.
-                                if (Data.Packet[MODE_POS + 1] == RES_ACK) { pCam.m_bSelect = false; pCam.ChangeState(CAM_STATE_NONE); }
+                                if (Data.Packet[PACKET_INDEX_POS + 1] == RES_ACK) { pCam.m_bSelect = false; pCam.ChangeState(CAM_STATE_NONE); }
                                 else
                                 {
                                     pCam.ChangeState(CAM_STATE_ERROR);
@@ -809,25 +809,25 @@ private void ChangeMenuColor(int index)
     // lbl1..lbl6.
     m_CurrentState = index;
 
-    Color green = Color.Navy;
-    Color white = Color.Black;
-    float szGreen = 9.0f;
-    float szWhite = 9.0f;
-    Font fontGreen = new Font(this.Font.FontFamily, szGreen, FontStyle.Bold);
-    Font fontWhite = new Font(this.Font.FontFamily, szWhite, FontStyle.Regular);
+    Color active = Color.Navy;
+    Color idle = Color.Black;
+    float szActive = 9.0f;
+    float szIdle = 9.0f;
+    Font fontActive = new Font(this.Font.FontFamily, szActive, FontStyle.Bold);
+    Font fontIdle = new Font(this.Font.FontFamily, szIdle, FontStyle.Regular);
 
-    lbl1.ForeColor = (index == 1) ? green : white;
-    lbl1.Font = (index == 1) ? fontGreen : fontWhite;
-    lbl2.ForeColor = (index == 2) ? green : white;
-    lbl2.Font = (index == 2) ? fontGreen : fontWhite;
-    lbl3.ForeColor = (index == 3) ? green : white;
-    lbl3.Font = (index == 3) ? fontGreen : fontWhite;
-    lbl4.ForeColor = (index == 4) ? green : white;
-    lbl4.Font = (index == 4) ? fontGreen : fontWhite;
-    lbl5.ForeColor = (index == 5) ? green : white;
-    lbl5.Font = (index == 5) ? fontGreen : fontWhite;
-    lbl6.ForeColor = (index == 6) ? green : white;
-    lbl6.Font = (index == 6) ? fontGreen : fontWhite;
+    lbl1.ForeColor = (index == 1) ? active : idle;
+    lbl1.Font = (index == 1) ? fontActive : fontIdle;
+    lbl2.ForeColor = (index == 2) ? active : idle;
+    lbl2.Font = (index == 2) ? fontActive : fontIdle;
+    lbl3.ForeColor = (index == 3) ? active : idle;
+    lbl3.Font = (index == 3) ? fontActive : fontIdle;
+    lbl4.ForeColor = (index == 4) ? active : idle;
+    lbl4.Font = (index == 4) ? fontActive : fontIdle;
+    lbl5.ForeColor = (index == 5) ? active : idle;
+    lbl5.Font = (index == 5) ? fontActive : fontIdle;
+    lbl6.ForeColor = (index == 6) ? active : idle;
+    lbl6.Font = (index == 6) ? fontActive : fontIdle;
 }
 //---------------------------------------------------------------------------
 private bool VerifyModel()

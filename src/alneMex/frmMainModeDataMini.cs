@@ -294,26 +294,26 @@ namespace alneMex
         {
             try
             {
-                hgData aa;
+                hgData serialData;
                 double dTemp;
                 String strTemp;
                 strTemp = txtSerailNumTotal.Text;
                 if (double.TryParse(strTemp, out dTemp))
                 {
-                    aa = hgUSB.FindData(0xF0, 0x41);
-                    aa.SetDataUser(dTemp);
+                    serialData = hgUSB.FindData(0xF0, 0x41);
+                    serialData.SetDataUser(dTemp);
 
-                    aa = hgUSB.FindData(0xF5, 0x41);
-                    aa.SetDataUser(dTemp);
+                    serialData = hgUSB.FindData(0xF5, 0x41);
+                    serialData.SetDataUser(dTemp);
 
-                    aa = hgUSB.FindData(0xF6, 0x41);
-                    aa.SetDataUser(dTemp);
+                    serialData = hgUSB.FindData(0xF6, 0x41);
+                    serialData.SetDataUser(dTemp);
 
-                    aa = hgUSB.FindData(0xF7, 0x41);
-                    aa.SetDataUser(dTemp);
+                    serialData = hgUSB.FindData(0xF7, 0x41);
+                    serialData.SetDataUser(dTemp);
 
-                    aa = hgUSB.FindData(0xF8, 0x41);
-                    aa.SetDataUser(dTemp);
+                    serialData = hgUSB.FindData(0xF8, 0x41);
+                    serialData.SetDataUser(dTemp);
                 }
 
             }
@@ -332,10 +332,6 @@ namespace alneMex
 
         private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            int nColumn;
-            int nRow;
-            nColumn = e.ColumnIndex;
-            nRow = e.RowIndex;
         }
 
         private void dataGridView1_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
@@ -544,39 +540,39 @@ namespace alneMex
         {
             try
             {
-                hgData aa;
+                hgData serialData;
                 double dTemp;
                 String strTemp;
                 strTemp = txtSerailNumTotal.Text;
 
                 if (double.TryParse(strTemp, out dTemp))
                 {
-                    aa = hgUSB.FindData(0xF0, 0x41);
-                    aa.SetDataUser(dTemp);
+                    serialData = hgUSB.FindData(0xF0, 0x41);
+                    serialData.SetDataUser(dTemp);
                 }
 
                 if (double.TryParse(strTemp.Trim() + "1", out dTemp))
                 {
-                    aa = hgUSB.FindData(0xF5, 0x41);
-                    aa.SetDataUser(dTemp);
+                    serialData = hgUSB.FindData(0xF5, 0x41);
+                    serialData.SetDataUser(dTemp);
                 }
 
                 if (double.TryParse(strTemp.Trim() + "2", out dTemp))
                 {
-                    aa = hgUSB.FindData(0xF6, 0x41);
-                    aa.SetDataUser(dTemp);
+                    serialData = hgUSB.FindData(0xF6, 0x41);
+                    serialData.SetDataUser(dTemp);
                 }
 
                 if (double.TryParse(strTemp.Trim() + "3", out dTemp))
                 {
-                    aa = hgUSB.FindData(0xF7, 0x41);
-                    aa.SetDataUser(dTemp);
+                    serialData = hgUSB.FindData(0xF7, 0x41);
+                    serialData.SetDataUser(dTemp);
                 }
 
                 if (double.TryParse(strTemp.Trim() + "4", out dTemp))
                 {
-                    aa = hgUSB.FindData(0xF8, 0x41);
-                    aa.SetDataUser(dTemp);
+                    serialData = hgUSB.FindData(0xF8, 0x41);
+                    serialData.SetDataUser(dTemp);
                 }
 
             }

@@ -17,12 +17,6 @@ namespace alneMex
         /// </summary>
         public void RequestGraph()
         {
-            // The local names do not match the colours they hold. What matters is the colour each
-            // corner button receives below: LT red, RT blue, LB violet, RB orange.
-            Color yellow = Color.Red;
-            Color blue = Color.Blue;
-            Color red = Color.Orange;
-            Color magenta = Color.Violet;
             if (this.bMin)
             {
                 this.btnMin.BackColor = Color.LightBlue;
@@ -41,7 +35,7 @@ namespace alneMex
             }
             if (this.bLT)
             {
-                this.btnLeftTop.BackColor = yellow;
+                this.btnLeftTop.BackColor = Color.Red;
             }
             else
             {
@@ -49,7 +43,7 @@ namespace alneMex
             }
             if (this.bRT)
             {
-                this.btnRightTop.BackColor = blue;
+                this.btnRightTop.BackColor = Color.Blue;
             }
             else
             {
@@ -57,7 +51,7 @@ namespace alneMex
             }
             if (this.bLB)
             {
-                this.btnLeftBottom.BackColor = magenta;
+                this.btnLeftBottom.BackColor = Color.Violet;
             }
             else
             {
@@ -65,7 +59,7 @@ namespace alneMex
             }
             if (this.bRB)
             {
-                this.btnRightBottom.BackColor = red;
+                this.btnRightBottom.BackColor = Color.Orange;
             }
             else
             {
@@ -330,10 +324,10 @@ namespace alneMex
         /// </summary>
         private void LRTB_GetMinAuto(hgData tmpDF, hgData tmpCT, hgData tmpMin, ushort tmpTotalPixel)
         {
-            bool flag;
-            byte num = 0xff;
-            ushort num2 = 0;
-            flag = false;
+            bool foundBelow;
+            byte lowestLevel = 0xff;
+            ushort edgePixel = 0;
+            foundBelow = false;
             // Both traces must have been received. Otherwise LongData may hold nothing useful, and
             // the stored minimum is left as it was.
             if ((tmpDF.Status == DataStatusType.Received) && (tmpCT.Status == DataStatusType.Received))
@@ -341,28 +335,28 @@ namespace alneMex
                 // Halving tmpTotalPixel picks the middle pixel as the start, so the min and max
                 // scans each cover one half.
                 ushort index = (ushort) (tmpTotalPixel / 2);
-                // Index 0 is never examined. Because of this, num2 == 0 below can safely mean
+                // Index 0 is never examined. Because of this, edgePixel == 0 below can safely mean
                 // "nothing found".
                 while (index >= 1)
                 {
                     if (tmpDF.LongData[index] < tmpCT.LongData[index])
                     {
-                        if (num > tmpDF.LongData[index])
+                        if (lowestLevel > tmpDF.LongData[index])
                         {
-                            num = tmpDF.LongData[index];
-                            num2 = index;
-                            flag = true;
+                            lowestLevel = tmpDF.LongData[index];
+                            edgePixel = index;
+                            foundBelow = true;
                         }
-                        else if (flag)
+                        else if (foundBelow)
                         {
                             break;
                         }
                     }
                     index = (ushort) (index - 1);
                 }
-                if (num2 != 0)
+                if (edgePixel != 0)
                 {
-                    tmpMin.SetDataUser((uint)num2);
+                    tmpMin.SetDataUser((uint)edgePixel);
                 }
             }
         }
@@ -374,10 +368,10 @@ namespace alneMex
         /// </summary>
         private void LRTB_GetMaxAuto(hgData tmpDF, hgData tmpCT, hgData tmpMax, ushort tmpTotalPixel)
         {
-            bool flag;
-            byte num = 0xff;
-            ushort num2 = 0;
-            flag = false;
+            bool foundBelow;
+            byte lowestLevel = 0xff;
+            ushort edgePixel = 0;
+            foundBelow = false;
             if ((tmpDF.Status == DataStatusType.Received) && (tmpCT.Status == DataStatusType.Received))
             {
                 ushort index = (ushort) (tmpTotalPixel / 2);
@@ -387,22 +381,22 @@ namespace alneMex
                 {
                     if (tmpDF.LongData[index] < tmpCT.LongData[index])
                     {
-                        if (num > tmpDF.LongData[index])
+                        if (lowestLevel > tmpDF.LongData[index])
                         {
-                            num = tmpDF.LongData[index];
-                            num2 = index;
-                            flag = true;
+                            lowestLevel = tmpDF.LongData[index];
+                            edgePixel = index;
+                            foundBelow = true;
                         }
-                        else if (flag)
+                        else if (foundBelow)
                         {
                             break;
                         }
                     }
                     index = (ushort) (index + 1);
                 }
-                if (num2 != 0)
+                if (edgePixel != 0)
                 {
-                    tmpMax.SetDataUser((uint)num2);
+                    tmpMax.SetDataUser((uint)edgePixel);
                 }
             }
         }
@@ -416,42 +410,42 @@ namespace alneMex
         /// </summary>
         private void LRTB_GetMaxAuto_Cut(hgData tmpDF, hgData tmpCT, hgData tmpMin, hgData tmpMax)
         {
-            bool flag;
-            ushort num = 0;
-            flag = false;
+            bool inRun;
+            ushort cutPixel = 0;
+            inRun = false;
             try
             {
-                ushort num2 = (ushort)tmpMin.Data;
-                ushort num3 = (ushort)tmpMax.Data;
+                ushort minPixel = (ushort)tmpMin.Data;
+                ushort maxPixel = (ushort)tmpMax.Data;
                 if ((tmpDF.Status == DataStatusType.Received) && (tmpCT.Status == DataStatusType.Received))
                 {
-                    ushort index = num3;
+                    ushort index = maxPixel;
                     // If the minimum is 0, index reaches 0, wraps to 65535, and the loop keeps
                     // going. The next LongData access then throws, and the empty catch ends the
                     // search without a change.
-                    while (index >= num2)
+                    while (index >= minPixel)
                     {
                         if (tmpDF.LongData[index] < tmpCT.LongData[index])
                         {
-                            if (!flag)
+                            if (!inRun)
                             {
-                                flag = true;
+                                inRun = true;
                             }
                         }
-                        else if (flag)
+                        else if (inRun)
                         {
-                            num = index;
+                            cutPixel = index;
                             break;
                         }
                         index = (ushort) (index - 1);
                     }
                     // A cut found at index 1 or 2 would wrap below zero through the two
-                    // decrements. A stop at 0 is ignored by the num != 0 test.
-                    if (flag && (num != 0))
+                    // decrements. A stop at 0 is ignored by the cutPixel != 0 test.
+                    if (inRun && (cutPixel != 0))
                     {
-                        num = (ushort) (num - 1);
-                        num = (ushort) (num - 1);
-                        tmpMax.SetDataUser((uint)num);
+                        cutPixel = (ushort) (cutPixel - 1);
+                        cutPixel = (ushort) (cutPixel - 1);
+                        tmpMax.SetDataUser((uint)cutPixel);
                     }
                 }
             }

@@ -241,14 +241,14 @@ namespace welmeTix
         {
             int i;
             double max, PPMAX, min, PPMIN, diff;
-            bool exth;
+            bool maskFound;
 
             {
                 // -999 and 999 are sentinels below and above any angle in radians. PPMAX and PPMIN
                 // are overwritten by the first sample.
                 max = -999;
                 PPMAX = 1000;
-                exth = false;
+                maskFound = false;
                 for (i = 0; i < LP.Count; i++)
                 {
                     {
@@ -259,7 +259,7 @@ namespace welmeTix
                         if (diff > -0.1 && diff < 0.1)
                         {
                             LP_Mask = LP[i].pixel;
-                            exth = true;
+                            maskFound = true;
                         }
                     }
                     if (LP[i].rad_y > max)
@@ -268,7 +268,7 @@ namespace welmeTix
                         PPMAX = LP[i].pixel;
                     }
                 }
-                if (exth)
+                if (maskFound)
                 {
                     // This gives radians per pixel from the largest positive angle and its pixel
                     // distance from the zero pixel. For example, 0.3 rad seen 150 pixels from the
@@ -308,7 +308,7 @@ namespace welmeTix
             {
                 min = 999;
                 PPMIN = 100;
-                exth = false;
+                maskFound = false;
 
                 for (i = 0; i < LM.Count; i++)
                 {
@@ -317,7 +317,7 @@ namespace welmeTix
                         if (diff > -0.1 && diff < 0.1)
                         {
                             LM_Mask = LM[i].pixel;
-                            exth = true;
+                            maskFound = true;
                         }
                     }
                     if (LM[i].rad_y < min)
@@ -326,7 +326,7 @@ namespace welmeTix
                         PPMIN = LM[i].pixel;
                     }
                 }
-                if (exth)
+                if (maskFound)
                 {
                     // On this side the angles are negative, so the scale uses the most negative
                     // rad_y and a pixel distance taken the other way round. This keeps D_DPP_LM
@@ -358,7 +358,7 @@ namespace welmeTix
             {
                 max = -999;
                 PPMAX = 1000;
-                exth = false;
+                maskFound = false;
                 for (i = 0; i < RP.Count; i++)
                 {
                     {
@@ -366,7 +366,7 @@ namespace welmeTix
                         if (diff > -0.1 && diff < 0.1)
                         {
                             RP_Mask = RP[i].pixel;
-                            exth = true;
+                            maskFound = true;
                         }
                     }
                     if (RP[i].rad_y > max)
@@ -375,7 +375,7 @@ namespace welmeTix
                         PPMAX = RP[i].pixel;
                     }
                 }
-                if (exth)
+                if (maskFound)
                 {
                     D_DPP_RP = max / (PPMAX - RP_Mask);
                     for (i = 0; i < 8; i++)
@@ -404,7 +404,7 @@ namespace welmeTix
             {
                 min = 999;
                 PPMIN = 100;
-                exth = false;
+                maskFound = false;
 
                 for (i = 0; i < RM.Count; i++)
                 {
@@ -413,7 +413,7 @@ namespace welmeTix
                         if (diff > -0.1 && diff < 0.1)
                         {
                             RM_Mask = RM[i].pixel;
-                            exth = true;
+                            maskFound = true;
                         }
                     }
                     if (RM[i].rad_y < min)
@@ -422,7 +422,7 @@ namespace welmeTix
                         PPMIN = RM[i].pixel;
                     }
                 }
-                if (exth)
+                if (maskFound)
                 {
                     D_DPP_RM = (-min) / (RM_Mask - PPMIN);
                     for (i = 0; i < 8; i++)
@@ -520,7 +520,7 @@ namespace welmeTix
             double p_0, p_45, p_m45;
 
             {
-                bool exth = false;
+                bool maskFound = false;
                 p_0 = 0; p_45 = 0; p_m45 = 0;
 
                 for (i = 0; i < LP.Count; i++)
@@ -536,10 +536,10 @@ namespace welmeTix
                     // list. A reference pixel of exactly 0 counts as missing.
                     if ((p_0 != 0) && (p_45 != 0))
                     {
-                        exth = true;
+                        maskFound = true;
                     }
                 }
-                if (exth)
+                if (maskFound)
                 {
                     // This gives radians per pixel from the 0° to +45° span. For example, pixels
                     // 400 and 600 give 0.7854 / 200 = 0.003927 rad/pixel.
@@ -571,7 +571,7 @@ namespace welmeTix
 
 
             {
-                bool exth = false;
+                bool maskFound = false;
                 p_0 = 0; p_45 = 0; p_m45 = 0;
 
                 for (i = 0; i < LM.Count; i++)
@@ -584,10 +584,10 @@ namespace welmeTix
                     // negative.
                     if ((p_0 != 0) && (p_m45 != 0))
                     {
-                        exth = true;
+                        maskFound = true;
                     }
                 }
-                if (exth)
+                if (maskFound)
                 {
                     // The 45° span is taken as p_0 - p_m45 so the scale comes out as a magnitude
                     // for the negative side.
@@ -644,7 +644,7 @@ namespace welmeTix
             double p_0 = 0, p_45 = 0, p_m45 = 0, p_x, p_y;
 
             {
-                bool exth = false;
+                bool maskFound = false;
                 p_0 = 0; p_45 = 0; p_m45 = 0;
 
                 for (i = 0; i < LP.Count; i++)
@@ -655,10 +655,10 @@ namespace welmeTix
 
                     if ((p_0 != 0) && (p_45 != 0))
                     {
-                        exth = true;
+                        maskFound = true;
                     }
                 }
-                if (exth)
+                if (maskFound)
                 {
                     for (i = 0; i < 13; i++)
                         LP6cm[i] = 0;
@@ -765,7 +765,7 @@ namespace welmeTix
             }
 
             {
-                bool exth = false;
+                bool maskFound = false;
                 p_0 = 0; p_45 = 0; p_m45 = 0;
 
                 for (i = 0; i < LM.Count; i++)
@@ -776,10 +776,10 @@ namespace welmeTix
 
                     if ((p_0 != 0) && (p_m45 != 0))
                     {
-                        exth = true;
+                        maskFound = true;
                     }
                 }
-                if (exth)
+                if (maskFound)
                 {
                     for (i = 0; i < 13; i++)
                         LM6cm[i] = 0;
@@ -886,7 +886,7 @@ namespace welmeTix
             double p_0, p_45, p_m45;
 
             {
-                bool exth = false;
+                bool maskFound = false;
                 p_0 = 0; p_45 = 0; p_m45 = 0;
 
                 for (i = 0; i < RP.Count; i++)
@@ -897,10 +897,10 @@ namespace welmeTix
 
                     if ((p_0 != 0) && (p_45 != 0))
                     {
-                        exth = true;
+                        maskFound = true;
                     }
                 }
-                if (exth)
+                if (maskFound)
                 {
                     // Same scale rule as LP: 45° in radians divided by the pixel span from 0° to
                     // +45°.
@@ -933,7 +933,7 @@ namespace welmeTix
 
 
             {
-                bool exth = false;
+                bool maskFound = false;
                 p_0 = 0; p_45 = 0; p_m45 = 0;
 
                 for (i = 0; i < RM.Count; i++)
@@ -944,10 +944,10 @@ namespace welmeTix
 
                     if ((p_0 != 0) && (p_m45 != 0))
                     {
-                        exth = true;
+                        maskFound = true;
                     }
                 }
-                if (exth)
+                if (maskFound)
                 {
                     // Same scale rule as LM: the span is p_0 - p_m45.
                     D_DPP_RM = this.DegreeToRadian(45) / (p_0 - p_m45);
@@ -1004,7 +1004,7 @@ namespace welmeTix
             double p_0 = 0, p_45 = 0, p_m45 = 0, p_x, p_y;
 
             {
-                bool exth = false;
+                bool maskFound = false;
                 p_0 = 0; p_45 = 0; p_m45 = 0;
 
                 for (i = 0; i < RP.Count; i++)
@@ -1015,10 +1015,10 @@ namespace welmeTix
 
                     if ((p_0 != 0) && (p_45 != 0))
                     {
-                        exth = true;
+                        maskFound = true;
                     }
                 }
-                if (exth)
+                if (maskFound)
                 {
                     for (i = 0; i < 13; i++)
                         RP6cm[i] = 0;
@@ -1109,7 +1109,7 @@ namespace welmeTix
             }
 
             {
-                bool exth = false;
+                bool maskFound = false;
                 p_0 = 0; p_45 = 0; p_m45 = 0;
 
                 for (i = 0; i < RM.Count; i++)
@@ -1120,10 +1120,10 @@ namespace welmeTix
 
                     if ((p_0 != 0) && (p_m45 != 0))
                     {
-                        exth = true;
+                        maskFound = true;
                     }
                 }
-                if (exth)
+                if (maskFound)
                 {
                     for (i = 0; i < 13; i++)
                         RM6cm[i] = 0;
