@@ -177,7 +177,7 @@ public void AddGridRows()
     ModuleV[2] = "0xF7";
     ModuleV[3] = "0xF8";
 
-    for (ushort i = 0; i < 4; i++)
+    for (ushort i = 0; i < MAX_CAM_BOARDS; i++)
     {
         if (camInfos[i].m_cCheckBox.Checked)
         {
@@ -507,12 +507,12 @@ private void SendModuleVersion()
     byte Module;
     byte Mode;
 
-    Module = 0xF0; Mode = 0x42;
+    Module = MAIN_MODULE_INDEX; Mode = 0x42;
     hgUSB.SendRequest(Module, Mode);
     // A failed wait gets one resend, and the resend is not waited on.
     if (!WaitForReceiving(Module, Mode)) { hgUSB.SendRequest(Module, Mode); }
 
-    Module = 0xF0; Mode = 0x40;
+    Module = MAIN_MODULE_INDEX; Mode = 0x40;
     hgUSB.SendRequest(Module, Mode);
     if (!WaitForReceiving(Module, Mode)) { hgUSB.SendRequest(Module, Mode); }
 

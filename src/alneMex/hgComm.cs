@@ -219,19 +219,19 @@ namespace alneMex {
         public void SendRequest(System.Byte Module, System.Byte Mode)
         {
             // Direction 0 is a read request with a zero size and a zero payload.
-            this.SendData(Module, Mode, 0x00, 0x00, 0x00, 0.00);
+            this.SendData(Module, Mode, READ, 0x00, 0x00, 0.00);
         }
  
         public void SendRequest(System.Byte Module, System.Byte Mode, System.Double Data)
         {
             // The 8-byte value is sent with a read request, not a write.
-            this.SendData(Module, Mode, 0x00, 0x08, 0x00, Data);
+            this.SendData(Module, Mode, READ, 0x08, 0x00, Data);
         }
         
         public void SendDataDouble(System.Byte Module, System.Byte Mode, System.Double Data)
         {
             // Direction 1 writes the 8-byte double.
-            this.SendData(Module, Mode, 0x01, 0x08, 0x00, Data);
+            this.SendData(Module, Mode, WRITE, 0x08, 0x00, Data);
         }
 
    
@@ -423,18 +423,18 @@ namespace alneMex {
             hgUSB.SendDataDouble(Module, Mode, Data);
             // Any user write marks flash as needing a save, except module 224 with mode 16 or mode
             // 18, which clear the flag.
-            if (Module == 224 && Mode == 16) {
+            if (Module == hgComm.MAIN_EVENT && Mode == 16) {
                 hgUSB.NeedToWriteFlash = false;
             }
             else {
                 hgUSB.NeedToWriteFlash = true;
             }
-            if (Module == 224 && Mode == 18) {
+            if (Module == hgComm.MAIN_EVENT && Mode == 18) {
                 hgUSB.NeedToWriteFlash = false;
             }
             // The event is raised locally with the value just sent, before any device reply.
             // Module 238 writes raise no event.
-            if (Module!=238) {
+            if (Module != hgComm.DEBUG_MODULE) {
                 this.RaiseEvent();
             }
         }
@@ -444,7 +444,7 @@ namespace alneMex {
             this.Status = DataStatusType.RequestSent;
             // The header announces 8 bytes, so only the first 8 bytes of the array are sent.
             // LongData keeps a reference to the caller's array.
-            hgUSB.SendData(Module, Mode, 0x01, 8, 0x00, LongData);
+            hgUSB.SendData(Module, Mode, hgComm.WRITE, 8, 0x00, LongData);
         }
         
     }

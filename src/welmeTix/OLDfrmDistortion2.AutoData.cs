@@ -16,7 +16,7 @@ namespace welmeTix
                 this.mBSpace = ushort.Parse(this.txtBSpace.Text, NumberStyles.Number);
                 // The value is sent as its two bytes in the machine's byte order, as BitConverter
                 // returns them.
-                this.SendDataUInt16(0xad, BitConverter.GetBytes(this.mBSpace));
+                this.SendDataUInt16(USB_COMMAND.Corner_Bspace, BitConverter.GetBytes(this.mBSpace));
                 this.txtBSpace.ForeColor = Color.Blue;
             }
             catch
@@ -33,7 +33,7 @@ namespace welmeTix
             try
             {
                 this.mTSpace = ushort.Parse(this.txtTSpace.Text, NumberStyles.Number);
-                this.SendDataUInt16(0xae, BitConverter.GetBytes(this.mTSpace));
+                this.SendDataUInt16(USB_COMMAND.Corner_Tspace, BitConverter.GetBytes(this.mTSpace));
                 this.txtTSpace.ForeColor = Color.Blue;
             }
             catch
@@ -50,7 +50,7 @@ namespace welmeTix
             try
             {
                 this.mFocusEnable = ushort.Parse(this.txtLEDFocusEnable.Text, NumberStyles.Number);
-                this.SendDataUInt16(0x7c, BitConverter.GetBytes(this.mFocusEnable));
+                this.SendDataUInt16(USB_COMMAND.usb_cmd_LED_PCB_Focus_enable, BitConverter.GetBytes(this.mFocusEnable));
                 this.txtLEDFocusEnable.ForeColor = Color.Blue;
             }
             catch
@@ -63,7 +63,7 @@ namespace welmeTix
             try
             {
                 this.mFocusDistance = ushort.Parse(this.txtLEDFocusDistance.Text, NumberStyles.Number);
-                this.SendDataUInt16(0x7d, BitConverter.GetBytes(this.mFocusDistance));
+                this.SendDataUInt16(USB_COMMAND.usb_cmd_LED_PCB_Focus_distance, BitConverter.GetBytes(this.mFocusDistance));
                 this.txtLEDFocusDistance.ForeColor = Color.Blue;
             }
             catch
@@ -80,7 +80,7 @@ namespace welmeTix
             try
             {
                 this.mLFocusRatio = float.Parse(this.txtLFocusRatio.Text, NumberStyles.Number);
-                this.SendDataSingle(0xf4, BitConverter.GetBytes(this.mLFocusRatio));
+                this.SendDataSingle(USB_COMMAND.usb_cmd_distortioncheck_raw_Lratio, BitConverter.GetBytes(this.mLFocusRatio));
                 this.txtLFocusRatio.ForeColor = Color.Blue;
             }
             catch
@@ -93,7 +93,7 @@ namespace welmeTix
             try
             {
                 this.mRFocusRatio = float.Parse(this.txtRFocusRatio.Text, NumberStyles.Number);
-                this.SendDataSingle(0xf5, BitConverter.GetBytes(this.mRFocusRatio));
+                this.SendDataSingle(USB_COMMAND.usb_cmd_distortioncheck_raw_Rratio, BitConverter.GetBytes(this.mRFocusRatio));
                 this.txtRFocusRatio.ForeColor = Color.Blue;
             }
             catch
@@ -207,18 +207,18 @@ namespace welmeTix
                         if (this.mRMin_Save != 0)
                         {
                             this.mRMin = this.mRMin_Save;
-                            this.SendDataUInt16(0xc0, BitConverter.GetBytes(this.mRMin));
+                            this.SendDataUInt16(USB_COMMAND.usb_cmd_Corner_Rmin, BitConverter.GetBytes(this.mRMin));
                         }
                         if (this.mRMax_Save != 0)
                         {
                             this.mRMax = this.mRMax_Save;
-                            this.SendDataUInt16(0xc1, BitConverter.GetBytes(this.mRMax));
+                            this.SendDataUInt16(USB_COMMAND.usb_cmd_Corner_Rmax, BitConverter.GetBytes(this.mRMax));
                         }
                     }
                     // Read the left range back from the device so the fields show what it now
                     // holds.
-                    this.RequestData(0xb0);
-                    this.RequestData(0xb1);
+                    this.RequestData(USB_COMMAND.usb_cmd_Corner_Lmin);
+                    this.RequestData(USB_COMMAND.usb_cmd_Corner_Lmax);
                 }
                 else
                 {
@@ -228,12 +228,12 @@ namespace welmeTix
                     if (this.mLMin_Save != 0)
                     {
                         this.mLMin = this.mLMin_Save;
-                        this.SendDataUInt16(0xb0, BitConverter.GetBytes(this.mLMin));
+                        this.SendDataUInt16(USB_COMMAND.usb_cmd_Corner_Lmin, BitConverter.GetBytes(this.mLMin));
                     }
                     if (this.mLMax_Save != 0)
                     {
                         this.mLMax = this.mLMax_Save;
-                        this.SendDataUInt16(0xb1, BitConverter.GetBytes(this.mLMax));
+                        this.SendDataUInt16(USB_COMMAND.usb_cmd_Corner_Lmax, BitConverter.GetBytes(this.mLMax));
                     }
                 }
             }
@@ -439,17 +439,17 @@ namespace welmeTix
                         if (this.mLMin_Save != 0)
                         {
                             this.mLMin = this.mLMin_Save;
-                            this.SendDataUInt16(0xb0, BitConverter.GetBytes(this.mLMin));
+                            this.SendDataUInt16(USB_COMMAND.usb_cmd_Corner_Lmin, BitConverter.GetBytes(this.mLMin));
                         }
                         if (this.mLMax_Save != 0)
                         {
                             this.mLMax = this.mLMax_Save;
-                            this.SendDataUInt16(0xb1, BitConverter.GetBytes(this.mLMax));
+                            this.SendDataUInt16(USB_COMMAND.usb_cmd_Corner_Lmax, BitConverter.GetBytes(this.mLMax));
                         }
                     }
                     // Read the right range back so the fields reflect the device.
-                    this.RequestData(0xc0);
-                    this.RequestData(0xc1);
+                    this.RequestData(USB_COMMAND.usb_cmd_Corner_Rmin);
+                    this.RequestData(USB_COMMAND.usb_cmd_Corner_Rmax);
                 }
                 else
                 {
@@ -458,12 +458,12 @@ namespace welmeTix
                     if (this.mRMin_Save != 0)
                     {
                         this.mRMin = this.mRMin_Save;
-                        this.SendDataUInt16(0xc0, BitConverter.GetBytes(this.mRMin));
+                        this.SendDataUInt16(USB_COMMAND.usb_cmd_Corner_Rmin, BitConverter.GetBytes(this.mRMin));
                     }
                     if (this.mRMax_Save != 0)
                     {
                         this.mRMax = this.mRMax_Save;
-                        this.SendDataUInt16(0xc1, BitConverter.GetBytes(this.mRMax));
+                        this.SendDataUInt16(USB_COMMAND.usb_cmd_Corner_Rmax, BitConverter.GetBytes(this.mRMax));
                     }
                 }
             }
@@ -583,7 +583,7 @@ namespace welmeTix
             try
             {
                 this.mLeftUserCorner = float.Parse(this.txtLUserCorner.Text, NumberStyles.Number);
-                this.SendDataSingle(0xd0, BitConverter.GetBytes(this.mLeftUserCorner));
+                this.SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_Lcorner, BitConverter.GetBytes(this.mLeftUserCorner));
                 this.txtLUserCorner.ForeColor = Color.Blue;
             }
             catch
@@ -596,7 +596,7 @@ namespace welmeTix
             try
             {
                 this.mLeftUserMK = float.Parse(this.txtLUserMK.Text, NumberStyles.Number);
-                this.SendDataSingle(0xd1, BitConverter.GetBytes(this.mLeftUserMK));
+                this.SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_Lmk, BitConverter.GetBytes(this.mLeftUserMK));
                 this.txtLUserMK.ForeColor = Color.Blue;
             }
             catch
@@ -609,7 +609,7 @@ namespace welmeTix
             try
             {
                 this.mLeftUserPK = float.Parse(this.txtLUserPK.Text, NumberStyles.Number);
-                this.SendDataSingle(210, BitConverter.GetBytes(this.mLeftUserPK));
+                this.SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_Lpk, BitConverter.GetBytes(this.mLeftUserPK));
                 this.txtLUserPK.ForeColor = Color.Blue;
             }
             catch
@@ -622,7 +622,7 @@ namespace welmeTix
             try
             {
                 this.mRightUserCorner = float.Parse(this.txtRUserCorner.Text, NumberStyles.Number);
-                this.SendDataSingle(0xe0, BitConverter.GetBytes(this.mRightUserCorner));
+                this.SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_Rcorner, BitConverter.GetBytes(this.mRightUserCorner));
                 this.txtRUserCorner.ForeColor = Color.Blue;
             }
             catch
@@ -635,7 +635,7 @@ namespace welmeTix
             try
             {
                 this.mRightUserMK = float.Parse(this.txtRUserMK.Text, NumberStyles.Number);
-                this.SendDataSingle(0xe1, BitConverter.GetBytes(this.mRightUserMK));
+                this.SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_Rmk, BitConverter.GetBytes(this.mRightUserMK));
                 this.txtRUserMK.ForeColor = Color.Blue;
             }
             catch
@@ -648,7 +648,7 @@ namespace welmeTix
             try
             {
                 this.mRightUserPK = float.Parse(this.txtRUserPK.Text, NumberStyles.Number);
-                this.SendDataSingle(0xe2, BitConverter.GetBytes(this.mRightUserPK));
+                this.SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_Rpk, BitConverter.GetBytes(this.mRightUserPK));
                 this.txtRUserPK.ForeColor = Color.Blue;
             }
             catch
@@ -664,7 +664,7 @@ namespace welmeTix
             try
             {
                 this.mLLensPixel = float.Parse(this.txtLLensPixel.Text, NumberStyles.Number);
-                this.SendDataSingle(0xf6, BitConverter.GetBytes(this.mLLensPixel));
+                this.SendDataSingle(USB_COMMAND.usb_cmd_electric_focus_FA_LLensPixel, BitConverter.GetBytes(this.mLLensPixel));
                 this.txtLLensPixel.ForeColor = Color.Blue;
             }
             catch
@@ -677,7 +677,7 @@ namespace welmeTix
             try
             {
                 this.mRLensPixel = float.Parse(this.txtRLensPixel.Text, NumberStyles.Number);
-                this.SendDataSingle(0xf7, BitConverter.GetBytes(this.mRLensPixel));
+                this.SendDataSingle(USB_COMMAND.usb_cmd_electric_focus_FA_RLensPixel, BitConverter.GetBytes(this.mRLensPixel));
                 this.txtRLensPixel.ForeColor = Color.Blue;
             }
             catch
@@ -690,7 +690,7 @@ namespace welmeTix
             try
             {
                 this.mLLensPixelBasis = float.Parse(this.txtLLensPixelBasis.Text, NumberStyles.Number);
-                this.SendDataSingle(250, BitConverter.GetBytes(this.mLLensPixelBasis));
+                this.SendDataSingle(USB_COMMAND.usb_cmd_electric_focus_FA_LensPixelBasis, BitConverter.GetBytes(this.mLLensPixelBasis));
                 this.txtLLensPixelBasis.ForeColor = Color.Blue;
             }
             catch
@@ -703,7 +703,7 @@ namespace welmeTix
             try
             {
                 this.mRLensPixelBasis = float.Parse(this.txtRLensPixelBasis.Text, NumberStyles.Number);
-                this.SendDataSingle(0xfb, BitConverter.GetBytes(this.mRLensPixelBasis));
+                this.SendDataSingle(USB_COMMAND.usb_cmd_electric_focus_FA_RLensPixelBasis, BitConverter.GetBytes(this.mRLensPixelBasis));
                 this.txtRLensPixelBasis.ForeColor = Color.Blue;
             }
             catch
@@ -716,22 +716,22 @@ namespace welmeTix
         /// </summary>
         private void btnLShiftAngle_Click(object sender, EventArgs e)
         {
-            this.RequestData(0xf2);
+            this.RequestData(USB_COMMAND.usb_cmd_electric_focus_FA_LShiftAngle);
         }
 
         private void btnRShiftAngle_Click(object sender, EventArgs e)
         {
-            this.RequestData(0xf3);
+            this.RequestData(USB_COMMAND.usb_cmd_electric_focus_FA_RShiftAngle);
         }
 
         private void btnLShiftPixel_Click(object sender, EventArgs e)
         {
-            this.RequestData(0xf8);
+            this.RequestData(USB_COMMAND.usb_cmd_electric_focus_FA_LShiftPixel);
         }
 
         private void btnRShiftPixel_Click(object sender, EventArgs e)
         {
-            this.RequestData(0xf9);
+            this.RequestData(USB_COMMAND.usb_cmd_electric_focus_FA_RShiftPixel);
         }
     }
 }

@@ -20,7 +20,7 @@ namespace welmeTix {
                 mRMX2 = float.Parse(txtRMb.Text, NumberStyles.Number);
                 // Each right-side coefficient has its own mode code, 196 to 200. Keep these codes
                 // paired with the matching fields.
-                SendDataSingle(196, BitConverter.GetBytes(mRMX2));
+                SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_RMX2, BitConverter.GetBytes(mRMX2));
             }
             catch {
                 txtRMb.Text = "ERROR - Invalid Data";
@@ -31,7 +31,7 @@ namespace welmeTix {
             try {
                 txtRMc.ForeColor = Color.Blue;
                 mRMX1 = float.Parse(txtRMc.Text, NumberStyles.Number);
-                SendDataSingle(197, BitConverter.GetBytes(mRMX1));
+                SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_RMX1, BitConverter.GetBytes(mRMX1));
             }
             catch {
                 txtRMc.Text = "ERROR - Invalid Data";
@@ -42,7 +42,7 @@ namespace welmeTix {
             try {
                 txtRPa.ForeColor = Color.Blue;
                 mRPX3 = float.Parse(txtRPa.Text, NumberStyles.Number);
-                SendDataSingle(198, BitConverter.GetBytes(mRPX3));
+                SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_RPX3, BitConverter.GetBytes(mRPX3));
             }
             catch {
                 txtRPa.Text = "ERROR - Invalid Data";
@@ -53,7 +53,7 @@ namespace welmeTix {
             try {
                 txtRPb.ForeColor = Color.Blue;
                 mRPX2 = float.Parse(txtRPb.Text, NumberStyles.Number);
-                SendDataSingle(199, BitConverter.GetBytes(mRPX2));
+                SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_RPX2, BitConverter.GetBytes(mRPX2));
             }
             catch {
                 txtRPb.Text = "ERROR - Invalid Data";
@@ -64,7 +64,7 @@ namespace welmeTix {
             try {
                 txtRPc.ForeColor = Color.Blue;
                 mRPX1 = float.Parse(txtRPc.Text, NumberStyles.Number);
-                SendDataSingle(200, BitConverter.GetBytes(mRPX1));
+                SendDataSingle(USB_COMMAND.usb_cmd_lens_cal_RPX1, BitConverter.GetBytes(mRPX1));
             }
             catch {
                 txtRPc.Text = "ERROR - Invalid Data";
@@ -140,7 +140,7 @@ namespace welmeTix {
             btnRSendABC_Click(null, null);
 
             mDistortionState = 2;
-            SendDataUInt16(119, BitConverter.GetBytes(mDistortionState));
+            SendDataUInt16(USB_COMMAND.usb_cmd_distortion_state, BitConverter.GetBytes(mDistortionState));
         }
 
         #region dataGridView1

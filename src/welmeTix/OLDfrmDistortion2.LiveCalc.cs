@@ -559,13 +559,13 @@ namespace welmeTix
             // btnRead_Click has just requested these same values. Asking again is conditional on
             // the stored field still being zero.
             if (mLMin == 0)
-                RequestData(0xB0); //176 HDIST 최소각에서의 네번째 CAM pixcel 값
+                RequestData(USB_COMMAND.usb_cmd_Corner_Lmin); //176 HDIST 최소각에서의 네번째 CAM pixcel 값
             if (mLMax == 0)
-                RequestData(0xB1); //177 HDIST 최대각에서의 네번째 CAM pixcel 값
+                RequestData(USB_COMMAND.usb_cmd_Corner_Lmax); //177 HDIST 최대각에서의 네번째 CAM pixcel 값
             if (mRMin == 0)
-                RequestData(0xC0); //192 VDIST 최소각에서의 네번째 CAM pixcel 값
+                RequestData(USB_COMMAND.usb_cmd_Corner_Rmin); //192 VDIST 최소각에서의 네번째 CAM pixcel 값
             if (mRMax == 0)
-                RequestData(0xC1); //193 VDIST 최대각에서의 네번째 CAM pixcel 값
+                RequestData(USB_COMMAND.usb_cmd_Corner_Rmax); //193 VDIST 최대각에서의 네번째 CAM pixcel 값
             
             // Starts the pixel stream last, after all reads have been queued.
             btnPixelStart_Click(null, null);
@@ -594,7 +594,7 @@ namespace welmeTix
                 mDistortionState = UInt16.Parse(txtDistortionState.Text, System.Globalization.NumberStyles.Number);
                 // Parsed as an unsigned 16-bit value, so values outside 0..65535 throw and nothing
                 // is sent. The text turns blue only once the value is sent.
-                SendDataUInt16(119, BitConverter.GetBytes(mDistortionState));
+                SendDataUInt16(USB_COMMAND.usb_cmd_distortion_state, BitConverter.GetBytes(mDistortionState));
                 txtDistortionState.ForeColor = Color.Blue;
             }
             catch
@@ -675,7 +675,7 @@ namespace welmeTix
                 // Sent as a 4-byte float in the machine's byte order from BitConverter. Each G
                 // coefficient has its own register, and the last of each set (0xF0, 0xF1) is not
                 // contiguous with the rest.
-                SendDataSingle(0xD5, BitConverter.GetBytes(mLMG6));
+                SendDataSingle(USB_COMMAND.usb_cmd_LEFT_MG6, BitConverter.GetBytes(mLMG6));
                 txtLMG6.ForeColor = Color.Blue;
             }
             catch
@@ -688,7 +688,7 @@ namespace welmeTix
             try
             {
                 mLMG5 = float.Parse(txtLMG5.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xD6, BitConverter.GetBytes(mLMG5));
+                SendDataSingle(USB_COMMAND.usb_cmd_LEFT_MG5, BitConverter.GetBytes(mLMG5));
                 txtLMG5.ForeColor = Color.Blue;
             }
             catch
@@ -701,7 +701,7 @@ namespace welmeTix
             try
             {
                 mLMG4 = float.Parse(txtLMG4.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xD7, BitConverter.GetBytes(mLMG4));
+                SendDataSingle(USB_COMMAND.usb_cmd_LEFT_MG4, BitConverter.GetBytes(mLMG4));
                 txtLMG4.ForeColor = Color.Blue;
             }
             catch
@@ -714,7 +714,7 @@ namespace welmeTix
             try
             {
                 mLMG3 = float.Parse(txtLMG3.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xD8, BitConverter.GetBytes(mLMG3));
+                SendDataSingle(USB_COMMAND.usb_cmd_LEFT_MG3, BitConverter.GetBytes(mLMG3));
                 txtLMG3.ForeColor = Color.Blue;
             }
             catch
@@ -727,7 +727,7 @@ namespace welmeTix
             try
             {
                 mLMG2 = float.Parse(txtLMG2.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xD9, BitConverter.GetBytes(mLMG2));
+                SendDataSingle(USB_COMMAND.usb_cmd_LEFT_MG2, BitConverter.GetBytes(mLMG2));
                 txtLMG2.ForeColor = Color.Blue;
             }
             catch
@@ -740,7 +740,7 @@ namespace welmeTix
             try
             {
                 mLMG1 = float.Parse(txtLMG1.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xDA, BitConverter.GetBytes(mLMG1));
+                SendDataSingle(USB_COMMAND.usb_cmd_LEFT_MG1, BitConverter.GetBytes(mLMG1));
                 txtLMG1.ForeColor = Color.Blue;
             }
             catch
@@ -753,7 +753,7 @@ namespace welmeTix
             try
             {
                 mLPG6 = float.Parse(txtLPG6.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xDB, BitConverter.GetBytes(mLPG6));
+                SendDataSingle(USB_COMMAND.usb_cmd_LEFT_PG6, BitConverter.GetBytes(mLPG6));
                 txtLPG6.ForeColor = Color.Blue;
             }
             catch
@@ -766,7 +766,7 @@ namespace welmeTix
             try
             {
                 mLPG5 = float.Parse(txtLPG5.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xDC, BitConverter.GetBytes(mLPG5));
+                SendDataSingle(USB_COMMAND.usb_cmd_LEFT_PG5, BitConverter.GetBytes(mLPG5));
                 txtLPG5.ForeColor = Color.Blue;
             }
             catch
@@ -779,7 +779,7 @@ namespace welmeTix
             try
             {
                 mLPG4 = float.Parse(txtLPG4.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xDD, BitConverter.GetBytes(mLPG4));
+                SendDataSingle(USB_COMMAND.usb_cmd_LEFT_PG4, BitConverter.GetBytes(mLPG4));
                 txtLPG4.ForeColor = Color.Blue;
             }
             catch
@@ -792,7 +792,7 @@ namespace welmeTix
             try
             {
                 mLPG3 = float.Parse(txtLPG3.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xDE, BitConverter.GetBytes(mLPG3));
+                SendDataSingle(USB_COMMAND.usb_cmd_LEFT_PG3, BitConverter.GetBytes(mLPG3));
                 txtLPG3.ForeColor = Color.Blue;
             }
             catch
@@ -805,7 +805,7 @@ namespace welmeTix
             try
             {
                 mLPG2 = float.Parse(txtLPG2.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xDF, BitConverter.GetBytes(mLPG2));
+                SendDataSingle(USB_COMMAND.usb_cmd_LEFT_PG2, BitConverter.GetBytes(mLPG2));
                 txtLPG2.ForeColor = Color.Blue;
             }
             catch
@@ -818,7 +818,7 @@ namespace welmeTix
             try
             {
                 mLPG1 = float.Parse(txtLPG1.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xF0, BitConverter.GetBytes(mLPG1));
+                SendDataSingle(USB_COMMAND.usb_cmd_LEFT_PG1, BitConverter.GetBytes(mLPG1));
                 txtLPG1.ForeColor = Color.Blue;
             }
             catch
@@ -831,7 +831,7 @@ namespace welmeTix
             try
             {
                 mRMG6 = float.Parse(txtRMG6.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xE5, BitConverter.GetBytes(mRMG6));
+                SendDataSingle(USB_COMMAND.usb_cmd_RIGHT_MG6, BitConverter.GetBytes(mRMG6));
                 txtRMG6.ForeColor = Color.Blue;
             }
             catch
@@ -844,7 +844,7 @@ namespace welmeTix
             try
             {
                 mRMG5 = float.Parse(txtRMG5.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xE6, BitConverter.GetBytes(mRMG5));
+                SendDataSingle(USB_COMMAND.usb_cmd_RIGHT_MG5, BitConverter.GetBytes(mRMG5));
                 txtRMG5.ForeColor = Color.Blue;
             }
             catch
@@ -857,7 +857,7 @@ namespace welmeTix
             try
             {
                 mRMG4 = float.Parse(txtRMG4.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xE7, BitConverter.GetBytes(mRMG4));
+                SendDataSingle(USB_COMMAND.usb_cmd_RIGHT_MG4, BitConverter.GetBytes(mRMG4));
                 txtRMG4.ForeColor = Color.Blue;
             }
             catch
@@ -870,7 +870,7 @@ namespace welmeTix
             try
             {
                 mRMG3 = float.Parse(txtRMG3.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xE8, BitConverter.GetBytes(mRMG3));
+                SendDataSingle(USB_COMMAND.usb_cmd_RIGHT_MG3, BitConverter.GetBytes(mRMG3));
                 txtRMG3.ForeColor = Color.Blue;
             }
             catch
@@ -883,7 +883,7 @@ namespace welmeTix
             try
             {
                 mRMG2 = float.Parse(txtRMG2.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xE9, BitConverter.GetBytes(mRMG2));
+                SendDataSingle(USB_COMMAND.usb_cmd_RIGHT_MG2, BitConverter.GetBytes(mRMG2));
                 txtRMG2.ForeColor = Color.Blue;
             }
             catch
@@ -896,7 +896,7 @@ namespace welmeTix
             try
             {
                 mRMG1 = float.Parse(txtRMG1.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xEA, BitConverter.GetBytes(mRMG1));
+                SendDataSingle(USB_COMMAND.usb_cmd_RIGHT_MG1, BitConverter.GetBytes(mRMG1));
                 txtRMG1.ForeColor = Color.Blue;
             }
             catch
@@ -909,7 +909,7 @@ namespace welmeTix
             try
             {
                 mRPG6 = float.Parse(txtRPG6.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xEB, BitConverter.GetBytes(mRPG6));
+                SendDataSingle(USB_COMMAND.usb_cmd_RIGHT_PG6, BitConverter.GetBytes(mRPG6));
                 txtRPG6.ForeColor = Color.Blue;
             }
             catch
@@ -922,7 +922,7 @@ namespace welmeTix
             try
             {
                 mRPG5 = float.Parse(txtRPG5.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xEC, BitConverter.GetBytes(mRPG5));
+                SendDataSingle(USB_COMMAND.usb_cmd_RIGHT_PG5, BitConverter.GetBytes(mRPG5));
                 txtRPG5.ForeColor = Color.Blue;
             }
             catch
@@ -935,7 +935,7 @@ namespace welmeTix
             try
             {
                 mRPG4 = float.Parse(txtRPG4.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xED, BitConverter.GetBytes(mRPG4));
+                SendDataSingle(USB_COMMAND.usb_cmd_RIGHT_PG4, BitConverter.GetBytes(mRPG4));
                 txtRPG4.ForeColor = Color.Blue;
             }
             catch
@@ -948,7 +948,7 @@ namespace welmeTix
             try
             {
                 mRPG3 = float.Parse(txtRPG3.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xEE, BitConverter.GetBytes(mRPG3));
+                SendDataSingle(USB_COMMAND.usb_cmd_RIGHT_PG3, BitConverter.GetBytes(mRPG3));
                 txtRPG3.ForeColor = Color.Blue;
             }
             catch
@@ -961,7 +961,7 @@ namespace welmeTix
             try
             {
                 mRPG2 = float.Parse(txtRPG2.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xEF, BitConverter.GetBytes(mRPG2));
+                SendDataSingle(USB_COMMAND.usb_cmd_RIGHT_PG2, BitConverter.GetBytes(mRPG2));
                 txtRPG2.ForeColor = Color.Blue;
             }
             catch
@@ -974,7 +974,7 @@ namespace welmeTix
             try
             {
                 mRPG1 = float.Parse(txtRPG1.Text, System.Globalization.NumberStyles.Number);
-                SendDataSingle(0xF1, BitConverter.GetBytes(mRPG1));
+                SendDataSingle(USB_COMMAND.usb_cmd_RIGHT_PG1, BitConverter.GetBytes(mRPG1));
                 txtRPG1.ForeColor = Color.Blue;
             }
             catch
@@ -1086,7 +1086,7 @@ namespace welmeTix
                 mHSize = ushort.Parse(txtHSize.Text, System.Globalization.NumberStyles.Number);
                 // Two bytes in machine byte order. The same mHSize field is also overwritten from
                 // the text box on every timer tick while both pixel readings are positive.
-                SendDataUInt16(161, BitConverter.GetBytes(mHSize));
+                SendDataUInt16(USB_COMMAND.usb_cmd_Corner_HSize, BitConverter.GetBytes(mHSize));
                 txtHSize.ForeColor = Color.Blue;
             }
             catch
@@ -1099,7 +1099,7 @@ namespace welmeTix
             try
             {
                 mVSize = ushort.Parse(txtVSize.Text, System.Globalization.NumberStyles.Number);
-                SendDataUInt16(162, BitConverter.GetBytes(mVSize));
+                SendDataUInt16(USB_COMMAND.usb_cmd_Corner_VSize, BitConverter.GetBytes(mVSize));
                 txtVSize.ForeColor = Color.Blue;
             }
             catch
@@ -1112,7 +1112,7 @@ namespace welmeTix
             try
             {
                 mLSpace = ushort.Parse(txtLSpace.Text, System.Globalization.NumberStyles.Number);
-                SendDataUInt16(171, BitConverter.GetBytes(mLSpace));
+                SendDataUInt16(USB_COMMAND.Corner_Lspace, BitConverter.GetBytes(mLSpace));
                 txtLSpace.ForeColor = Color.Blue;
             }
             catch
@@ -1125,7 +1125,7 @@ namespace welmeTix
             try
             {
                 mRSpace = ushort.Parse(txtRSpace.Text, System.Globalization.NumberStyles.Number);
-                SendDataUInt16(172, BitConverter.GetBytes(mRSpace));
+                SendDataUInt16(USB_COMMAND.Corner_Rspace, BitConverter.GetBytes(mRSpace));
                 txtRSpace.ForeColor = Color.Blue;
             }
             catch
