@@ -35,6 +35,10 @@ namespace TouchTool.Tests
                 double q = Math.PI / 4;
                 double[] P = { 0.3, -0.2, 1 - 0.3 * q * q + 0.2 * q }, M = { 0.1, 0.25, 1 - 0.1 * q * q + 0.25 * q };
                 var grid = Rig.Get<DataGridView>(d2, "dataGridView1");
+                // A pick with no angle shows ERROR and adds no row that Calc would fail on.
+                Rig.Get<TextBox>(d2, "txtMM").Text = "";
+                Rig.Call(d2, "btnSelectLeftVPixel_Click");
+                Assert.Equal("ERROR", Rig.Get<TextBox>(d2, "txtMM").Text);
                 for (int k = -10; k <= 10; k++)
                 {
                     double x = k * q / 10;

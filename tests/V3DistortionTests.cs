@@ -35,6 +35,13 @@ namespace TouchTool.Tests
                     click("btnSelectVPixel");
                     click("btnSelectVPixel"); // the same pixel again adds no row
                 }
+                // A pick with no angle shows ERROR and adds no row that Calc would fail on.
+                txt("txtAngle").Text = "";
+                rig.Rules(PixelRule(800));
+                click("btnPixelStart");
+                Assert.True(Rig.Pump(() => txt("txtLTP1").Text == "800"));
+                click("btnSelectVPixel");
+                Assert.Equal("ERROR", txt("txtAngle").Text);
                 click("btnPixelStop");
                 Assert.True(rig.WasSent("00E53000080000" + Rig.Hex(0)));
                 Assert.Equal(pixels.Length + 1, grid.RowCount); // and the new-row line

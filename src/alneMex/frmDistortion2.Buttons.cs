@@ -335,13 +335,13 @@ namespace alneMex
                     // repeated reads at one angle from adding duplicate rows.
                     if ((T <= PrePixel - MinimumDifference) || (T >= PrePixel + MinimumDifference))
                     {
+                        // The angle is parsed before the row is added, so a bad angle text adds
+                        // no row and the catch shows ERROR.
+                        float angle = float.Parse(txtAngle.Text, System.Globalization.NumberStyles.Number);
+                        float angleInc = float.Parse(txtAngleInc.Text, System.Globalization.NumberStyles.Number);
                         dataGridView1.Rows.Add(mstrAngle, txtAngle.Text, D.Data.ToString());
                         dataGridView1.CurrentCell = dataGridView1.Rows[dataGridView1.RowCount - 1].Cells[0];
                         dataGridView1.FirstDisplayedCell = dataGridView1.Rows[dataGridView1.RowCount - 1].Cells[0];
-                        // The angle is parsed after the row is added, so a bad angle text still
-                        // leaves the row in place before the catch shows ERROR.
-                        float angle = float.Parse(txtAngle.Text, System.Globalization.NumberStyles.Number);
-                        float angleInc = float.Parse(txtAngleInc.Text, System.Globalization.NumberStyles.Number);
                         // Advances the angle box by one step. For example, 30 plus an increment of
                         // 5 gives 35 for the next sample.
                         txtAngle.Text = ((float)(angle + angleInc)).ToString();

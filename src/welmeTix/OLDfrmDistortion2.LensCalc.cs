@@ -145,19 +145,19 @@ namespace welmeTix {
 
         #region dataGridView1
         /// <summary>
-        /// The row is added before txtMM is parsed. A bad value therefore stays in the grid, and
-        /// txtMM shows "ERROR" afterwards.
+        /// txtMM is parsed before the row is added. A bad value therefore adds no row, and txtMM
+        /// shows "ERROR" afterwards.
         /// </summary>
         private void btnSelectRightVPixel_Click(object sender, EventArgs e) {
             try {
+                float dd = float.Parse(txtMM.Text, NumberStyles.Number);
+                float ddinc = float.Parse(txtMMInc.Text, NumberStyles.Number);
+
                 // Both pixel boxes are stored whatever the side is. The calculation later picks
                 // column 2 for Left rows and column 3 for Right rows.
                 dataGridView1.Rows.Add("Right", txtMM.Text, txtLP1.Text, txtRP1.Text);
                 dataGridView1.CurrentCell = dataGridView1.Rows[dataGridView1.RowCount - 1].Cells[0];
                 dataGridView1.FirstDisplayedCell = dataGridView1.Rows[dataGridView1.RowCount - 1].Cells[0];
-
-                float dd = float.Parse(txtMM.Text, NumberStyles.Number);
-                float ddinc = float.Parse(txtMMInc.Text, NumberStyles.Number);
 
                 // The angle steps forward for the next capture. For example, 30 with an increment
                 // of 5 becomes 35.
@@ -171,12 +171,12 @@ namespace welmeTix {
         {
             try
             {
+                float dd = float.Parse(txtMM.Text, NumberStyles.Number);
+                float ddinc = float.Parse(txtMMInc.Text, NumberStyles.Number);
+
                 dataGridView1.Rows.Add("Left", txtMM.Text, txtLP1.Text, txtRP1.Text);
                 dataGridView1.CurrentCell = dataGridView1.Rows[dataGridView1.RowCount - 1].Cells[0];
                 dataGridView1.FirstDisplayedCell = dataGridView1.Rows[dataGridView1.RowCount - 1].Cells[0];
-
-                float dd = float.Parse(txtMM.Text, NumberStyles.Number);
-                float ddinc = float.Parse(txtMMInc.Text, NumberStyles.Number);
 
                 txtMM.Text = (dd + ddinc).ToString();
             }
